@@ -1,5 +1,4 @@
 using WelleNor.Properties;
-using InstrumentLab;
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;

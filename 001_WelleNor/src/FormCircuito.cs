@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Mitov.PlotLab;
 using Vcl;
+using FontStyle = System.Drawing.FontStyle;
 
 namespace WelleNor;
 

@@ -1,8 +1,5 @@
-using FormNewmarkAnalisys.LIB;
 using Mitov.PlotLab;
 using Mitov.SignalLab;
-using Nini.Ini;
-using SKIABasicControlLib;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;

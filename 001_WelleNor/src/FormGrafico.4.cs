@@ -4,10 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 
-using CaFun;
 using System.Data;
 using Vcl;
-using Ini;
 using Mitov;
 
 namespace WelleNor

@@ -6,12 +6,7 @@ using System.Drawing.Drawing2D;
 using Microsoft.Win32;
 using Mitov.PlotLab;
 using Mitov.SignalLab;
-using Mitov.BasicTypes;
 using Vcl;
-using Mitov.SignalProcessing.Generation;
-using Mitov.SignalProcessing.Conversion;
-using Mitov.SignalProcessing.Operators;
-using Mitov.SignalLab.Common.Shapes;
 
 namespace WelleNor
 {

@@ -1,6 +1,4 @@
-using InstrumentLab;
 using Mitov.PlotLab;
-using SignalLab;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

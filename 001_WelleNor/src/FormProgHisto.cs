@@ -12,6 +12,7 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
 using Vcl;
+using FontStyle = System.Drawing.FontStyle;
 
 namespace WelleNor
 {
