@@ -1,7 +1,8 @@
 // Stand-in for the Mitov.PlotLab Scope chart of the chart component suite, which cannot be had here. It keeps what
 // the WelleNor views read back: channel data, Y values at an X, the axis ranges and their zoom (with ZoomChanged),
 // cursors, markers, zones and cursor links. It draws plainly: each visible channel as a polyline in its colour
-// within the current X range (Y scaled to its axis), and the cursors as lines. No axes, legends, toolbars or printing.
+// within the current X range (Y scaled to its axis) unless it shows points alone, its points as squares when they
+// are shown, and the cursors as lines. No axes, legends, toolbars or printing.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -116,7 +117,7 @@ namespace Mitov.PlotLab
         }
 
         /// <summary>
-        /// The lowest and highest value of the visible data that the axis shows; false when there is none.
+        /// The lowest and highest value of the data that the axis shows; false when there is none.
         /// </summary>
         internal abstract bool DataRange(DisplayAxis axis, out double min, out double max);
     }
@@ -188,7 +189,8 @@ namespace Mitov.PlotLab
             for (int i = 0; i < Channels.Count; i++)
             {
                 ScopeChannel channel = Channels[i];
-                if (channel.Visible && (isX || YAxisAt(channel.YAxisIndex) == axis))
+                // Hidden channels count too: the views add one to widen the range.
+                if (isX || YAxisAt(channel.YAxisIndex) == axis)
                     channel.Data.Extend(isX, ref min, ref max);
             }
             return min <= max;
@@ -223,17 +225,23 @@ namespace Mitov.PlotLab
                 double yScale = area.Height / Span(yMin, yMax);
                 ChannelData data = channel.Data;
                 List<PointF> line = new List<PointF>();
+                ScopePoints points = channel.Points;
+                float size = Math.Max(2, points.Size);
                 using (Pen pen = new Pen(channel.Color.IsEmpty ? ForeColor : channel.Color, Math.Max(1, channel.Width)))
+                using (Brush marker = new SolidBrush(points.UseChannelColor ? pen.Color : points.Pen.Color))
                 {
                     for (int p = 0; p <= data.Count; p++)
                     {
                         // A point is drawn when it or a neighbour lies in the X range, so lines reach the edges.
                         if (p < data.Count && (data.InRange(p - 1, xMin, xMax) || data.InRange(p, xMin, xMax) || data.InRange(p + 1, xMin, xMax)))
                         {
-                            line.Add(new PointF(Clamp(area.Left + (data.X(p) - xMin) * xScale), Clamp(area.Bottom - (data.Y(p) - yMin) * yScale)));
+                            PointF point = new PointF(Clamp(area.Left + (data.X(p) - xMin) * xScale), Clamp(area.Bottom - (data.Y(p) - yMin) * yScale));
+                            line.Add(point);
+                            if (points.Visible)
+                                graphics.FillRectangle(marker, point.X - size / 2, point.Y - size / 2, size, size);
                             continue;
                         }
-                        if (line.Count > 1)
+                        if (line.Count > 1 && channel.ChannelMode != ScopeChannelMode.Points)
                             graphics.DrawLines(pen, line.ToArray());
                         line.Clear();
                     }
@@ -246,16 +254,16 @@ namespace Mitov.PlotLab
                     continue;
                 using (Pen pen = new Pen(cursor.Color.IsEmpty ? ForeColor : cursor.Color))
                 {
-                    if (cursor.Kind == DisplayCursorKind.Horizontal)
+                    if (cursor.Kind != DisplayCursorKind.Horizontal)
+                    {
+                        float x = Clamp(area.Left + (cursor.Position.X - xMin) * xScale);
+                        graphics.DrawLine(pen, x, area.Top, x, area.Bottom);
+                    }
+                    if (cursor.Kind == DisplayCursorKind.Horizontal || cursor.Kind == DisplayCursorKind.XY)
                     {
                         YAxis.GetRange(out double yMin, out double yMax);
                         float y = Clamp(area.Bottom - (cursor.Position.Y - yMin) * area.Height / Span(yMin, yMax));
                         graphics.DrawLine(pen, area.Left, y, area.Right, y);
-                    }
-                    else
-                    {
-                        float x = Clamp(area.Left + (cursor.Position.X - xMin) * xScale);
-                        graphics.DrawLine(pen, x, area.Top, x, area.Bottom);
                     }
                 }
             }

@@ -235,7 +235,12 @@ namespace Mitov.PlotLab
         public uint Threshold { get; set; }
     }
 
-    public enum ScopeChannelMode { Points, ConnectPointsSolidLine, XYPoints, XY, Line, XYMode, YT, InputMode, XYLine, Bar }
+    // The views spell the modes differently; the settings keep 0 for lines and 3 for points alone.
+    public enum ScopeChannelMode
+    {
+        ConnectPointsSolidLine = 0, Line = 0, XYLine = 0, InputMode = 0, YT = 0, Bar = 1,
+        Points = 3, XY = 3, XYMode = 3, XYPoints = 3
+    }
 
     public class ScopeLegendView : LegendView
     {

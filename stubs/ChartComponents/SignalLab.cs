@@ -49,6 +49,7 @@ namespace Mitov.SignalLab
     public enum BevelStyle { None }
 
     public enum BorderShape { RoundRect }
+
     public class Caption
     {
         public float Angle { get; set; }
