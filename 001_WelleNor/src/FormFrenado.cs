@@ -388,7 +388,7 @@ namespace WelleNor
             // or above ZoomXmax. With distances 0, 10, …, 100 and a zoom of 25–55, minm is 2 and
             // maxm is 6, so samples 2 to 5 are drawn. The search assumes the axis values grow
             // along the lap.
-            if (FormGrafico.GetEJEX() == FormGrafico.EJEXenum.xDist)
+            if (FormGrafico.GetEJEX() == FormGrafico.EJEXenum.xDis)
             {
                 for (int i = 0;i < maxm - 1; i++)
                 {

@@ -432,7 +432,7 @@ namespace WelleNor
             scopefre.Channels[OffsetCanalzoom].Data.Clear();
             
             //PAR DISTANCIA
-            if (FormGrafico.GetEJEX() == FormGrafico.EJEXenum.xDistance)
+            if (FormGrafico.GetEJEX() == FormGrafico.EJEXenum.xDis)
             {
                 for (int i = 0; i < final - 1; i++)
                 {

@@ -89,7 +89,6 @@ namespace WelleNor
         /// </summary>
         int CurrenArchivoSeleccionado = -1;
 
-        private IContainer components;
         private Scope scopeup;
         private Scope scoperef;
         private Scope scopemi;

@@ -539,7 +539,7 @@ namespace WelleNor
 			int zmin = 0;
 			int zmax = ArchivoPAR.listaCircuito[ArchivoPAR.CDist].Count - 1;
 			scopefre.Channels[OffsetCanalzoom].Data.Clear();
-			if (FormGrafico.GetEJEX() == FormGrafico.EJEXenum.xDist) 
+			if (FormGrafico.GetEJEX() == FormGrafico.EJEXenum.xDis) 
 			{
 				// zmin becomes the last point at or below ZoomXmin and zmax the first at or above
 				// ZoomXmax, and zmax itself is not drawn. With distances 0,10,20,30,40,50 and a

@@ -643,7 +643,7 @@ namespace WelleNor
                     this.BorrarComp(i);
                     int offsetinicio = 0;
                     int offsetfin = this.ListaComps[i].Items;
-                    if (this.FormGrafico.GetEJEX() == FormGrafico.EJEXenum.adist)
+                    if (this.FormGrafico.GetEJEX() == FormGrafico.EJEXenum.xDis)
                     {
                         // Expects the reference channel to rise with the sample index.
                         // offsetinicio ends at the last sample <= ZoomXmin, and offsetfin at the
