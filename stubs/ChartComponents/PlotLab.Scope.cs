@@ -216,13 +216,21 @@ namespace Mitov.PlotLab
                 return;
             XAxis.GetRange(out double xMin, out double xMax);
             double xScale = area.Width / Span(xMin, xMax);
+            // Each Y axis is ranged once a drawing: its range runs over the data of all its channels.
+            Dictionary<DisplayAxis, double[]> yRanges = new Dictionary<DisplayAxis, double[]>();
             for (int i = 0; i < Channels.Count; i++)
             {
                 ScopeChannel channel = Channels[i];
                 if (!channel.Visible)
                     continue;
-                YAxisAt(channel.YAxisIndex).GetRange(out double yMin, out double yMax);
-                double yScale = area.Height / Span(yMin, yMax);
+                DisplayAxis yAxis = YAxisAt(channel.YAxisIndex);
+                if (!yRanges.TryGetValue(yAxis, out double[] yRange))
+                {
+                    yAxis.GetRange(out double min, out double max);
+                    yRanges[yAxis] = yRange = new[] { min, max };
+                }
+                double yMin = yRange[0];
+                double yScale = area.Height / Span(yMin, yRange[1]);
                 ChannelData data = channel.Data;
                 List<PointF> line = new List<PointF>();
                 ScopePoints points = channel.Points;
