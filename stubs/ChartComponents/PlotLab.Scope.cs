@@ -2,7 +2,7 @@
 // the WelleNor views read back: channel data, Y values at an X, the axis ranges and their zoom (with ZoomChanged),
 // cursors, markers, zones and cursor links. It draws plainly: each visible channel as a polyline in its colour
 // within the current X range (Y scaled to its axis) unless it shows points alone, its points as squares when they
-// are shown, and the cursors as lines. No axes, legends, toolbars or printing.
+// are shown, and the cursors as vertical lines. No axes, legends, toolbars or printing.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -262,12 +262,10 @@ namespace Mitov.PlotLab
                     continue;
                 using (Pen pen = new Pen(cursor.Color.IsEmpty ? ForeColor : cursor.Color))
                 {
-                    if (cursor.Kind != DisplayCursorKind.Horizontal)
-                    {
-                        float x = Clamp(area.Left + (cursor.Position.X - xMin) * xScale);
-                        graphics.DrawLine(pen, x, area.Top, x, area.Bottom);
-                    }
-                    if (cursor.Kind == DisplayCursorKind.Horizontal || cursor.Kind == DisplayCursorKind.XY)
+                    // Every kind the views use stands at an X; an XY cursor also marks its Y.
+                    float x = Clamp(area.Left + (cursor.Position.X - xMin) * xScale);
+                    graphics.DrawLine(pen, x, area.Top, x, area.Bottom);
+                    if (cursor.Kind == DisplayCursorKind.XY)
                     {
                         YAxis.GetRange(out double yMin, out double yMax);
                         float y = Clamp(area.Bottom - (cursor.Position.Y - yMin) * area.Height / Span(yMin, yMax));
