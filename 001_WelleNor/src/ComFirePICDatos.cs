@@ -2,12 +2,9 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using PlotLab;
-using InstrumentLab;
 using Nini;
 using Nini.Config;
 using System.Net.Sockets;
-using FireEarth;
 using LibVLCSharp.Shared;
 
 namespace WelleNor

@@ -1,18 +1,12 @@
 using System.Collections.Generic;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using FireEarth;
 using Microsoft.Win32;
 using Nini;
 using Nini.Config;
-using PlotLab;
-using InstrumentLab;
-using Siticom;
-using Siticom.Graph;
 
 using System.Diagnostics.CodeAnalysis;
 
-using FireLog3;
 using LibVLCSharp.Shared;
 
 namespace WelleNor
