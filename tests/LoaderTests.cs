@@ -1,0 +1,217 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+using Xunit;
+
+namespace WelleNor.Tests
+{
+    // The loader as OpenProject calls it: Cargar on a .HLG built here, then the split with a PAR
+    // or the acceleration test.
+    public class LoaderTests
+    {
+        const double Lat0 = -34.6, Lon0 = -58.4, Radio = 400, MetrosGrado = 111320;
+
+        public LoaderTests()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+        }
+
+        static double Lat(double norte) { return Lat0 + norte / MetrosGrado; }
+        static double Lon(double este) { return Lon0 + este / (MetrosGrado * Math.Cos(Lat0 * Math.PI / 180)); }
+
+        // A 7F record: timestamp, status, position, speed, course, aux byte, rpm, 9 analog bytes and
+        // the byte after them, XOR.
+        static byte[] Record7F(byte status, double lat, double lon, double speed, double course, int rpm, byte[] analog)
+        {
+            var r = new List<byte>(BitConverter.GetBytes(0)) { status };
+            r.AddRange(BitConverter.GetBytes((int)Math.Round(lat * 1e6)));
+            r.AddRange(BitConverter.GetBytes((int)Math.Round(lon * 1e6)));
+            r.AddRange(BitConverter.GetBytes((ushort)Math.Round(speed * 100)));
+            r.AddRange(BitConverter.GetBytes((ushort)Math.Round(course * 100)));
+            r.Add(0);
+            r.AddRange(BitConverter.GetBytes((ushort)rpm));
+            r.AddRange(analog);
+            r.Add(0);
+            return Hlg.WithChecksum(r);
+        }
+
+        [Fact]
+        public void Circuit_SplitsLapsAndSectorsWithThePar()
+        {
+            // Counter-clockwise circle from its south point, each lap at its own speed (km/h):
+            // out-lap, three laps, half an in-lap.
+            double[] velocidades = { 100, 95, 105, 100, 60 };
+            double vuelta = 2 * Math.PI * Radio, tita = -Math.PI / 2;
+            var records = new List<byte[]>();
+            while (tita < 2 * Math.PI * 3 + Math.PI)
+            {
+                int n = Math.Min((int)Math.Floor(tita / (2 * Math.PI)) + 1, velocidades.Length - 1);
+                double v = velocidades[Math.Max(n, 0)];
+                double rumbo = ((-tita * 180 / Math.PI) % 360 + 360) % 360;
+                records.Add(Hlg.Record6F(0x01, Lat(Radio * Math.Sin(tita)), Lon(Radio * Math.Cos(tita)), v, rumbo));
+                tita += v / 3.6 * 0.1 / Radio;
+            }
+            string path = Hlg.Write(Hlg.File("$0,F,1000,*\r\n$1,JUAN,GALVEZ,*\r\n", records));
+            var par = new Parfile();
+            // Finish line across the east point, sector line across the west point.
+            par.CargarPar(Lon(Radio - 20), Lon(Radio + 20), Lat(0), Lat(0), "VUELTA", "TIPO", vuelta, 0, 0);
+            par.CargarPar(Lon(-Radio - 20), Lon(-Radio + 20), Lat(0), Lat(0), "PARCIAL", "TIPO", vuelta / 2, 0, 0);
+            par.SortDataTable("dist1");
+            par.Loaded = true;
+            ClaseINI.vlogica(90);
+            ClaseINI.vlogicarango(15);
+
+            Firefile f = new CalculosFirefile().Cargar(path, "CIR", par);
+
+            Assert.False(f.error);
+            Assert.Equal("6F", f.versionarchivo);
+            Assert.Equal(3, f.NV);
+            Assert.Equal(2, f.CPar);
+            Assert.Equal(1 + 3 + 1 + 1 + 1, f.Datos.Tables.Count);
+            DataTable tiempos = f.Datos.Tables["Tiempos"];
+            Assert.Equal(1 + 4 * 3 + 3, tiempos.Rows.Count);
+            for (int n = 1; n <= 3; n++)
+            {
+                DataRow lap = tiempos.Rows[4 * n - 3];
+                Assert.Equal(n.ToString(), lap["mnV"]);
+                Assert.InRange((int)lap["mV"], vuelta / (velocidades[n] / 3.6) * 1000 - 20, vuelta / (velocidades[n] / 3.6) * 1000 + 20);
+                Assert.InRange((int)lap["mParcial 1"], (int)lap["mV"] / 2 - 20, (int)lap["mV"] / 2 + 20);
+                Assert.Equal((int)lap["mV"], (int)lap["mParcial 1"] + (int)lap["mParcial 2"]);
+                Assert.Equal("DMV", tiempos.Rows[4 * n - 2]["mnV"]);
+            }
+            DataRow mejor = tiempos.Rows[f.GetRowMejor()];
+            Assert.Equal("MEJOR", mejor["mnV"]);
+            Assert.Equal((int)tiempos.Rows[5]["mV"], (int)mejor["mV"]);
+            Assert.Equal("VERDE", tiempos.Rows[5]["cV"]);
+            Assert.Equal((int)mejor["mV"], f.TtiempoVueltaRapida);
+            // Sector marks: the lap table starts in sector 1 and ends in sector 2.
+            DataTable v1 = f.Datos.Tables[2];
+            Assert.Equal(1, v1.Rows[0]["marc"]);
+            Assert.Equal(2, v1.Rows[v1.Rows.Count - 1]["marc"]);
+            Assert.InRange((double)v1.Rows[v1.Rows.Count - 1]["adist"], vuelta - 5, vuelta);
+        }
+
+        [Fact]
+        public void Circuit_LapOutsideTheLogicalTimeIsInParentheses()
+        {
+            double tita = -Math.PI / 2;
+            var records = new List<byte[]>();
+            while (tita < 2 * Math.PI * 2.1)
+            {
+                records.Add(Hlg.Record6F(0x01, Lat(Radio * Math.Sin(tita)), Lon(Radio * Math.Cos(tita)), 100, 0));
+                tita += 100 / 3.6 * 0.1 / Radio;
+            }
+            var par = new Parfile();
+            par.CargarPar(Lon(Radio - 20), Lon(Radio + 20), Lat(0), Lat(0), "VUELTA", "TIPO", 1, 0, 0);
+            par.Loaded = true;
+            ClaseINI.vlogica(60);
+            ClaseINI.vlogicarango(15);
+
+            Firefile f = new CalculosFirefile().Cargar(Hlg.Write(Hlg.File("$0,F,1000,*\r\n", records)), "CIR", par);
+
+            Assert.Equal(2, f.NV);
+            DataTable tiempos = f.Datos.Tables["Tiempos"];
+            Assert.Equal("(1)", tiempos.Rows[1]["mnV"]);
+            Assert.Equal("AMARILLO", tiempos.Rows[1]["cV"]);
+            Assert.Equal((int)tiempos.Rows[1]["mV"], f.GettiempoVueltaInt(1));
+            // With no lap inside the window, the summary still takes the fastest.
+            Assert.Equal(Math.Min((int)tiempos.Rows[1]["mV"], (int)tiempos.Rows[5]["mV"]), (int)tiempos.Rows[f.GetRowMejor()]["mV"]);
+        }
+
+        [Fact]
+        public void Readers_6Fand7FWithTheSameDataGiveTheSameChannels()
+        {
+            string header = "$0,F,1000,*\r\n$1,JUAN,GALVEZ,*\r\n$2,5,0,5,0,5,0,5,0,5,0,5,0,5,0,5,0,*\r\n$3,4,*\r\n";
+            var r6 = new List<byte[]>();
+            var r7 = new List<byte[]>();
+            for (int i = 0; i < 40; i++)
+            {
+                byte[] analog = Enumerable.Range(0, 9).Select(k => (byte)(10 * k + i)).ToArray();
+                double v = 50 + i, lat = Lat(i * 1.5), lon = Lon(i * 0.2);
+                r6.Add(Hlg.Record6F(0x01, lat, lon, v, 10, 3000 + 10 * i, analog));
+                r7.Add(Record7F(0x01, lat, lon, v, 10, 3000 + 10 * i, analog));
+            }
+            var cargador = new CalculosFirefile();
+
+            Firefile f6 = cargador.Cargar(Hlg.Write(Hlg.File(header, r6)), "FRE", null);
+            Firefile f7 = cargador.Cargar(Hlg.Write(Hlg.File(header, r7)), "FRE", null);
+
+            Assert.Equal("6F", f6.versionarchivo);
+            Assert.Equal("7F", f7.versionarchivo);
+            DataTable t6 = f6.Datos.Tables[0], t7 = f7.Datos.Tables[0];
+            Assert.Equal(40, t6.Rows.Count);
+            Assert.Equal(t6.Columns.Cast<DataColumn>().Select(c => c.ColumnName), t7.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            for (int i = 0; i < 40; i++)
+                Assert.Equal(t6.Rows[i].ItemArray, t7.Rows[i].ItemArray);
+            // Throttle: 100 % between the zero (0 V) and gain (5 V) voltages of the $2 line.
+            Assert.Equal(100.0 * (20 + 5) / (5 * 0.68027211 / 0.012941176), (double)t6.Rows[5]["PAcel"], 6);
+            Assert.Equal(3050.0, (double)t6.Rows[5]["rpm"]);
+            // Longitudinal G from the speeds on either side: 2 km/h in 0.2 s.
+            Assert.Equal((52 - 50) / 3.6 / 0.2 / 9.81, (double)t6.Rows[1]["glon"], 6);
+        }
+
+        [Fact]
+        public void Free_KeepsOnlyTheWholeRecording()
+        {
+            var records = Enumerable.Range(0, 20).Select(i => Hlg.Record6F(0x01, Lat(i * 3), Lon(0), 100, 0)).ToList();
+            var par = new Parfile();
+            par.CargarPar(Lon(-20), Lon(20), Lat(30), Lat(30), "VUELTA", "TIPO", 1, 0, 0);
+            par.Loaded = true;
+
+            Firefile f = new CalculosFirefile().Cargar(Hlg.Write(Hlg.File("$0,F,1000,*\r\n", records)), "FRE", par);
+
+            Assert.Single(f.Datos.Tables);
+            Assert.Equal(20, f.Datos.Tables[0].Rows.Count);
+            Assert.Equal(1900, f.TtiempoTotal);
+        }
+
+        [Fact]
+        public void Acceleration_RunFromStandstillBecomesATestTable()
+        {
+            // 3 s stopped, then 3 m/s2 until well past 402 m.
+            var records = new List<byte[]>();
+            double x = 0;
+            for (int i = 0; i < 300; i++)
+            {
+                double t = Math.Max(0, (i - 30) * 0.1);
+                x = 1.5 * t * t;
+                records.Add(Hlg.Record6F(0x01, Lat(x), Lon(0), 3 * t * 3.6, 0));
+            }
+            var cargador = new CalculosFirefile();
+            Firefile f = cargador.Cargar(Hlg.Write(Hlg.File("$0,F,1000,*\r\n", records)), "ACE", null);
+            Assert.Single(f.Datos.Tables);
+
+            cargador.AplicarTest(f, false, 0, 402);
+
+            Assert.Equal(1, f.NV);
+            Assert.Equal("0Km/h - 402mts", f.seteos);
+            DataRow test = f.Datos.Tables["Tiempos"].Rows[1];
+            Assert.Equal("1", test["mnV"]);
+            Assert.InRange((int)test["mV"], Math.Sqrt(2 * 402 / 3.0) * 1000 - 5, Math.Sqrt(2 * 402 / 3.0) * 1000 + 5);
+            Assert.Equal((int)test["mV"], f.TtiempoVueltaRapida);
+            DataTable run = f.Datos.Tables[2];
+            Assert.InRange((double)run.Rows[run.Rows.Count - 1]["adist"], 395, 402);
+            Assert.Equal(31, f.Datos.Tables[1].Rows.Count);
+        }
+
+        [Fact]
+        public void BadRecords_AreSkippedAndTheirTimeCounted()
+        {
+            var records = Enumerable.Range(0, 10).Select(i => Hlg.Record6F(0x01, Lat(i * 2.8), Lon(0), 36, 0)).ToList();
+            records[4][records[4].Length - 1] ^= 0x55;
+            records[6] = new byte[records[6].Length];
+
+            Firefile f = new CalculosFirefile().Cargar(Hlg.Write(Hlg.File("$0,F,1000,*\r\n", records)), "FRE", null);
+
+            DataTable t = f.Datos.Tables[0];
+            Assert.Equal(8, t.Rows.Count);
+            Assert.Equal(200, t.Rows[4]["tiem"]);
+            Assert.Equal(200, t.Rows[5]["tiem"]);
+            Assert.Equal(2.0, (double)t.Rows[4]["dist"], 6);
+            Assert.Equal(900.0, (double)t.Rows[7]["atiem"]);
+        }
+    }
+}
