@@ -124,7 +124,7 @@ namespace WelleNor.Tests
         [Fact]
         public void Readers_6Fand7FWithTheSameDataGiveTheSameChannels()
         {
-            string header = "$0,F,1000,*\r\n$1,JUAN,GALVEZ,*\r\n$2,5,0,5,0,5,0,5,0,5,0,5,0,5,0,5,0,*\r\n$3,4,*\r\n";
+            string header = "$0,F,800,*\r\n$1,JUAN,GALVEZ,*\r\n$2,5,0,5,0,5,0,5,0,5,0,5,0,5,0,5,0,*\r\n$3,4,*\r\n";
             var r6 = new List<byte[]>();
             var r7 = new List<byte[]>();
             for (int i = 0; i < 40; i++)
@@ -151,6 +151,9 @@ namespace WelleNor.Tests
             Assert.Equal(3050.0, (double)t6.Rows[5]["rpm"]);
             // Longitudinal G from the speeds on either side: 2 km/h in 0.2 s.
             Assert.Equal((52 - 50) / 3.6 / 0.2 / 9.81, (double)t6.Rows[1]["glon"], 6);
+            // Power with the logger's mass from the $0 line: m a v, in CV.
+            Assert.Equal(800, f6.masa);
+            Assert.Equal(800 * (2 / 3.6 / 0.2) * (51 / 3.6) / 735.5, (double)t6.Rows[1]["pote"], 6);
         }
 
         [Fact]

@@ -68,7 +68,7 @@ namespace WelleNor
             f.Datos = new DataSet();
             try
             {
-                f.Datos.Tables.Add(LeerDatos(path, out f.versionarchivo));
+                f.Datos.Tables.Add(LeerDatos(path, ref f.masa, out f.versionarchivo));
             }
             catch (Exception e)
             {
@@ -97,9 +97,10 @@ namespace WelleNor
         }
 
         /// <summary>
-        /// Reads the recording with the reader its header calls for and builds Tables[0].
+        /// Reads the recording with the reader its header calls for and builds Tables[0]. masa
+        /// becomes the logger's (kg, in $0 or $GPADQ) when the header has it.
         /// </summary>
-        public static DataTable LeerDatos(string path, out string version)
+        public static DataTable LeerDatos(string path, ref int masa, out string version)
         {
             byte[] datos = File.ReadAllBytes(path);
             string texto = Encoding.GetEncoding(28591).GetString(datos);
@@ -142,7 +143,15 @@ namespace WelleNor
             for (int n = 0; n < cantidad; n++)
                 lineas.Add(leer());
             int analogicos = version == "4E" || version == "IB" ? 6 : 9;
-            return CrearTabla0(lineas, analogicos, ads, Escalas(version, cabecera));
+            foreach (string l in cabecera.Split('\n'))
+            {
+                string[] c = l.Split(',');
+                int valor;
+                if (c[0] == "$0" && c.Length > 2 && int.TryParse(c[2], out valor)
+                    || (c[0] == "$GPADQ" || c[0] == "$GPTXT") && c.Length > 4 && int.TryParse(c[4], out valor))
+                    masa = valor;
+            }
+            return CrearTabla0(lineas, analogicos, ads, Escalas(version, cabecera), masa);
         }
 
         /// <summary>
@@ -232,10 +241,11 @@ namespace WelleNor
         ///         the right)
         ///   radi  turn radius in metres, speed over the turn rate (1000 at most)
         ///   gcom  combined acceleration in G, the length of (glon, glat)
+        ///   pote  power in CV to accelerate the mass along the track, masa * acceleration * v
         ///   adist, atiem  distance and time from the start; apos the position, here the distance
         ///   marc  sector number, set when a PAR splits the laps
         /// </summary>
-        public static DataTable CrearTabla0(List<string> lineas, int analogicos, bool ads, double[][] escala)
+        public static DataTable CrearTabla0(List<string> lineas, int analogicos, bool ads, double[][] escala, int masa)
         {
             List<double[]> muestras = new List<double[]>();
             List<int> pasos = new List<int>();
@@ -268,7 +278,7 @@ namespace WelleNor
             }
 
             DataTable t = new DataTable("Datos");
-            foreach (string n in new string[] { "lati", "long", "velo", "head", "glon", "glat", "gcom", "radi", "rpm" })
+            foreach (string n in new string[] { "lati", "long", "velo", "head", "glon", "glat", "gcom", "radi", "pote", "rpm" })
                 t.Columns.Add(n, typeof(double));
             if (ads)
                 for (int k = 0; k < analogicos; k++)
@@ -302,7 +312,7 @@ namespace WelleNor
                 double dist = i == 0 ? 0 : (muestras[i - 1][2] + m[2]) / 2 / 3.6 * pasos[i] / 1000.0;
                 adist += dist;
                 atiem += pasos[i];
-                List<object> fila = new List<object> { m[0], m[1], m[2], m[3], glon, glat, Math.Sqrt(glon * glon + glat * glat), radi, m[4] };
+                List<object> fila = new List<object> { m[0], m[1], m[2], m[3], glon, glat, Math.Sqrt(glon * glon + glat * glat), radi, masa * glon * G * v / 735.5, m[4] };
                 if (ads)
                     for (int k = 0; k < analogicos; k++)
                         fila.Add(m[5 + k]);
