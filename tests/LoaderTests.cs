@@ -157,6 +157,42 @@ namespace WelleNor.Tests
         }
 
         [Fact]
+        public void Readers_OlderGenerationsArePickedFromTheHeader()
+        {
+            var cargador = new CalculosFirefile();
+            byte[] seis = { 10, 20, 30, 40, 50, 60 };
+            // 4E: no rpm (third field 0), six analog bytes ($GPON), scale and offset in $GPADQ.
+            var r4 = Enumerable.Range(0, 5).Select(i => Hlg.Record6F(0x01, Lat(i), Lon(0), 72, 0, null, seis)).ToList();
+            Firefile f4 = cargador.Cargar(Hlg.Write(Hlg.File("$GPADQ,F,40,0,900,1.5,2,1,0,1,0,1,0,1,0,1,0,*xx\r\n$GPON,1,1,1,1,1,1*xx\r\n", r4)), "FRE", null);
+            // 5E: rpm (third field 4) and nine analog bytes (the 1 before the '*').
+            var r5 = Enumerable.Range(0, 5).Select(i => Hlg.Record6F(0x01, Lat(i), Lon(0), 72, 0, 5000, new byte[9])).ToList();
+            Firefile f5 = cargador.Cargar(Hlg.Write(Hlg.File("$GPTXT,F,40,4,900,5,0,5,0,5,0,5,0,5,0,5,0,1,*xx\r\n", r5)), "FRE", null);
+            // Legacy: 27-byte big-endian records right after [DATA] and CR LF.
+            var legado = new List<byte>(System.Text.Encoding.ASCII.GetBytes("$GPPIL,JUAN,GALVEZ,*xx\r\n[DATA]\r\n"));
+            for (int i = 0; i < 5; i++)
+            {
+                legado.Add((byte)'A');
+                legado.AddRange(Enumerable.Reverse(BitConverter.GetBytes((int)Math.Round(Lat(i) * 1e6))));
+                legado.Add((byte)'S');
+                legado.AddRange(Enumerable.Reverse(BitConverter.GetBytes((int)Math.Round(Lon(0) * 1e6))));
+                legado.Add((byte)'W');
+                legado.AddRange(Enumerable.Reverse(BitConverter.GetBytes(72000)));
+                legado.AddRange(new byte[] { 0, 0, 1, 2, 3, 4, 5, 6, 0x0B, 0xB8, 0, 0 });
+            }
+            Firefile fb = cargador.Cargar(Hlg.Write(legado.ToArray()), "FRE", null);
+
+            Assert.Equal(new[] { "4E", "5E", "IB" }, new[] { f4.versionarchivo, f5.versionarchivo, fb.versionarchivo });
+            Assert.Equal(900, f4.masa);
+            Assert.Equal(10 * 1.5 + 2, (double)f4.Datos.Tables[0].Rows[2]["Volante"]);
+            Assert.False(f4.Datos.Tables[0].Columns.Contains("Aux1"));
+            Assert.Equal(5000.0, (double)f5.Datos.Tables[0].Rows[2]["rpm"]);
+            Assert.Equal(9, f5.Datos.Tables[0].Columns.IndexOf("VBat") - f5.Datos.Tables[0].Columns.IndexOf("Volante") + 1);
+            Assert.Equal(5, fb.Datos.Tables[0].Rows.Count);
+            Assert.Equal(72.0, (double)fb.Datos.Tables[0].Rows[2]["velo"]);
+            Assert.Equal(3000.0, (double)fb.Datos.Tables[0].Rows[2]["rpm"]);
+        }
+
+        [Fact]
         public void Free_KeepsOnlyTheWholeRecording()
         {
             var records = Enumerable.Range(0, 20).Select(i => Hlg.Record6F(0x01, Lat(i * 3), Lon(0), 100, 0)).ToList();
