@@ -104,7 +104,7 @@ namespace WelleNor
         {
             byte[] datos = File.ReadAllBytes(path);
             string texto = Encoding.GetEncoding(28591).GetString(datos);
-            int marca = texto.IndexOf("[DATA]");
+            int marca = texto.IndexOf("[DATA]", StringComparison.Ordinal);
             string cabecera = marca < 0 ? texto : texto.Substring(0, marca);
             // The 6F/7F readers turn on rpm and analog bytes on a "$3," or "$2," anywhere in the
             // file; the same scan tells which record length each would read.
@@ -169,7 +169,7 @@ namespace WelleNor
             {
                 int coma = l.IndexOf(',');
                 int n;
-                if (l.StartsWith("$") && coma > 1 && int.TryParse(l.Substring(1, coma - 1), out n) && n >= 0 && n <= 12)
+                if (l.StartsWith("$", StringComparison.Ordinal) && coma > 1 && int.TryParse(l.Substring(1, coma - 1), out n) && n >= 0 && n <= 12)
                     return largo == 19 + (rpm ? 2 : 0) + (ads ? 10 : 0) ? "7F" : "6F";
             }
             return "IB";
@@ -178,14 +178,14 @@ namespace WelleNor
         // The 5E reader's rule: the char two before the first '*' after $GPTXT is '1'.
         static bool AnalogicoGPTXT(string cabecera)
         {
-            int x = cabecera.IndexOf('*', cabecera.IndexOf("$GPTXT"));
+            int x = cabecera.IndexOf('*', cabecera.IndexOf("$GPTXT", StringComparison.Ordinal));
             return x >= 2 && cabecera[x - 2] == '1';
         }
 
         // The 4E reader's rule: any of the six $GPON flags is '1'.
         static bool AnalogicoGPON(string cabecera)
         {
-            int x = cabecera.IndexOf("$GPON");
+            int x = cabecera.IndexOf("$GPON", StringComparison.Ordinal);
             for (int k = 6; k <= 16; k += 2)
                 if (x + k < cabecera.Length && cabecera[x + k] == '1')
                     return true;
@@ -204,7 +204,7 @@ namespace WelleNor
             int desde = version == "4E" || version == "5E" ? 5 : 1;
             foreach (string l in cabecera.Split('\n'))
             {
-                if (version == "IB" || !l.StartsWith(clave))
+                if (version == "IB" || !l.StartsWith(clave, StringComparison.Ordinal))
                     continue;
                 string[] c = l.Split(',');
                 double gan, cer;
