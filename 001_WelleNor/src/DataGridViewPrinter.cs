@@ -49,8 +49,11 @@ namespace WelleNor
         /// </summary>
         internal static RectangleF Area(PrintDocument documento)
         {
+            // From the paper size, as Mono's PageSettings.Bounds already leaves the margins out.
             PageSettings ps = documento.DefaultPageSettings;
-            return new RectangleF(ps.Margins.Left, ps.Margins.Top, ps.Bounds.Width - ps.Margins.Left - ps.Margins.Right, ps.Bounds.Height - ps.Margins.Top - ps.Margins.Bottom);
+            int ancho = ps.Landscape ? ps.PaperSize.Height : ps.PaperSize.Width;
+            int alto = ps.Landscape ? ps.PaperSize.Width : ps.PaperSize.Height;
+            return new RectangleF(ps.Margins.Left, ps.Margins.Top, ancho - ps.Margins.Left - ps.Margins.Right, alto - ps.Margins.Top - ps.Margins.Bottom);
         }
 
         /// <summary>
@@ -84,10 +87,11 @@ namespace WelleNor
         private void Medir(Graphics g, float anchoPagina)
         {
             columnas = new List<DataGridViewColumn>();
-            for (DataGridViewColumn c = grilla.Columns.GetFirstColumn(DataGridViewElementStates.Visible); c != null; c = grilla.Columns.GetNextColumn(c, DataGridViewElementStates.Visible, DataGridViewElementStates.None))
+            foreach (DataGridViewColumn c in grilla.Columns)
             {
-                columnas.Add(c);
+                if (c.Visible) { columnas.Add(c); }
             }
+            columnas.Sort((a, b) => a.DisplayIndex.CompareTo(b.DisplayIndex));
             filas = new List<DataGridViewRow>();
             for (int i = 0; i < grilla.Rows.Count; i++)
             {
