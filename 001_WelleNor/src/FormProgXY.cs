@@ -67,7 +67,7 @@ namespace WelleNor
             }
             else
             {
-                string[] canalesImprimiblesAlias = this.DatosCanales.GListaCanalesImprimiblesSplitSiAlias();
+                string[] canalesImprimiblesAlias = this.DatosCanales.GListaCanalesImprimiblesSplitSiAlias().ToArray();
                 for (int i = 0; i < canalesImprimiblesAlias.Length; i++)
                 {
                     string item2 = canalesImprimiblesAlias[i];
@@ -297,7 +297,7 @@ namespace WelleNor
                 }
                 else
                 {
-                    string[] canalesImprimiblesAlias = this.DatosCanales.GListaCanalesImprimiblesSplitSiAlias();
+                    string[] canalesImprimiblesAlias = this.DatosCanales.GListaCanalesImprimiblesSplitSiAlias().ToArray();
                     for (int i = 0; i < canalesImprimiblesAlias.Length; i++)
                     {
                         string item2 = canalesImprimiblesAlias[i];
