@@ -2067,7 +2067,7 @@ namespace WelleNor
 			this.Name = "FormVideo3";
 			this.Text = "Video";
 			this.SizeChanged += new System.EventHandler(this.MainForm_Resize);
-			this.Shown += new System.EventHandler(this.FormVideo3_Shown);
+			this.Shown += (s, e) => BeginInvoke(new System.EventHandler(this.FormVideo3_Shown), s, e);
 			this.Move += new System.EventHandler(this.MainForm_Move);
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormVideo3_FormClosing);
 			((System.ComponentModel.ISupportInitialize)(this.sGaugeVentaja)).EndInit();
