@@ -83,9 +83,9 @@ namespace WelleNor
         /// </summary>
         int CurrentnVref=-1;
         /// <summary>
-        /// -1 marks that no recording is selected.
+        /// The graph opens on the first recording; CargarFireFilesscoperef selects another.
         /// </summary>
-        int CurrenArchivoSeleccionado = -1;
+        int CurrenArchivoSeleccionado = 0;
 
         private Scope scopeup;
         private Scope scoperef;

@@ -1,0 +1,152 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace WelleNor.Tests
+{
+    // Math channels: FormCrearCanal stores an equation for an output channel (mat0..mat8) in the settings;
+    // FormGrafico computes it sample by sample (through the MTParserCOM stand-in) whenever it loads a file.
+    public class MathChannelTests
+    {
+        static readonly double[] Velo = { 10, 20, 40, 70 };
+        static readonly double[] Rpm = { 1000, 2000, 3000, 4000 };
+        const string Lista = "lati,long,velo,rpm,marc,glat,radi,glon,gcom,adist,atiem,apos,ventaja,mat7,mat8,";
+
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        // The channels of the settings template (velo, rpm, ... with Mat False; mat0..mat8 with a MatKey); mat8 gets
+        // the equation in its MatKey section (the other tests leave mat8 alone).
+        static DatosCanales Channels(string ecuacion, bool acu, bool der)
+        {
+            ClaseINI.CanalM(new CanalMatematicoSettings(ClaseINI.Canal("mat8").matkey, ecuacion, "test", der, acu));
+            string lista = Lista;
+            return new DatosCanales(ref lista);
+        }
+
+        // A recording as the loader leaves it: Tables[0] with one column a channel, four samples.
+        static Firefile File()
+        {
+            var t = new DataTable();
+            foreach (string c in Lista.TrimEnd(',').Split(',').Where(c => !c.StartsWith("mat") && c != "ventaja"))
+                t.Columns.Add(c, typeof(double));
+            for (int i = 0; i < Velo.Length; i++)
+            {
+                DataRow r = t.NewRow();
+                foreach (DataColumn c in t.Columns) r[c] = i * 10.0;
+                r["velo"] = Velo[i];
+                r["rpm"] = Rpm[i];
+                t.Rows.Add(r);
+            }
+            var f = new Firefile { Datos = new DataSet() };
+            f.Datos.Tables.Add(t);
+            return f;
+        }
+
+        // Opens the graph the way the main window does; its first load fills slot 0 and its math channels.
+        static List<Comps> OpenGrafico(DatosCanales dc)
+        {
+            var files = new List<Firefile> { File() };
+            var comps = new List<Comps>();
+            for (int i = 0; i < 4; i++) comps.Add(new Comps(ref dc));
+            comps[0].NFF = 0;
+            comps[0].Load = true;
+            var cursor = new DatosCursor(ref dc, ref comps);
+            var par = new Parfile();
+            new FormGrafico(ref files, ref cursor, ref comps, ref dc, ref par);
+            return comps;
+        }
+
+        static List<double> Mat8(List<Comps> comps, DatosCanales dc)
+        {
+            return comps[0].ListaDatos[dc.GListaCanalesTotalSplit.IndexOf("mat8")];
+        }
+
+        // Runs action, closing each message box it shows (Mono's MessageBoxForm); returns their texts.
+        static List<string> MessagesShownBy(Action action)
+        {
+            var texts = new List<string>();
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    texts.Add(Field<string>(box, "msgbox_text"));
+                    box.Close();
+                }
+            };
+            timer.Start();
+            action();
+            timer.Stop();
+            return texts;
+        }
+
+        [Fact]
+        public void CrearCanal_Aceptar_StoresTheEquationAndFlagsOfTheOutputChannel()
+        {
+            DatosCanales dc = Channels("0", false, false);
+            var comps = new List<Comps> { new Comps(ref dc) };
+            var cursor = new DatosCursor(ref dc, ref comps);
+            var files = new List<Firefile>();
+            var form = new FormCrearCanal(ref files, ref cursor, ref comps, ref dc);
+            bool changed = false;
+            form.CanalChanged += (s, e) => changed = true;
+            form.Show();
+
+            Assert.Contains(Field<ListBox>(form, "listBoxFunciones").Items.Cast<string>(), l => l.StartsWith("sqrt\t") && l.Contains("Raíz cuadrada"));
+            Field<ComboBox>(form, "comboBoxCanalSalida").SelectedIndex = 1;
+            Field<TextBox>(form, "textBoxEcuacion").Text = "sqrt(velo)*rpm";
+            Field<CheckBox>(form, "checkBoxAcumulativo").Checked = true;
+            Field<Button>(form, "buttonAceptar").PerformClick();
+
+            CanalMatematicoSettings saved = ClaseINI.CanalM(ClaseINI.Canal("mat8").matkey);
+            Assert.Equal("sqrt(velo)*rpm", saved.ecuacion);
+            Assert.True(saved.acu);
+            Assert.True(changed);
+            Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
+        public void MathChannel_OfTwoChannels_GetsTheValuesOfTheExpressionSampleBySample()
+        {
+            DatosCanales dc = Channels("velo*2+rpm/100", false, false);
+            List<Comps> comps = OpenGrafico(dc);
+
+            Assert.Equal(new double[] { 30, 60, 110, 180 }, Mat8(comps, dc));
+        }
+
+        [Theory]
+        [InlineData(true, false, new double[] { 10, 30, 70, 140 })]   // running sum
+        [InlineData(false, true, new double[] { 100, 100, 200, 200 })] // (x[l]-x[l-1])/0.1, edges copied
+        public void MathChannel_AcuHoldsTheRunningSum_DerTheRateOfChange(bool acu, bool der, double[] expected)
+        {
+            DatosCanales dc = Channels("velo", acu, der);
+            List<Comps> comps = OpenGrafico(dc);
+
+            Assert.Equal(expected, Mat8(comps, dc));
+            int k = dc.GListaCanalesTotalSplit.IndexOf("mat8");
+            Assert.Equal(expected.Min(), comps[0].ListaMin[k][0]);
+            Assert.Equal(expected.Max(), comps[0].ListaMax[k][0]);
+        }
+
+        [Theory]
+        [InlineData("presion*2", "El canal presion referido NO EXISTE")]
+        [InlineData("velo*(2", "Error en el cálculo del canal ")]
+        public void MathChannel_UnknownChannelOrBadEquation_ShowsTheMessage_AndLeavesTheChannelAtZero(string ecuacion, string message)
+        {
+            DatosCanales dc = Channels(ecuacion, false, false);
+            List<Comps> comps = null;
+
+            List<string> shown = MessagesShownBy(() => comps = OpenGrafico(dc));
+
+            Assert.Contains(shown, m => m.Contains(message));
+            Assert.All(Mat8(comps, dc), v => Assert.Equal(0, v));
+        }
+    }
+}
