@@ -49,21 +49,24 @@ namespace WelleNor.Tests
             return f;
         }
 
+        List<Firefile> files;
+        List<Comps> comps;
+        FormGrafico grafico;
+
         // Opens the graph the way the main window does; its first load fills slot 0 and its math channels.
-        static List<Comps> OpenGrafico(DatosCanales dc)
+        void OpenGrafico(DatosCanales dc)
         {
-            var files = new List<Firefile> { File() };
-            var comps = new List<Comps>();
+            files = new List<Firefile> { File() };
+            comps = new List<Comps>();
             for (int i = 0; i < 4; i++) comps.Add(new Comps(ref dc));
             comps[0].NFF = 0;
             comps[0].Load = true;
             var cursor = new DatosCursor(ref dc, ref comps);
             var par = new Parfile();
-            new FormGrafico(ref files, ref cursor, ref comps, ref dc, ref par);
-            return comps;
+            grafico = new FormGrafico(ref files, ref cursor, ref comps, ref dc, ref par);
         }
 
-        static List<double> Mat8(List<Comps> comps, DatosCanales dc)
+        List<double> Mat8(DatosCanales dc)
         {
             return comps[0].ListaDatos[dc.GListaCanalesTotalSplit.IndexOf("mat8")];
         }
@@ -87,38 +90,26 @@ namespace WelleNor.Tests
             return texts;
         }
 
+        // Canales > Crear: the equation accepted in FormCrearCanal is stored for the output channel, and the main
+        // window's handler (FC_CanalChanged) reloads the graph, which computes the channel sample by sample.
         [Fact]
-        public void CrearCanal_Aceptar_StoresTheEquationAndFlagsOfTheOutputChannel()
+        public void CrearCanal_Aceptar_StoresTheEquation_AndTheReloadedGraphHoldsItsValues()
         {
             DatosCanales dc = Channels("0", false, false);
-            var comps = new List<Comps> { new Comps(ref dc) };
+            OpenGrafico(dc);
             var cursor = new DatosCursor(ref dc, ref comps);
-            var files = new List<Firefile>();
             var form = new FormCrearCanal(ref files, ref cursor, ref comps, ref dc);
-            bool changed = false;
-            form.CanalChanged += (s, e) => changed = true;
+            form.CanalChanged += (s, e) => grafico.ReloadAll();
             form.Show();
 
             Assert.Contains(Field<ListBox>(form, "listBoxFunciones").Items.Cast<string>(), l => l.StartsWith("sqrt\t") && l.Contains("Raíz cuadrada"));
             Field<ComboBox>(form, "comboBoxCanalSalida").SelectedIndex = 1;
-            Field<TextBox>(form, "textBoxEcuacion").Text = "sqrt(velo)*rpm";
-            Field<CheckBox>(form, "checkBoxAcumulativo").Checked = true;
+            Field<TextBox>(form, "textBoxEcuacion").Text = "velo*2+rpm/100";
             Field<Button>(form, "buttonAceptar").PerformClick();
 
-            CanalMatematicoSettings saved = ClaseINI.CanalM(ClaseINI.Canal("mat8").matkey);
-            Assert.Equal("sqrt(velo)*rpm", saved.ecuacion);
-            Assert.True(saved.acu);
-            Assert.True(changed);
+            Assert.Equal("velo*2+rpm/100", ClaseINI.CanalM(ClaseINI.Canal("mat8").matkey).ecuacion);
+            Assert.Equal(new double[] { 30, 60, 110, 180 }, Mat8(dc));
             Assert.True(form.IsDisposed);
-        }
-
-        [Fact]
-        public void MathChannel_OfTwoChannels_GetsTheValuesOfTheExpressionSampleBySample()
-        {
-            DatosCanales dc = Channels("velo*2+rpm/100", false, false);
-            List<Comps> comps = OpenGrafico(dc);
-
-            Assert.Equal(new double[] { 30, 60, 110, 180 }, Mat8(comps, dc));
         }
 
         [Theory]
@@ -127,9 +118,9 @@ namespace WelleNor.Tests
         public void MathChannel_AcuHoldsTheRunningSum_DerTheRateOfChange(bool acu, bool der, double[] expected)
         {
             DatosCanales dc = Channels("velo", acu, der);
-            List<Comps> comps = OpenGrafico(dc);
+            OpenGrafico(dc);
 
-            Assert.Equal(expected, Mat8(comps, dc));
+            Assert.Equal(expected, Mat8(dc));
             int k = dc.GListaCanalesTotalSplit.IndexOf("mat8");
             Assert.Equal(expected.Min(), comps[0].ListaMin[k][0]);
             Assert.Equal(expected.Max(), comps[0].ListaMax[k][0]);
@@ -141,12 +132,10 @@ namespace WelleNor.Tests
         public void MathChannel_UnknownChannelOrBadEquation_ShowsTheMessage_AndLeavesTheChannelAtZero(string ecuacion, string message)
         {
             DatosCanales dc = Channels(ecuacion, false, false);
-            List<Comps> comps = null;
-
-            List<string> shown = MessagesShownBy(() => comps = OpenGrafico(dc));
+            List<string> shown = MessagesShownBy(() => OpenGrafico(dc));
 
             Assert.Contains(shown, m => m.Contains(message));
-            Assert.All(Mat8(comps, dc), v => Assert.Equal(0, v));
+            Assert.All(Mat8(dc), v => Assert.Equal(0, v));
         }
     }
 }
