@@ -13,40 +13,33 @@ namespace WelleNor.Tests
     public class MathChannelTests
     {
         static readonly double[] Velo = { 10, 20, 40, 70 };
-        static readonly double[] Rpm = { 1000, 2000, 3000, 4000 };
-        const string Lista = "lati,long,velo,rpm,marc,glat,radi,glon,gcom,adist,atiem,apos,ventaja,mat7,mat8,";
+        static readonly int[] Rpm = { 1000, 2000, 3000, 4000 };
 
         static T Field<T>(object o, string name)
         {
             return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
 
-        // The channels of the settings template (velo, rpm, ... with Mat False; mat0..mat8 with a MatKey); mat8 gets
-        // the equation in its MatKey section (the other tests leave mat8 alone).
-        static DatosCanales Channels(string ecuacion, bool acu, bool der)
-        {
-            ClaseINI.CanalM(new CanalMatematicoSettings(ClaseINI.Canal("mat8").matkey, ecuacion, "test", der, acu));
-            string lista = Lista;
-            return new DatosCanales(ref lista);
-        }
-
-        // A recording as the loader leaves it: Tables[0] with one column a channel, four samples.
+        // A recording of four samples with speed and rpm ("$3," turns rpm on), read by the loader.
         static Firefile File()
         {
-            var t = new DataTable();
-            foreach (string c in Lista.TrimEnd(',').Split(',').Where(c => !c.StartsWith("mat") && c != "ventaja"))
-                t.Columns.Add(c, typeof(double));
+            var records = new List<byte[]>();
             for (int i = 0; i < Velo.Length; i++)
-            {
-                DataRow r = t.NewRow();
-                foreach (DataColumn c in t.Columns) r[c] = i * 10.0;
-                r["velo"] = Velo[i];
-                r["rpm"] = Rpm[i];
-                t.Rows.Add(r);
-            }
-            var f = new Firefile { Datos = new DataSet() };
-            f.Datos.Tables.Add(t);
-            return f;
+                records.Add(Hlg.Record6F(0x01, -34.6 + i * 1e-4, -58.4, Velo[i], 90, Rpm[i]));
+            string path = Hlg.Write(Hlg.File("$0,F,1000,*\r\n$1,JUAN,GALVEZ,*\r\n$3,1,*\r\n", records));
+            return new CalculosFirefile().Cargar(path, "CIR", null);
+        }
+
+        // The channel list as the main window builds it from the file's columns, with ventaja and one math channel,
+        // mat8, whose MatKey section (in the settings template) gets the equation; the other tests leave mat8 alone.
+        static DatosCanales Channels(Firefile file, string ecuacion, bool acu, bool der)
+        {
+            ClaseINI.CanalM(new CanalMatematicoSettings(ClaseINI.Canal("mat8").matkey, ecuacion, "test", der, acu));
+            string lista = "";
+            foreach (DataColumn c in file.Datos.Tables[0].Columns)
+                lista += c.ColumnName + ",";
+            lista += "ventaja,mat8,";
+            return new DatosCanales(ref lista);
         }
 
         List<Firefile> files;
@@ -54,9 +47,9 @@ namespace WelleNor.Tests
         FormGrafico grafico;
 
         // Opens the graph the way the main window does; its first load fills slot 0 and its math channels.
-        void OpenGrafico(DatosCanales dc)
+        void OpenGrafico(Firefile file, DatosCanales dc)
         {
-            files = new List<Firefile> { File() };
+            files = new List<Firefile> { file };
             comps = new List<Comps>();
             for (int i = 0; i < 4; i++) comps.Add(new Comps(ref dc));
             comps[0].NFF = 0;
@@ -95,15 +88,16 @@ namespace WelleNor.Tests
         [Fact]
         public void CrearCanal_Aceptar_StoresTheEquation_AndTheReloadedGraphHoldsItsValues()
         {
-            DatosCanales dc = Channels("0", false, false);
-            OpenGrafico(dc);
+            Firefile file = File();
+            DatosCanales dc = Channels(file, "0", false, false);
+            OpenGrafico(file, dc);
             var cursor = new DatosCursor(ref dc, ref comps);
             var form = new FormCrearCanal(ref files, ref cursor, ref comps, ref dc);
             form.CanalChanged += (s, e) => grafico.ReloadAll();
             form.Show();
 
             Assert.Contains(Field<ListBox>(form, "listBoxFunciones").Items.Cast<string>(), l => l.StartsWith("sqrt\t") && l.Contains("Raíz cuadrada"));
-            Field<ComboBox>(form, "comboBoxCanalSalida").SelectedIndex = 1;
+            Field<ComboBox>(form, "comboBoxCanalSalida").SelectedIndex = 0;
             Field<TextBox>(form, "textBoxEcuacion").Text = "velo*2+rpm/100";
             Field<Button>(form, "buttonAceptar").PerformClick();
 
@@ -117,8 +111,9 @@ namespace WelleNor.Tests
         [InlineData(false, true, new double[] { 100, 100, 200, 200 })] // (x[l]-x[l-1])/0.1, edges copied
         public void MathChannel_AcuHoldsTheRunningSum_DerTheRateOfChange(bool acu, bool der, double[] expected)
         {
-            DatosCanales dc = Channels("velo", acu, der);
-            OpenGrafico(dc);
+            Firefile file = File();
+            DatosCanales dc = Channels(file, "velo", acu, der);
+            OpenGrafico(file, dc);
 
             Assert.Equal(expected, Mat8(dc));
             int k = dc.GListaCanalesTotalSplit.IndexOf("mat8");
@@ -131,8 +126,9 @@ namespace WelleNor.Tests
         [InlineData("velo*(2", "Error en el cálculo del canal ")]
         public void MathChannel_UnknownChannelOrBadEquation_ShowsTheMessage_AndLeavesTheChannelAtZero(string ecuacion, string message)
         {
-            DatosCanales dc = Channels(ecuacion, false, false);
-            List<string> shown = MessagesShownBy(() => OpenGrafico(dc));
+            Firefile file = File();
+            DatosCanales dc = Channels(file, ecuacion, false, false);
+            List<string> shown = MessagesShownBy(() => OpenGrafico(file, dc));
 
             Assert.Contains(shown, m => m.Contains(message));
             Assert.All(Mat8(dc), v => Assert.Equal(0, v));
