@@ -198,7 +198,7 @@ namespace WelleNor
                     dgvc.SortMode = DataGridViewColumnSortMode.NotSortable;
                 }
                 foreach (DataGridViewRow r in this.dGVTiempos.Rows) {
-                    r.HeaderCell.Value = dGVTiempos["cV", r.Index].Value;
+                    r.HeaderCell.Value = Convert.ToString(dGVTiempos["cV", r.Index].Value);
                     foreach (DataGridViewColumn fr in this.dGVTiempos.Columns) {
                         this.dGVTiempos.Columns[fr.Index].Width = 60;
                         // offset + 1 is the V column, which is wider because lap text includes
