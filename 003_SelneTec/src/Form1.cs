@@ -84,7 +84,7 @@ namespace SelneTec
         // 2. INTERFAZ: SELECCIONAR Y SUBIR FIRMWARE
         public async Task SeleccionarYSubirFirmware(string numeroSerie)
         {
-            string ipEsp01 = "192.168.4.1";
+            string ipEsp01 = Properties.Settings.Default.IpEsp01;
 
             using (OpenFileDialog openFileDialog = new OpenFileDialog())
             {
@@ -114,7 +114,7 @@ namespace SelneTec
         // 3. INTERFAZ: SELECCIONAR Y SUBIR LITTLEFS (Para archivos *LittleFS.bin)
         public async Task SeleccionarYSubirLittleFS(string numeroSerie)
         {
-            string ipEsp01 = "192.168.4.1";
+            string ipEsp01 = Properties.Settings.Default.IpEsp01;
 
             using (OpenFileDialog openFileDialog = new OpenFileDialog())
             {

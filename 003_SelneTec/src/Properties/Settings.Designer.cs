@@ -9,5 +9,9 @@ namespace SelneTec.Properties
         private static Settings defaultInstance = (Settings)(SettingsBase.Synchronized(new Settings()));
 
         public static Settings Default => defaultInstance;
+
+        [ApplicationScopedSetting]
+        [DefaultSettingValue("192.168.4.1")]
+        public string IpEsp01 => (string)this["IpEsp01"];
     }
 }
