@@ -1,6 +1,4 @@
-using InstrumentLab;
 using Mitov.PlotLab;
-using SignalLab;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -89,7 +87,6 @@ namespace WelleNor
         /// </summary>
         int CurrenArchivoSeleccionado = -1;
 
-        private IContainer components;
         private Scope scopeup;
         private Scope scoperef;
         private Scope scopemi;
