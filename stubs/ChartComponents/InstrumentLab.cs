@@ -112,12 +112,6 @@ namespace Mitov.InstrumentLab
 
     public class AnalogGaugeRanges : CollectionBase
     {
-        public AnalogGaugeRange this[int index]
-        {
-            get { return (AnalogGaugeRange)List[index]; }
-            set { List[index] = value; }
-        }
-
         public void AddRange(AnalogGaugeRange[] ranges)
         {
             foreach (AnalogGaugeRange range in ranges)

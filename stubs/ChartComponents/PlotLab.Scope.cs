@@ -379,11 +379,7 @@ namespace Mitov.PlotLab
     /// </summary>
     public class DisplayItemCollection<T> : CollectionBase where T : new()
     {
-        public T this[int index]
-        {
-            get { return (T)List[index]; }
-            set { List[index] = value; }
-        }
+        public T this[int index] => (T)List[index];
 
         protected void AddNew(int count)
         {
