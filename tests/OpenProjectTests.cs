@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace WelleNor.Tests
+{
+    // OpenProject, the first dialog: .HLG files go through the loader into a tab's list, and Aceptar
+    // hands them to the main window's list with the tab's type. Runs under Xvfb.
+    public class OpenProjectTests
+    {
+        // A 6F recording of 3 s at 10 Hz, heading east at 72 km/h.
+        static string Grabacion()
+        {
+            var records = new List<byte[]>();
+            for (int i = 0; i < 30; i++)
+            {
+                records.Add(Hlg.Record6F(0x01, -34.6, -58.4 + i * 0.00002, 72, 90));
+            }
+            return Hlg.Write(Hlg.File("$T,0930,250317\r\n$0,F,1000,*\r\n$1,JUAN,GALVEZ,*\r\n", records));
+        }
+
+        static object Llamar(OpenProject op, string metodo, params object[] args)
+        {
+            return typeof(OpenProject).GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(op, args);
+        }
+
+        static T Control<T>(OpenProject op, string nombre)
+        {
+            return (T)typeof(OpenProject).GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(op);
+        }
+
+        [Fact]
+        public void FilesDroppedOnTheCircuitList_AreHandedOverAsCIROnAceptar()
+        {
+            var lista = new List<Firefile>();
+            var par = new Parfile();
+            var op = new OpenProject(ref lista, ref par);
+            string tipo = null;
+            op.Cargar += (s, e) => tipo = e.tipo;
+            op.Show();
+
+            var drop = new DataObject(DataFormats.FileDrop, new[] { Grabacion() });
+            Llamar(op, "listBoxHLG_DragDrop", op, new DragEventArgs(drop, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+
+            Assert.Single(Control<ListBox>(op, "listBoxHLG").Items);
+            Assert.Empty(lista);
+            Assert.True(Control<Button>(op, "buttonAceptar").Enabled);
+            Llamar(op, "buttonAceptar_Click", op, EventArgs.Empty);
+            Assert.Equal("CIR", tipo);
+            Assert.Single(lista);
+            Assert.Equal("CIR", lista[0].tipoarchivo);
+            Assert.NotEmpty(lista[0].Datos.Tables[0].Rows);
+            Assert.True(op.IsDisposed);
+        }
+
+        [Fact]
+        public void FilesOfTheDataTab_AreHandedOverAsFRE()
+        {
+            var lista = new List<Firefile>();
+            var par = new Parfile();
+            var op = new OpenProject(ref lista, ref par);
+            string tipo = null;
+            op.Cargar += (s, e) => tipo = e.tipo;
+            op.Show();
+            Control<TabControl>(op, "tabControl1").SelectedIndex = 2;
+
+            Llamar(op, "AgregarArchivos", new[] { Grabacion() }, 2);
+            Llamar(op, "buttonAceptar_Click", op, EventArgs.Empty);
+
+            Assert.Equal("FRE", tipo);
+            Assert.Single(lista);
+            Assert.Equal("FRE", lista[0].tipoarchivo);
+        }
+
+        [Fact]
+        public void AddMode_CancelarRaisesCloseThisAndKeepsTheList()
+        {
+            var par = new Parfile();
+            Firefile cargado = new CalculosFirefile().Cargar(Grabacion(), "CIR", par);
+            var lista = new List<Firefile> { cargado };
+            var op = new OpenProject(ref lista, ref par, "CARGAR", "CIR");
+            bool cerrado = false;
+            op.CloseThis += (s, e) => cerrado = true;
+            op.Show();
+
+            Llamar(op, "AgregarArchivos", new[] { Grabacion() }, 0);
+            Assert.Equal(2, Control<ListBox>(op, "listBoxHLG").Items.Count);
+            Llamar(op, "botonCancelar_Click", op, EventArgs.Empty);
+
+            Assert.True(cerrado);
+            Assert.Equal(new[] { cargado }, lista);
+        }
+
+        [Fact]
+        public void AddMode_AceptarRaisesAgregarWithTheAddedFile()
+        {
+            var par = new Parfile();
+            Firefile cargado = new CalculosFirefile().Cargar(Grabacion(), "CIR", par);
+            var lista = new List<Firefile> { cargado };
+            var op = new OpenProject(ref lista, ref par, "CARGAR", "CIR");
+            string agregado = null;
+            op.Agregar += (s, e) => agregado = e.tipo;
+            op.Cargar += (s, e) => Assert.Fail("Cargar is the first open's event");
+            op.Show();
+
+            Llamar(op, "AgregarArchivos", new[] { Grabacion() }, 0);
+            Llamar(op, "buttonAceptar_Click", op, EventArgs.Empty);
+
+            Assert.Equal("CIR", agregado);
+            Assert.Equal(2, lista.Count);
+            Assert.Same(cargado, lista[0]);
+        }
+    }
+}
