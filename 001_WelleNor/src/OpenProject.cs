@@ -181,6 +181,7 @@ namespace WelleNor
             {
                 tp.Enabled = tabControl1.TabPages.IndexOf(tp) == t;
             }
+            // Only here: on the first open the main window has no views to go back to.
             botonCancelar.Enabled = true;
             Actualizar(t);
         }
