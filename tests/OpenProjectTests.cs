@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -111,6 +112,61 @@ namespace WelleNor.Tests
             Assert.Equal("CIR", agregado);
             Assert.Equal(2, lista.Count);
             Assert.Same(cargado, lista[0]);
+        }
+        [Fact]
+        public void ParChosenInTheList_IsOpenedIntoTheMainWindowsParAndClosed()
+        {
+            string dir = Path.GetDirectoryName(Grabacion());
+            var guardado = new Parfile();
+            guardado.CargarPar(-58.3997, -58.3997, -34.5999, -34.6001, "VUELTA", "TIPO", 30, 0, 0);
+            guardado.GuardarPAR(new StreamWriter(Path.Combine(dir, "pista.par")));
+            string antes = ClaseINI.PATH_PAR();
+            ClaseINI.PATH_PAR(dir);
+            try
+            {
+                var lista = new List<Firefile>();
+                var par = new Parfile();
+                var op = new OpenProject(ref lista, ref par);
+                op.Show();
+
+                Control<ComboBox>(op, "comboBoxPars").SelectedIndex = 0;
+                Assert.True(par.Loaded);
+                Assert.Equal("VUELTA", par.parciales.Rows[0]["Nombre"]);
+                Assert.Equal("Archivo .PAR: pista.par", Control<Label>(op, "labelPAR").Text);
+                Llamar(op, "buttonCerrarPAR_Click", op, EventArgs.Empty);
+                Assert.False(par.Loaded);
+                Assert.False(Control<Button>(op, "buttonCerrarPAR").Enabled);
+                op.Close();
+            }
+            finally
+            {
+                ClaseINI.PATH_PAR(antes);
+            }
+        }
+
+        [Fact]
+        public void AplicarTest_FindsTheChosenPresetsRunInTheLoadedFiles()
+        {
+            // 15 s from standstill to 150 km/h at 3 km/h a sample, then steady: a 0-402 m run, and too
+            // short for the 60 km/h - 1000 m preset checked at start.
+            var records = new List<byte[]>();
+            for (int i = 0; i < 150; i++)
+            {
+                records.Add(Hlg.Record6F(0x01, -34.6, -58.4 + i * 0.00004, Math.Min(150, i * 3), 90));
+            }
+            string path = Hlg.Write(Hlg.File("$T,0930,250317\r\n$0,F,1000,*\r\n$1,JUAN,GALVEZ,*\r\n", records));
+            var lista = new List<Firefile>();
+            var par = new Parfile();
+            var op = new OpenProject(ref lista, ref par);
+            op.Show();
+            Llamar(op, "AgregarArchivos", new[] { path }, 1);
+            Assert.Contains("Tests: SIN DATOS", Control<Label>(op, "labelFirefile2").Text);
+
+            Control<RadioButton>(op, "rb0402").Checked = true;
+            Llamar(op, "buttonCorrerTest_Click", op, EventArgs.Empty);
+
+            Assert.Contains("Tests: 1", Control<Label>(op, "labelFirefile2").Text);
+            op.Close();
         }
     }
 }
