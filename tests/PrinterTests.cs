@@ -1,3 +1,5 @@
+using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
@@ -10,10 +12,18 @@ namespace WelleNor.Tests
 {
     public class PrinterTests
     {
+        static void Colores(Bitmap pagina, HashSet<int> vistos)
+        {
+            for (int x = 0; x < pagina.Width; x += 2)
+            {
+                for (int y = 0; y < pagina.Height; y += 2) { vistos.Add(pagina.GetPixel(x, y).ToArgb()); }
+            }
+        }
+
         // As Tiempos prints its lap grid: hidden rows and columns stay off the paper, the cells
         // keep their colours, and columns too wide for one page go on to further pages.
         [Fact]
-        public void DataGridViewPrinter_PrintsVisibleCellsWithTheirColoursAcrossPages()
+        public void DataGridViewPrinter_PagesTheRowsAndColumnsThatDoNotFitOnOnePage()
         {
             DataTable tabla = new DataTable("Tiempos");
             for (int c = 0; c < 12; c++) { tabla.Columns.Add("V" + c, typeof(string)); }
@@ -49,10 +59,7 @@ namespace WelleNor.Tests
                 {
                     g.Clear(Color.White);
                     mas = printer.DrawDataGridView(g);
-                    for (int x = 0; x < bmp.Width; x += 2)
-                    {
-                        for (int y = 0; y < bmp.Height; y += 2) { vistos.Add(bmp.GetPixel(x, y).ToArgb()); }
-                    }
+                    Colores(bmp, vistos);
                 }
                 paginas++;
                 Assert.True(paginas < 50);
@@ -65,6 +72,93 @@ namespace WelleNor.Tests
             {
                 if (c != colores[3]) { Assert.Contains(c.ToArgb(), vistos); }
             }
+        }
+
+        // Tiempos > Imprimir on a loaded circuit file: the dialogs are answered, the preview's
+        // document is printed again (a new job starts at page 1) and its pages are looked at.
+        // The lap colours are printed; the rows Tiempos hides (DMV, DVT, DVP) are not.
+        [Fact]
+        public void Imprimir_PrintsTheVisibleLapRowsWithTheirColours()
+        {
+            double lat0 = -34.6, lon0 = -58.4, radio = 300, grado = 111320;
+            Func<double, double> lat = n => lat0 + n / grado;
+            Func<double, double> lon = e => lon0 + e / (grado * Math.Cos(lat0 * Math.PI / 180));
+            double[] velocidades = { 100, 90, 110, 100, 60 };
+            List<byte[]> records = new List<byte[]>();
+            for (double tita = -Math.PI / 2; tita < 2 * Math.PI * 3 + Math.PI;)
+            {
+                double v = velocidades[Math.Min(Math.Max((int)Math.Floor(tita / (2 * Math.PI)) + 1, 0), 4)];
+                records.Add(Hlg.Record6F(0x01, lat(radio * Math.Sin(tita)), lon(radio * Math.Cos(tita)), v, 0));
+                tita += v / 3.6 * 0.1 / radio;
+            }
+            Parfile par = new Parfile();
+            par.CargarPar(lon(radio - 20), lon(radio + 20), lat(0), lat(0), "VUELTA", "TIPO", 2 * Math.PI * radio, 0, 0);
+            par.Loaded = true;
+            ClaseINI.vlogica(70);
+            ClaseINI.vlogicarango(30);
+            ClaseINI.VerDMV(false);
+            ClaseINI.VerDVT(false);
+            ClaseINI.VerDVP(false);
+            List<Firefile> archivos = new List<Firefile> { new CalculosFirefile().Cargar(Hlg.Write(Hlg.File("$0,F,1000,*\r\n", records)), "CIR", par) };
+            string canales = "velo,adist,atiem";
+            DatosCanales dc = new DatosCanales(ref canales);
+            List<Comps> comps = new List<Comps>();
+            for (int i = 0; i < 4; i++) { comps.Add(new Comps(ref dc)); }
+
+            Form form = new Form();
+            Tiempos tiempos = new Tiempos(ref archivos, ref comps);
+            form.Controls.Add(tiempos);
+            form.Show();
+            // As Principal does when the tab is selected.
+            tiempos.TiemposCambio(0);
+            DataGridView grilla = tiempos.Controls.OfType<DataGridView>().Single();
+            int ocultas = 0;
+            foreach (DataGridViewRow fila in grilla.Rows)
+            {
+                if (!fila.Visible)
+                {
+                    ocultas++;
+                    foreach (DataGridViewCell celda in fila.Cells) { celda.Style.BackColor = Color.Red; }
+                }
+            }
+            Assert.Equal(9, ocultas);
+
+            HashSet<int> vistos = new HashSet<int>();
+            int paginas = 0;
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer();
+            t.Interval = 200;
+            t.Tick += delegate
+            {
+                foreach (Form f in new ArrayList(Application.OpenForms))
+                {
+                    PrintPreviewDialog vista = f as PrintPreviewDialog;
+                    if (vista != null)
+                    {
+                        PreviewPrintController pc = new PreviewPrintController();
+                        vista.Document.PrintController = pc;
+                        vista.Document.Print();
+                        foreach (PreviewPageInfo p in pc.GetPreviewPageInfo())
+                        {
+                            paginas++;
+                            Colores(new Bitmap(p.Image), vistos);
+                        }
+                        vista.Close();
+                    }
+                    else if (f.AcceptButton != null)
+                    {
+                        f.AcceptButton.PerformClick();
+                    }
+                }
+            };
+            t.Start();
+            tiempos.Imprimite();
+            t.Dispose();
+            form.Dispose();
+
+            Assert.Equal(1, paginas);
+            Assert.Contains(Color.GreenYellow.ToArgb(), vistos);
+            Assert.Contains(Color.Tomato.ToArgb(), vistos);
+            Assert.DoesNotContain(Color.Red.ToArgb(), vistos);
         }
     }
 }
