@@ -6,6 +6,10 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using Xunit;
 
+// The tests open windows and answer their dialogs through Application.OpenForms, which every
+// thread shares: they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace WelleNor.Tests
 {
     public class KMLTests

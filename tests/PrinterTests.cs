@@ -20,6 +20,60 @@ namespace WelleNor.Tests
             }
         }
 
+        // A circuit file loaded as OpenProject loads it: a 300 m circle driven from its south
+        // point at one speed a lap (km/h: out-lap, laps, in-lap), split by a finish line across the
+        // east point.
+        internal static Firefile Circuito(double[] velocidades, out Parfile par)
+        {
+            double lat0 = -34.6, lon0 = -58.4, radio = 300, grado = 111320;
+            Func<double, double> lat = n => lat0 + n / grado;
+            Func<double, double> lon = e => lon0 + e / (grado * Math.Cos(lat0 * Math.PI / 180));
+            List<byte[]> records = new List<byte[]>();
+            for (double tita = -Math.PI / 2; tita < 2 * Math.PI * (velocidades.Length - 2) + Math.PI;)
+            {
+                double v = velocidades[Math.Min(Math.Max((int)Math.Floor(tita / (2 * Math.PI)) + 1, 0), velocidades.Length - 1)];
+                records.Add(Hlg.Record6F(0x01, lat(radio * Math.Sin(tita)), lon(radio * Math.Cos(tita)), v, 0));
+                tita += v / 3.6 * 0.1 / radio;
+            }
+            par = new Parfile();
+            par.CargarPar(lon(radio - 20), lon(radio + 20), lat(0), lat(0), "VUELTA", "TIPO", 2 * Math.PI * radio, 0, 0);
+            par.Loaded = true;
+            return new CalculosFirefile().Cargar(Hlg.Write(Hlg.File("$0,F,1000,*\r\n", records)), "CIR", par);
+        }
+
+        // Runs a view's Imprimir as a user would: accepts the print dialog and the question,
+        // prints the preview's document again (a new job starts at page 1), closes the preview,
+        // and returns the pages.
+        internal static List<Bitmap> Imprimir(Action imprimite)
+        {
+            List<Bitmap> paginas = new List<Bitmap>();
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer();
+            t.Interval = 200;
+            t.Tick += delegate
+            {
+                foreach (Form f in new ArrayList(Application.OpenForms))
+                {
+                    PrintPreviewDialog vista = f as PrintPreviewDialog;
+                    if (vista != null)
+                    {
+                        PreviewPrintController pc = new PreviewPrintController();
+                        vista.Document.PrintController = pc;
+                        vista.Document.Print();
+                        paginas.AddRange(pc.GetPreviewPageInfo().Select(p => new Bitmap(p.Image)));
+                        vista.Close();
+                    }
+                    else if (f.AcceptButton != null)
+                    {
+                        f.AcceptButton.PerformClick();
+                    }
+                }
+            };
+            t.Start();
+            imprimite();
+            t.Dispose();
+            return paginas;
+        }
+
         // As Tiempos prints its lap grid: hidden rows and columns stay off the paper, the cells
         // keep their colours, and columns too wide for one page go on to further pages.
         [Fact]
@@ -80,26 +134,13 @@ namespace WelleNor.Tests
         [Fact]
         public void Imprimir_PrintsTheVisibleLapRowsWithTheirColours()
         {
-            double lat0 = -34.6, lon0 = -58.4, radio = 300, grado = 111320;
-            Func<double, double> lat = n => lat0 + n / grado;
-            Func<double, double> lon = e => lon0 + e / (grado * Math.Cos(lat0 * Math.PI / 180));
-            double[] velocidades = { 100, 90, 110, 100, 60 };
-            List<byte[]> records = new List<byte[]>();
-            for (double tita = -Math.PI / 2; tita < 2 * Math.PI * 3 + Math.PI;)
-            {
-                double v = velocidades[Math.Min(Math.Max((int)Math.Floor(tita / (2 * Math.PI)) + 1, 0), 4)];
-                records.Add(Hlg.Record6F(0x01, lat(radio * Math.Sin(tita)), lon(radio * Math.Cos(tita)), v, 0));
-                tita += v / 3.6 * 0.1 / radio;
-            }
-            Parfile par = new Parfile();
-            par.CargarPar(lon(radio - 20), lon(radio + 20), lat(0), lat(0), "VUELTA", "TIPO", 2 * Math.PI * radio, 0, 0);
-            par.Loaded = true;
             ClaseINI.vlogica(70);
             ClaseINI.vlogicarango(30);
             ClaseINI.VerDMV(false);
             ClaseINI.VerDVT(false);
             ClaseINI.VerDVP(false);
-            List<Firefile> archivos = new List<Firefile> { new CalculosFirefile().Cargar(Hlg.Write(Hlg.File("$0,F,1000,*\r\n", records)), "CIR", par) };
+            Parfile par;
+            List<Firefile> archivos = new List<Firefile> { Circuito(new double[] { 100, 90, 110, 100, 60 }, out par) };
             string canales = "velo,adist,atiem";
             DatosCanales dc = new DatosCanales(ref canales);
             List<Comps> comps = new List<Comps>();
@@ -123,39 +164,11 @@ namespace WelleNor.Tests
             }
             Assert.Equal(9, ocultas);
 
-            HashSet<int> vistos = new HashSet<int>();
-            int paginas = 0;
-            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer();
-            t.Interval = 200;
-            t.Tick += delegate
-            {
-                foreach (Form f in new ArrayList(Application.OpenForms))
-                {
-                    PrintPreviewDialog vista = f as PrintPreviewDialog;
-                    if (vista != null)
-                    {
-                        PreviewPrintController pc = new PreviewPrintController();
-                        vista.Document.PrintController = pc;
-                        vista.Document.Print();
-                        foreach (PreviewPageInfo p in pc.GetPreviewPageInfo())
-                        {
-                            paginas++;
-                            Colores(new Bitmap(p.Image), vistos);
-                        }
-                        vista.Close();
-                    }
-                    else if (f.AcceptButton != null)
-                    {
-                        f.AcceptButton.PerformClick();
-                    }
-                }
-            };
-            t.Start();
-            tiempos.Imprimite();
-            t.Dispose();
+            List<Bitmap> paginas = Imprimir(tiempos.Imprimite);
             form.Dispose();
 
-            Assert.Equal(1, paginas);
+            HashSet<int> vistos = new HashSet<int>();
+            Colores(paginas.Single(), vistos);
             Assert.Contains(Color.GreenYellow.ToArgb(), vistos);
             Assert.Contains(Color.Tomato.ToArgb(), vistos);
             Assert.DoesNotContain(Color.Red.ToArgb(), vistos);
