@@ -11,8 +11,6 @@ namespace WelleNor
     public static class OpenGUI
     {
         private static Form ventana;
-        private static Label etiqueta;
-        private static ProgressBar barra;
 
         private static Form Ventana
         {
@@ -21,16 +19,15 @@ namespace WelleNor
                 if (ventana == null || ventana.IsDisposed)
                 {
                     ventana = new Form();
-                    ventana.FormBorderStyle = FormBorderStyle.FixedToolWindow;
+                    ventana.FormBorderStyle = FormBorderStyle.FixedSingle;
                     ventana.ControlBox = false;
                     ventana.ShowInTaskbar = false;
                     ventana.TopMost = true;
                     ventana.StartPosition = FormStartPosition.CenterScreen;
                     ventana.ClientSize = new Size(320, 70);
-                    ventana.Text = "WelleNor";
-                    etiqueta = new Label();
+                    Label etiqueta = new Label();
                     etiqueta.SetBounds(10, 8, 300, 20);
-                    barra = new ProgressBar();
+                    ProgressBar barra = new ProgressBar();
                     barra.SetBounds(10, 34, 300, 22);
                     ventana.Controls.Add(etiqueta);
                     ventana.Controls.Add(barra);
@@ -39,23 +36,28 @@ namespace WelleNor
             }
         }
 
+        // Paints the window and its label and bar now.
+        private static void Pintar()
+        {
+            ventana.Refresh();
+            foreach (Control c in ventana.Controls) { c.Refresh(); }
+        }
+
         /// <summary>
         /// true shows the window, false hides it.
         /// </summary>
         public static void Mostrar(bool mostrar)
         {
-            Form f = Ventana;
-            f.Visible = mostrar;
-            f.Refresh();
+            Ventana.Visible = mostrar;
+            Pintar();
         }
 
         public static string Texto
         {
             set
             {
-                Form f = Ventana;
-                etiqueta.Text = value;
-                f.Refresh();
+                Ventana.Controls[0].Text = value;
+                Pintar();
             }
         }
 
@@ -66,9 +68,8 @@ namespace WelleNor
         {
             set
             {
-                Form f = Ventana;
-                barra.Value = value;
-                f.Refresh();
+                ((ProgressBar)Ventana.Controls[1]).Value = value;
+                Pintar();
             }
         }
 
