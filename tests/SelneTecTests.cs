@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -23,7 +24,14 @@ namespace WelleNor.Tests
     {
         readonly string carpeta = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "selnetec" + Guid.NewGuid().ToString("N"))).FullName;
 
-        public void Dispose() => Directory.Delete(carpeta, true);
+        Process equipo;
+
+        public void Dispose()
+        {
+            equipo?.Kill();
+            equipo?.WaitForExit();
+            Directory.Delete(carpeta, true);
+        }
 
         // Points Form1's device address setting at a free loopback port.
         static string Apuntar()
@@ -37,8 +45,14 @@ namespace WelleNor.Tests
             return direccion;
         }
 
-        // The device stand-in, listening where Form1 now points.
-        HttpListener Equipo() => Esp01Device.Program.Iniciar(Apuntar(), Path.Combine(carpeta, "esp"));
+        // Starts the device stand-in where Form1 now points; it listens once it has said so. It runs as its own
+        // program: a listener inside the test process makes Mono crash now and then when it unloads the tests.
+        void Equipo()
+        {
+            string programa = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Esp01Device.exe");
+            equipo = Process.Start(new ProcessStartInfo("mono", $"\"{programa}\" {Apuntar()} \"{Path.Combine(carpeta, "esp")}\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            equipo.StandardOutput.ReadLine();
+        }
 
         string Archivo(string nombre, int largo)
         {
@@ -119,16 +133,14 @@ namespace WelleNor.Tests
         public void Pasos_SubenLittleFSEnElPaso5YFirmwareEnElPaso7()
         {
             string littleFS = Archivo("LittleFS.bin", 300), firmware = Archivo("app.bin", 1000), boton = null;
-            using (Equipo())
-            {
-                var notas = Correr(new Queue<string>(new[] { littleFS, firmware }), DialogResult.OK,
-                    (Pulsar, 0), (Pulsar, 0), (Pulsar, 0), (Pulsar, 2), (Pulsar, 2), (Pulsar, 4), (Pulsar, 4),
-                    (f => boton = f.Controls["buttonPasos"].Text, 4));
+            Equipo();
+            var notas = Correr(new Queue<string>(new[] { littleFS, firmware }), DialogResult.OK,
+                (Pulsar, 0), (Pulsar, 0), (Pulsar, 0), (Pulsar, 2), (Pulsar, 2), (Pulsar, 4), (Pulsar, 4),
+                (f => boton = f.Controls["buttonPasos"].Text, 4));
 
-                Assert.Equal(new[] {
-                    "Enviando LittleFS... El ESP-01S procesará el archivo y se reiniciará.", "¡LittleFS actualizado con éxito real!",
-                    "Enviando Firmware... El ESP-01S procesará el archivo y se reiniciará.", "¡Firmware actualizado con éxito real!" }, notas);
-            }
+            Assert.Equal(new[] {
+                "Enviando LittleFS... El ESP-01S procesará el archivo y se reiniciará.", "¡LittleFS actualizado con éxito real!",
+                "Enviando Firmware... El ESP-01S procesará el archivo y se reiniciará.", "¡Firmware actualizado con éxito real!" }, notas);
             Assert.Equal("Paso 7 realizado", boton);
             Assert.Equal(File.ReadAllBytes(littleFS), File.ReadAllBytes(Path.Combine(carpeta, "esp", "filesystem")));
             Assert.Equal(File.ReadAllBytes(firmware), File.ReadAllBytes(Path.Combine(carpeta, "esp", "update")));
@@ -137,12 +149,10 @@ namespace WelleNor.Tests
         [Fact]
         public void SubirFirmware_RespuestaSinUpdateSuccessEsFallo()
         {
-            using (Equipo())
-            {
-                var notas = Correr(new Queue<string>(new[] { Archivo("vacio.bin", 0) }), DialogResult.OK, (f => f.SeleccionarYSubirFirmware("1"), 2));
+            Equipo();
+            var notas = Correr(new Queue<string>(new[] { Archivo("vacio.bin", 0) }), DialogResult.OK, (f => f.SeleccionarYSubirFirmware("1"), 2));
 
-                Assert.Equal("No se actualizó correctamente.\nRespuesta del ESP: Update error: empty file", notas[1]);
-            }
+            Assert.Equal("No se actualizó correctamente.\nRespuesta del ESP: Update error: empty file", notas[1]);
         }
 
         [Fact]
@@ -157,12 +167,10 @@ namespace WelleNor.Tests
         [Fact]
         public void SubirFirmware_ArchivoLittleFSSeCancelaConNo()
         {
-            using (Equipo())
-            {
-                var notas = Correr(new Queue<string>(new[] { Archivo("LittleFS.bin", 10) }), DialogResult.No, (f => f.SeleccionarYSubirFirmware("1"), 1));
+            Equipo();
+            var notas = Correr(new Queue<string>(new[] { Archivo("LittleFS.bin", 10) }), DialogResult.No, (f => f.SeleccionarYSubirFirmware("1"), 1));
 
-                Assert.StartsWith("El archivo seleccionado parece ser un sistema de archivos (LittleFS)", Assert.Single(notas));
-            }
+            Assert.StartsWith("El archivo seleccionado parece ser un sistema de archivos (LittleFS)", Assert.Single(notas));
             Assert.False(File.Exists(Path.Combine(carpeta, "esp", "update")));
         }
     }

@@ -8,35 +8,20 @@ using System.IO;
 using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
-using System.Threading;
 
 namespace Esp01Device
 {
-    public static class Program
+    static class Program
     {
-        public static void Main(string[] args)
+        static void Main(string[] args)
         {
-            Iniciar(args[0], args[1]);
-            Console.WriteLine($"ESP-01S stand-in: http://{args[0]}/update -> {args[1]}");
-            Thread.Sleep(Timeout.Infinite);
-        }
-
-        // Listens at direccion (host:port) and answers each request on a background thread.
-        public static HttpListener Iniciar(string direccion, string carpeta)
-        {
-            Directory.CreateDirectory(carpeta);
+            Directory.CreateDirectory(args[1]);
             var listener = new HttpListener();
-            listener.Prefixes.Add($"http://{direccion}/");
+            listener.Prefixes.Add($"http://{args[0]}/");
             listener.Start();
-            new Thread(() =>
-            {
-                while (listener.IsListening)
-                {
-                    try { Atender(listener.GetContext(), carpeta); }
-                    catch (Exception) { }
-                }
-            }) { IsBackground = true }.Start();
-            return listener;
+            Console.WriteLine($"ESP-01S stand-in: http://{args[0]}/update -> {args[1]}");
+            while (true)
+                Atender(listener.GetContext(), args[1]);
         }
 
         static void Atender(HttpListenerContext contexto, string carpeta)
