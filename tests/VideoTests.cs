@@ -47,20 +47,41 @@ namespace WelleNor.Tests
             return (T)f.Controls.Find(nombre, true)[0];
         }
 
-        [Fact]
-        public void SyncThenPlay_CursorSeeksTheVideoAndClosingNamesTheSlot()
+        List<Firefile> archivos = new List<Firefile> { Recording() };
+        List<Comps> comps = new List<Comps>();
+        DatosCanales canales;
+        DatosCursor cursor;
+        readonly List<VideoEventArgs> cerrados = new List<VideoEventArgs>();
+
+        // The channels, slots and cursor as Principal.CargarGraficos makes them for the file.
+        public VideoTests()
         {
-            var archivos = new List<Firefile> { Recording() };
-            Assert.Equal(3, archivos[0].NV);
             string lista = "";
             foreach (DataColumn c in archivos[0].Datos.Tables[0].Columns)
                 lista += c.ColumnName + ",";
             lista += "ventaja,---,";
-            var canales = new DatosCanales(ref lista);
-            var comps = new List<Comps>();
+            canales = new DatosCanales(ref lista);
             for (int i = 0; i < 4; i++)
                 comps.Add(new Comps(ref canales));
-            var cursor = new DatosCursor(ref canales, ref comps);
+            cursor = new DatosCursor(ref canales, ref comps);
+        }
+
+        // Video -> PM/C1/C2/C3: the form for slot comp, with Principal's close handler.
+        FormVideo3 AbrirVideo(int comp, int vuelta)
+        {
+            comps[comp].NFF = 0;
+            comps[comp].NV = vuelta;
+            comps[comp].Load = true;
+            var video = new FormVideo3(ref archivos, ref cursor, ref comps, ref canales, comp);
+            video.VideoClose += (s, e) => cerrados.Add(e);
+            video.Show();
+            return video;
+        }
+
+        [Fact]
+        public void SyncThenPlay_CursorSeeksTheVideoAndClosingNamesTheSlot()
+        {
+            Assert.Equal(3, archivos[0].NV);
             int inicioV1 = (int)archivos[0].Datos.Tables["Tiempos"].Rows[0]["mV"];
 
             // The file list's video button: without an earlier sync the video starts at the mark.
@@ -78,13 +99,7 @@ namespace WelleNor.Tests
             Assert.Equal(1200, archivos[0].offsetcursorvideoV1);
 
             // Video -> C1 with lap 2 of the file in slot 1.
-            comps[1].NFF = 0;
-            comps[1].NV = 2;
-            comps[1].Load = true;
-            var cerrados = new List<VideoEventArgs>();
-            var video = new FormVideo3(ref archivos, ref cursor, ref comps, ref canales, 1);
-            video.VideoClose += (s, e) => cerrados.Add(e);
-            video.Show();
+            var video = AbrirVideo(1, 2);
             Esperar(() => video.Text.StartsWith("Video: C1 V: 2"));
             Assert.StartsWith("Video: C1 V: 2", video.Text);
 
@@ -99,6 +114,32 @@ namespace WelleNor.Tests
 
             video.Close();
             Assert.Contains(cerrados, e => e.nform == 1);
+        }
+
+        [Fact]
+        public void SlotWithoutSync_SaysSoAndClosesToItsCreator()
+        {
+            // Answers the message box the form shows, as a user would.
+            int mensajes = 0;
+            var respuesta = new System.Windows.Forms.Timer { Interval = 100 };
+            respuesta.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f.GetType().Name.Contains("MessageBox"))
+                    {
+                        mensajes++;
+                        f.Close();
+                        break;
+                    }
+            };
+            respuesta.Start();
+
+            var video = AbrirVideo(0, 1);
+            Esperar(() => video.IsDisposed, 5000);
+            respuesta.Dispose();
+
+            Assert.Equal(1, mensajes);
+            Assert.Contains(cerrados, e => e.nform == 0);
         }
     }
 }
