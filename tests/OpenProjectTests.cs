@@ -168,5 +168,43 @@ namespace WelleNor.Tests
             Assert.Contains("Tests: 1", Control<Label>(op, "labelFirefile2").Text);
             op.Close();
         }
+        [Fact]
+        public void Download_IsSavedInPathDatNamedFromDateDriverAndTrackAndOffered()
+        {
+            // The image the logger sends after $GEDAT, as DataReceived leaves it in the buffer (no port here).
+            byte[] imagen = File.ReadAllBytes(Grabacion());
+            string dir = Path.GetDirectoryName(Grabacion());
+            string antes = ClaseINI.PATH_DAT();
+            ClaseINI.PATH_DAT(dir);
+            try
+            {
+                var lista = new List<Firefile>();
+                var par = new Parfile();
+                var op = new OpenProject(ref lista, ref par);
+                op.Show();
+                object datos = Control<object>(op, "Datos");
+                imagen.CopyTo((byte[])datos.GetType().GetField("databyte").GetValue(datos), 0);
+                foreach (var campo in new Dictionary<string, object> { { "Estado", "BAJANDO" }, { "offset", imagen.Length }, { "RECIBIDO", true } })
+                {
+                    typeof(OpenProject).GetField(campo.Key, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(op, campo.Value);
+                }
+
+                ListBox listBox = Control<ListBox>(op, "listBoxHLG");
+                for (int i = 0; i < 250 && listBox.Items.Count == 0; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(20);
+                }
+
+                string nombre = (string)Assert.Single(listBox.Items);
+                Assert.EndsWith(" JUAN GALVEZ.HLG", nombre);
+                Assert.Equal(imagen, File.ReadAllBytes(Path.Combine(dir, nombre)));
+                op.Close();
+            }
+            finally
+            {
+                ClaseINI.PATH_DAT(antes);
+            }
+        }
     }
 }
