@@ -41,10 +41,10 @@ namespace WelleNor
         private Label[] detalles;
         private Button[] quitar;
 
-        // Acceleration test: start speed in km/h (or rpm) and distance in metres; rb601000 is checked at start.
-        private bool porRPM = false;
-        private double inicio = 60;
-        private double distancia = 1000;
+        // Acceleration test: start speed in km/h (or rpm) and distance in metres.
+        private bool porRPM;
+        private double inicio;
+        private double distancia;
 
         // Logger on the serial port, with ConfigADQ's text protocol: every reply ends with $GPEND.
         private ComFirePICDatos Datos = new ComFirePICDatos();
@@ -160,6 +160,8 @@ namespace WelleNor
             scopecir.Channels[0].Width = 2;
             scopecir.Channels[0].Color = Color.White;
             scopecir.Channels[0].Points.Visible = false;
+            // The preset the designer checks.
+            rb601000_CheckedChanged(this, EventArgs.Empty);
         }
 
         /// <summary>
@@ -299,6 +301,7 @@ namespace WelleNor
                         scopecir.Channels[0].Data.AddXYPoint(Convert.ToDouble(dr["long"]), Convert.ToDouble(dr["lati"]));
                     }
                 }
+                scopecir.Refresh();
             }
         }
 
