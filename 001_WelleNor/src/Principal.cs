@@ -3068,7 +3068,8 @@ namespace WelleNor
 				this.cVSToolStripMenuItem,
 				this.kMLToolStripMenuItem,
 				this.BMPToolStripMenuItem,
-				this.exportarRaceRenderToolStripMenuItem});
+				this.exportarRaceRenderToolStripMenuItem,
+				new System.Windows.Forms.ToolStripMenuItem ("Configuración de adquisición", WelleNor.Properties.Resources.bconfigf6, this.configADQToolStripMenuItem_Click) { BackColor = System.Drawing.Color.Black, ForeColor = System.Drawing.Color.White }});
 			this.erramientasToolStripMenuItem.Image = WelleNor.Properties.Resources.bexportar;
 			this.erramientasToolStripMenuItem.Name = "erramientasToolStripMenuItem";
 			resources.ApplyResources (this.erramientasToolStripMenuItem, "erramientasToolStripMenuItem");
