@@ -100,7 +100,7 @@ namespace WelleNor.Tests
                             while (notas.Count < mensajes || Application.OpenForms.Count > 1)
                             {
                                 if (DateTime.Now > limite)
-                                    throw new TimeoutException("Form1 did not finish: " + string.Join(" | ", notas));
+                                    throw new TimeoutException("Form1 did not finish: " + string.Join(" | ", notas) + " OPEN " + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" + f.Visible)));
                                 Application.DoEvents();
                                 Thread.Sleep(20);
                             }
