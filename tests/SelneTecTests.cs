@@ -97,7 +97,7 @@ namespace WelleNor.Tests
                         foreach (var (accion, mensajes) in pasos)
                         {
                             accion(form);
-                            while (notas.Count < mensajes || Application.OpenForms.Count > 1)
+                            while (notas.Count < mensajes || Application.OpenForms.Cast<Form>().Any(f => f != form && f.Visible))
                             {
                                 if (DateTime.Now > limite)
                                     throw new TimeoutException("Form1 did not finish: " + string.Join(" | ", notas) + " OPEN " + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" + f.Visible)));
