@@ -8,11 +8,6 @@ using System.Windows.Forms;
 using Mitov.PlotLab;
 using Xunit;
 
-// ClaseINI is one static settings file for the whole process, written on first use of a section
-// (Constantes, GraficoSettings), and Windows Forms wants one thread: as in the program, the
-// tests run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace WelleNor.Tests
 {
 	// The Canales tab and the Acel vs Frenado tab, built as Principal.CargarGraficos builds them.
