@@ -72,6 +72,26 @@ namespace WelleNor.Tests
         }
 
         [Fact]
+        public void HerramientasOpensConfigADQ_WhichHandsTheMainWindowBackOnCancel()
+        {
+            var principal = new Principal();
+            var herramientas = (ToolStripMenuItem)Get(principal, "erramientasToolStripMenuItem");
+            using (var modales = new Modales())
+            {
+                // With no logger on any port, the config request of its Load fails with one error box.
+                herramientas.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Configuración de adquisición").PerformClick();
+                Assert.Equal(1, modales.Mensajes);
+            }
+            ConfigADQ config = Application.OpenForms.OfType<ConfigADQ>().Single();
+            Assert.False(herramientas.Owner.Enabled);
+
+            Call(config, "botonCancelar_Click", config, EventArgs.Empty);
+            Assert.True(config.IsDisposed);
+            Assert.True(herramientas.Owner.Enabled);
+            principal.Dispose();
+        }
+
+        [Fact]
         public void VersionReplySetsTheModelAndItsOptions_AndAClosedPortAsksToDisconnect()
         {
             var form = new ConfigADQ();
