@@ -24,6 +24,11 @@ namespace WelleNor.Tests
             return (T)o.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
         }
 
+        const double Lat0 = -34.6, Lon0 = -58.4, Radio = 400, MetrosGrado = 111320;
+
+        static double Lat(double norte) { return Lat0 + norte / MetrosGrado; }
+        static double Lon(double este) { return Lon0 + este / (MetrosGrado * Math.Cos(Lat0 * Math.PI / 180)); }
+
         // 20 s at 10 Hz heading north-east at 72 km/h: longitude and latitude grow with the distance.
         static Firefile Recta()
         {
@@ -58,6 +63,57 @@ namespace WelleNor.Tests
             Assert.InRange(mapa.Cursors[cursor].Position.X, Convert.ToDouble(datos.Rows[i]["long"]), Convert.ToDouble(datos.Rows[i + 1]["long"]));
             Assert.InRange(mapa.Cursors[cursor].Position.Y, Convert.ToDouble(datos.Rows[i]["lati"]), Convert.ToDouble(datos.Rows[i + 1]["lati"]));
             editor.Dispose();
+        }
+
+        [Fact]
+        public void Grafico_ZoomingOneGraphBringsTheOthersAlongAndMarksTheStretchOnTheMap()
+        {
+            // Two laps of a 400 m circle at 100 km/h, and a PAR whose reference lap is sampled every 20 m.
+            var records = new List<byte[]>();
+            for (double tita = -Math.PI / 2; tita < 4 * Math.PI; tita += 100 / 3.6 * 0.1 / Radio)
+                records.Add(Hlg.Record6F(0x01, Lat(Radio * Math.Sin(tita)), Lon(Radio * Math.Cos(tita)), 100, ((-tita * 180 / Math.PI) % 360 + 360) % 360));
+            var par = new Parfile();
+            for (int k = 0; k <= 125; k++)
+            {
+                par.listaCircuito[par.CDist].Add(k * 20.0);
+                par.listaCircuito[par.CLong].Add(Lon(Radio * Math.Cos(k * 20.0 / Radio)));
+                par.listaCircuito[par.CLati].Add(Lat(Radio * Math.Sin(k * 20.0 / Radio)));
+                par.listaCircuito[par.CPosi].Add(k * 20.0);
+            }
+            par.CargarPar(Lon(Radio - 20), Lon(Radio + 20), Lat(0), Lat(0), "VUELTA", "TIPO", 2 * Math.PI * Radio, 0, 0);
+            par.Loaded = true;
+            var lista = new List<Firefile> { new CalculosFirefile().Cargar(Hlg.Write(Hlg.File("$0,F,1000,*\r\n", records)), "CIR", par) };
+
+            // The views as the main window builds and joins them.
+            string canales = "";
+            foreach (DataColumn columna in lista[0].Datos.Tables[0].Columns)
+                canales += columna.ColumnName + ",";
+            canales += "ventaja,mat0,mat1,mat2,mat3,mat4,mat5,mat6,mat7,mat8,---,";
+            var datosCanales = new DatosCanales(ref canales);
+            var comps = new List<Comps>();
+            for (int i = 0; i < 4; i++)
+                comps.Add(new Comps(ref datosCanales));
+            var datosCursor = new DatosCursor(ref datosCanales, ref comps);
+            comps[0].NFF = 0;
+            comps[0].Load = true;
+            var grafico = new FormGrafico(ref lista, ref datosCursor, ref comps, ref datosCanales, ref par);
+            var circuito = new FormCircuito(ref lista, ref datosCursor, ref comps, ref datosCanales, ref par, ref grafico);
+            grafico.ZoomGrafico_Pos += (s, e) => circuito.Cambiar_Zoom(e.ZoomXMin, e.ZoomXMax);
+            var ventana = new Form();
+            ventana.Controls.Add(grafico);
+            ventana.Controls.Add(circuito);
+            ventana.Show();
+
+            Campo<Scope>(grafico, "scopedo").XAxis.ZoomTo(500, 1500);
+
+            foreach (string grafica in new[] { "scopeup", "scopemi", "scopedoref" })
+            {
+                Assert.Equal(500, Campo<Scope>(grafico, grafica).XAxis.CurrentMin);
+                Assert.Equal(1500, Campo<Scope>(grafico, grafica).XAxis.CurrentMax);
+            }
+            // The map's first channel marks the reference lap from 500 m to 1500 m.
+            Assert.Equal(par.listaCircuito[par.CLati].GetRange(25, 51), circuito.scopecir.Channels[0].Data.GetYData());
+            ventana.Dispose();
         }
     }
 }
