@@ -22,6 +22,15 @@ namespace WelleNor.Tests
             return Hlg.Write(Hlg.File("$T,0930,250317\r\n$0,F,1000,*\r\n$1,JUAN,GALVEZ,*\r\n", records));
         }
 
+        // A PAR with its finish line across the recording's track, as Abrir leaves it: circuit files need one.
+        static Parfile ParCargado()
+        {
+            var par = new Parfile();
+            par.CargarPar(-58.3997, -58.3997, -34.5999, -34.6001, "VUELTA", "TIPO", 30, 0, 0);
+            par.Loaded = true;
+            return par;
+        }
+
         static object Llamar(OpenProject op, string metodo, params object[] args)
         {
             return typeof(OpenProject).GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(op, args);
@@ -36,7 +45,7 @@ namespace WelleNor.Tests
         public void FilesDroppedOnTheCircuitList_AreHandedOverAsCIROnAceptar()
         {
             var lista = new List<Firefile>();
-            var par = new Parfile();
+            var par = ParCargado();
             var op = new OpenProject(ref lista, ref par);
             string tipo = null;
             op.Cargar += (s, e) => tipo = e.tipo;
@@ -97,7 +106,7 @@ namespace WelleNor.Tests
         [Fact]
         public void AddMode_AceptarRaisesAgregarWithTheAddedFile()
         {
-            var par = new Parfile();
+            var par = ParCargado();
             Firefile cargado = new CalculosFirefile().Cargar(Grabacion(), "CIR", par);
             var lista = new List<Firefile> { cargado };
             var op = new OpenProject(ref lista, ref par, "CARGAR", "CIR");

@@ -577,6 +577,12 @@ namespace WelleNor
                 MessageBox.Show("No hay archivos .HLG cargados en " + tabControl1.SelectedTab.Text);
                 return;
             }
+            // The circuit views split and mark the laps with the PAR.
+            if (tipos[t] == "CIR" && !ArchivoPAR.Loaded)
+            {
+                MessageBox.Show("Abra o cree un archivo .PAR para los archivos de " + tabControl1.SelectedTab.Text);
+                return;
+            }
             listaFirefile.Clear();
             listaFirefile.AddRange(archivos[t]);
             ClaseINI.Save();
