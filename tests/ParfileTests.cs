@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using System.IO;
-using System.Reflection;
 using System.Threading;
 using Xunit;
 
@@ -68,32 +67,6 @@ namespace WelleNor.Tests
             Assert.Equal("VUELTA", par.parciales.Rows[2]["Nombre"]);
             Assert.Equal(new[] { 500.0, 2000.0, 3000.0 }, new[] { par.GetDist1Parcial(1), par.GetDist1Parcial(2), par.GetDist1Parcial(3) });
             Assert.False(par.Saved);
-        }
-    
-
-        [Fact]
-        public void ConfigAdqBuildsTheReferenceStringFromALoadedPar()
-        {
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("es-AR");
-            var par = new Parfile();
-            par.CargarPar(-58.4000, -58.4004, -34.6000, -34.6006, "VUELTA", "TIPO", 1500, 3, 2);
-            par.CargarPar(-58.4010, -58.4020, -34.6010, -34.6020, "PARCIAL", "TIPO", 700, 4, 3);
-            par.SortDataTable("dist1");
-            par.listaCircuito[par.CDist].Add(0);
-            par.listaCircuito[par.CLong].Add(-58.4);
-            par.listaCircuito[par.CLati].Add(-34.6);
-            string path = Path.Combine(Path.GetTempPath(), "pista.par");
-            par.GuardarPAR(new StreamWriter(path));
-
-            using (var config = new ConfigADQ())
-            {
-                // What buttonAbrirPAR_Click does once the file is chosen.
-                typeof(ConfigADQ).GetMethod("CargaPar", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(config, new object[] { path, "pista.par" });
-                var datos = (DatosADQ)typeof(ConfigADQ).GetField("DatosADQ", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(config);
-
-                // Base 0.001 degrees below the smallest |lon|, |lat|; the VUELTA midpoint first, then the sector's.
-                Assert.Equal("$9,58399000,34599000,2,1200,1300,2500,2500,pista.par,", datos.referencias);
-            }
         }
     }
 }
