@@ -1,10 +1,12 @@
 // Example host for MyInstallerClassDll (Mono's installutil cannot hand /DP_TargetDir to an installer):
 //   csharp -r:System.Configuration.Install -r:002_MyInstallerClassDll/bin/Debug/net48/MyInstallerClassDll.dll 002_MyInstallerClassDll/RunInstaller.csx -- <folder>
 // It does what an install tool does and no more: Install with the DP_TargetDir parameter, then Commit with the saved state.
-// Mono's InstallContext keeps a leading '/' in the parameter's name, so the parameter is passed without it.
+// Mono's InstallContext parses "/DP_TargetDir=<folder>" into a lower-cased "/dp_targetdir" and lower-cases the folder,
+// so the parameter is put into the context's parameters as the install tool hands it on.
 var args = Environment.GetCommandLineArgs();
 var installer = new MyInstallerClassDll.MyInstallerClass();
-installer.Context = new System.Configuration.Install.InstallContext(null, new[] { "DP_TargetDir=" + args[args.Length - 1] });
+installer.Context = new System.Configuration.Install.InstallContext();
+installer.Context.Parameters["DP_TargetDir"] = args[args.Length - 1];
 var state = new System.Collections.Hashtable();
 installer.Install(state);
 installer.Commit(state);

@@ -9,9 +9,12 @@ namespace WelleNor.Tests
 {
     public class InstallerTests
     {
-        private static MyInstallerClass Installer(params string[] parameters)
+        // As an install tool hands the parameters on (Mono's InstallContext would lower-case a parsed path).
+        private static MyInstallerClass Installer(string targetDir = null)
         {
-            return new MyInstallerClass { Context = new InstallContext(null, parameters) };
+            var installer = new MyInstallerClass { Context = new InstallContext() };
+            if (targetDir != null) installer.Context.Parameters["DP_TargetDir"] = targetDir;
+            return installer;
         }
 
         [Fact]
@@ -20,7 +23,7 @@ namespace WelleNor.Tests
             string root = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(root, "stubs"))) root = Path.GetDirectoryName(root);
             Environment.SetEnvironmentVariable("PATH", Path.Combine(root, "stubs", "Regsvr32") + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
-            string target = Path.Combine(Path.GetTempPath(), "inst" + Guid.NewGuid().ToString("N"));
+            string target = Path.Combine(Path.GetTempPath(), "Inst" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(target);
             byte[] template = { (byte)'[', (byte)'a', (byte)']', 13, 10, (byte)'k', (byte)'=', 0xC3, 0xA1, 13, 10 };
             File.WriteAllBytes(Path.Combine(target, "firelog_config.ini"), template);
@@ -28,8 +31,7 @@ namespace WelleNor.Tests
             string copy = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "firelog_config.xxx");
             File.Delete(copy);
 
-            // Mono's InstallContext keeps a leading '/' in the name, so the parameter goes without it.
-            var installer = Installer("DP_TargetDir=" + target);
+            var installer = Installer(target);
             var state = new Hashtable();
             installer.Install(state);
             installer.Commit(state);
