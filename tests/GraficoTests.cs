@@ -43,8 +43,9 @@ namespace WelleNor.Tests
             return grafico;
         }
 
-        // Shift + drag on the graph opens the measurement between press and release: for the
-        // distance channel, its value at both ends, the difference, mean, min and max.
+        // Shift + drag on the graph (the key sent as real input sends it, with its modifier) opens
+        // the measurement between press and release: for the distance channel, its value at both
+        // ends, the difference, mean, min and max.
         [Fact]
         public void ShiftDrag_MeasuresTheChannelsBetweenTheTwoPositions()
         {
@@ -57,7 +58,7 @@ namespace WelleNor.Tests
             scope.GetAxisValueAt(px1, y, out x1, out ny);
             scope.GetAxisValueAt(px2, y, out x2, out ny);
             foreach (KeyValuePair<string, EventArgs> e in new Dictionary<string, EventArgs> {
-                { "OnKeyDown", new KeyEventArgs(Keys.ShiftKey) },
+                { "OnKeyDown", new KeyEventArgs(Keys.ShiftKey | Keys.Shift) },
                 { "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, px1, y, 0) },
                 { "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, px2, y, 0) } })
             {

@@ -71,6 +71,17 @@ namespace Mitov.PlotLab
         {
             ZoomChanged?.Invoke(this, new ZoomChangedEventArgs(ZoomOperation.ZoomChange, new DisplayZoomValues { XMin = xMin, XMax = xMax }));
         }
+
+        // KeyDown and KeyUp tell the key alone, without the modifiers held with it: Shift comes as ShiftKey.
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(new KeyEventArgs(e.KeyCode));
+        }
+
+        protected override void OnKeyUp(KeyEventArgs e)
+        {
+            base.OnKeyUp(new KeyEventArgs(e.KeyCode));
+        }
     }
 
     /// <summary>
