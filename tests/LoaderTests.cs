@@ -95,6 +95,55 @@ namespace WelleNor.Tests
         }
 
         [Fact]
+        public void Circuit_SectorLineThroughASample_AsParNuevoDrawsIt_CutsTheLapThere()
+        {
+            // Counter-clockwise circle from its south point at 100 km/h, three laps and a bit.
+            double tita = -Math.PI / 2;
+            var records = new List<byte[]>();
+            while (tita < 2 * Math.PI * 3.2)
+            {
+                records.Add(Hlg.Record6F(0x01, Lat(Radio * Math.Sin(tita)), Lon(Radio * Math.Cos(tita)), 100, 0));
+                tita += 100 / 3.6 * 0.1 / Radio;
+            }
+            string path = Hlg.Write(Hlg.File("$0,F,1000,*\r\n", records));
+            var cargador = new CalculosFirefile();
+            DataTable t = cargador.Cargar(path, "CIR", null).Datos.Tables[0];
+            // ParNuevo's line through sample j (DoNormal): normal to the step that ends there,
+            // endpoints on y = m x + b. For j = 706, past the west point, the steps on either side
+            // gave fractions just over 1 and 0, and neither counted.
+            const int j = 706;
+            double x0 = (double)t.Rows[j - 1]["long"], y0 = (double)t.Rows[j - 1]["lati"], x1 = (double)t.Rows[j]["long"], y1 = (double)t.Rows[j]["lati"];
+            double m = (x0 - x1) / (y1 - y0), b = y1 - m * x1;
+            var par = new Parfile();
+            par.CargarPar(Lon(Radio - 20), Lon(Radio + 20), Lat(0), Lat(0), "VUELTA", "TIPO", 2 * Math.PI * Radio, 0, 0);
+            par.CargarPar(x1 + 0.00004, x1 - 0.00004, m * (x1 + 0.00004) + b, m * (x1 - 0.00004) + b, "PARCIAL", "TIPO", Math.PI * Radio, 0, 0);
+            par.SortDataTable("dist1");
+            par.Loaded = true;
+            ClaseINI.vlogica(90);
+            ClaseINI.vlogicarango(15);
+
+            Firefile f = cargador.Cargar(path, "CIR", par);
+
+            Assert.Equal(3, f.NV);
+            DataTable tiempos = f.Datos.Tables["Tiempos"];
+            int vuelta = (int)Math.Round(2 * Math.PI * Radio / (100 / 3.6) * 1000);
+            // Laps start at the east point, a quarter lap after the recording.
+            int sector = (int)Math.Round(j * 100 - vuelta / 4.0);
+            for (int n = 1; n <= 3; n++)
+            {
+                DataRow lap = tiempos.Rows[4 * n - 3];
+                Assert.InRange((int)lap["mV"], vuelta - 10, vuelta + 10);
+                Assert.InRange((int)lap["mParcial 1"], sector - 20, sector + 20);
+                Assert.Equal((int)lap["mV"], (int)lap["mParcial 1"] + (int)lap["mParcial 2"]);
+            }
+            // Lap 1 (from the east point) is cut once, on sample j: it is the first of sector 2.
+            DataRow corte = f.Datos.Tables[2].Select("marc = 2")[0];
+            Assert.Equal(x1, (double)corte["long"]);
+            Assert.Equal((int)Math.Round((double)corte["atiem"]), (int)tiempos.Rows[1]["mParcial 1"]);
+            Assert.InRange((int)tiempos.Rows[f.GetRowMejor() + 1]["mV"], vuelta - 10, vuelta + 10);
+        }
+
+        [Fact]
         public void Circuit_LapOutsideTheLogicalTimeIsInParentheses()
         {
             double tita = -Math.PI / 2;

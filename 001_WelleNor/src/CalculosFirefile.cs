@@ -23,6 +23,8 @@ namespace WelleNor
         // Volts of one A/D count (ConfigADQ's CUENTAAD / KDIV).
         const double KDIV = 0.68027211;
         const double CUENTAAD = 0.012941176;
+        // Degrees: a sample nearer than this to a PAR line is on it (Lado).
+        const double EnLinea = 1e-9;
         // The analog bytes of a record, in order, and for the calibrated ones the span ConfigADQ
         // scales them to and the sign it gives the zero offset.
         static readonly string[] CanalesAnalogicos = { "Volante", "PFreno", "PAcel", "Lambda", "Temp1", "Temp2", "Aux1", "Aux2", "VBat" };
@@ -432,20 +434,35 @@ namespace WelleNor
 
         /// <summary>
         /// Whether the step from sample i-1 to sample i crosses the line, and at what fraction of
-        /// the step (0 excluded, so a crossing exactly on a sample counts once).
+        /// the step. A sample on the line belongs to the step that ends on it (fraction 1), so a
+        /// line through a sample is crossed once: each sample's side is worked out alone, the
+        /// same for the step before it and the step after it.
         /// </summary>
         static bool Cruza(double[] lon, double[] lat, int i, Linea l, out double fr)
         {
-            double px = lon[i - 1], py = lat[i - 1], rx = lon[i] - px, ry = lat[i] - py;
-            double sx = l.lon2 - l.lon1, sy = l.lat2 - l.lat1;
-            double d = rx * sy - ry * sx;
+            double a = Lado(lon[i - 1], lat[i - 1], l), b = Lado(lon[i], lat[i], l);
             fr = 0;
-            if (d == 0)
+            if (a == 0 || b != 0 && (a > 0) == (b > 0))
                 return false;
-            double qx = l.lon1 - px, qy = l.lat1 - py;
-            fr = (qx * sy - qy * sx) / d;
-            double u = (qx * ry - qy * rx) / d;
-            return fr > 0 && fr <= 1 && u >= 0 && u <= 1;
+            fr = a / (a - b);
+            // Where the step meets the line, along the line: 0 at its first end, 1 at its second.
+            double sx = l.lon2 - l.lon1, sy = l.lat2 - l.lat1;
+            double cx = lon[i - 1] + fr * (lon[i] - lon[i - 1]) - l.lon1, cy = lat[i - 1] + fr * (lat[i] - lat[i - 1]) - l.lat1;
+            double u = (cx * sx + cy * sy) / (sx * sx + sy * sy);
+            return u >= 0 && u <= 1;
+        }
+
+        /// <summary>
+        /// Which side of the line the point is on (the sign), 0 when it is on the line. A line
+        /// drawn through a sample, as ParNuevo draws them, misses it by the rounding of its ends'
+        /// coordinates (about 1e-13 degrees): a point nearer than EnLinea degrees to the line
+        /// counts as on it. Samples come in millionths of a degree, a thousand times coarser.
+        /// </summary>
+        static double Lado(double x, double y, Linea l)
+        {
+            double sx = l.lon2 - l.lon1, sy = l.lat2 - l.lat1;
+            double lado = sx * (y - l.lat1) - sy * (x - l.lon1);
+            return Math.Abs(lado) <= EnLinea * Math.Sqrt(sx * sx + sy * sy) ? 0 : lado;
         }
 
         static Corte CorteEn(DataTable t, int i, double fr)
