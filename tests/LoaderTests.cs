@@ -280,6 +280,11 @@ namespace WelleNor.Tests
             Assert.Equal("1", test["mnV"]);
             Assert.InRange((int)test["mV"], Math.Sqrt(2 * 402 / 3.0) * 1000 - 5, Math.Sqrt(2 * 402 / 3.0) * 1000 + 5);
             Assert.Equal((int)test["mV"], f.TtiempoVueltaRapida);
+            // No sectors: the theoretical and probable times are the best run's.
+            DataTable tiempos = f.Datos.Tables["Tiempos"];
+            foreach (string fila in new[] { "MEJOR", "TEORICA", "PROBABLE" })
+                Assert.Equal((int)test["mV"], (int)tiempos.Select("mnV = '" + fila + "'").Single()["mV"]);
+            Assert.Equal(0, (int)tiempos.Rows[3]["mV"]);
             DataTable run = f.Datos.Tables[2];
             Assert.InRange((double)run.Rows[run.Rows.Count - 1]["adist"], 395, 402);
             Assert.Equal(31, f.Datos.Tables[1].Rows.Count);

@@ -547,8 +547,9 @@ namespace WelleNor
         /// "Tiempos", with the columns TiemposCruzados.CrearTablaTiempos makes: row 0 the out-lap,
         /// four rows a lap (the lap, then its difference to MEJOR, TEORICA and PROBABLE: DMV, DVT,
         /// DVP), and MEJOR (the fastest lap), TEORICA (the fastest sectors) and PROBABLE (each
-        /// sector midway between the two) at the end. A circuit lap outside ClaseINI.vlogica() ±
-        /// vlogicarango() seconds is "(n)" and counts for the summary only when no lap is inside.
+        /// sector midway between the two) at the end; with no sectors (acceleration runs) TEORICA
+        /// and PROBABLE are MEJOR. A circuit lap outside ClaseINI.vlogica() ± vlogicarango()
+        /// seconds is "(n)" and counts for the summary only when no lap is inside.
         /// Colours: VERDE the fastest lap or sector, ROJO the slowest, AMARILLO a lap outside.
         /// </summary>
         DataTable Tiempos(Firefile f, List<Tramo> tramos, int salida)
@@ -594,7 +595,9 @@ namespace WelleNor
             }
             if (imejor >= 0)
                 mejor = tiempos[imejor];
-            teorica[0] = probable[0] = 0;
+            // With sectors, TEORICA and PROBABLE add theirs up; an acceleration run has none, and
+            // both are the best run.
+            teorica[0] = probable[0] = cpar == 0 ? mejor[0] : 0;
             for (int k = 1; k <= cpar; k++)
             {
                 teorica[0] += teorica[k];
