@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -153,17 +155,66 @@ namespace WelleNor.Tests
             }
         }
 
-        [Fact]
-        public void AplicarTest_FindsTheChosenPresetsRunInTheLoadedFiles()
+        // 15 s from standstill to 150 km/h at 3 km/h a sample, then steady: a 0-402 m run, and too
+        // short for the 60 km/h - 1000 m preset checked at start.
+        static string Arranque()
         {
-            // 15 s from standstill to 150 km/h at 3 km/h a sample, then steady: a 0-402 m run, and too
-            // short for the 60 km/h - 1000 m preset checked at start.
             var records = new List<byte[]>();
             for (int i = 0; i < 150; i++)
             {
                 records.Add(Hlg.Record6F(0x01, -34.6, -58.4 + i * 0.00004, Math.Min(150, i * 3), 90));
             }
-            string path = Hlg.Write(Hlg.File("$T,0930,250317\r\n$0,F,1000,*\r\n$1,JUAN,GALVEZ,*\r\n", records));
+            return Hlg.Write(Hlg.File("$T,0930,250317\r\n$0,F,1000,*\r\n$1,JUAN,GALVEZ,*\r\n", records));
+        }
+
+        // The PAR group is on the CIRCUITO tab only: with no PAR open, an acceleration test (tab 1)
+        // and free data (tab 2) reach the main window, whose views take the first file's trajectory
+        // as their reference lap; the PAR is neither marked loaded nor saved.
+        [Theory]
+        [InlineData(1)]
+        [InlineData(2)]
+        public void NoPar_AccelerationAndFreeData_BuildTheMainWindow(int tab)
+        {
+            var principal = new Principal();
+            principal.Show();
+            PrincipalJobsTests.Esperar(300);
+            try
+            {
+                OpenProject op = Application.OpenForms.OfType<OpenProject>().Single();
+                Control<TabControl>(op, "tabControl1").SelectedIndex = tab;
+                Control<RadioButton>(op, "rb0402").Checked = true;
+                Llamar(op, "AgregarArchivos", new[] { Arranque() }, tab);
+                Llamar(op, "buttonAceptar_Click", op, EventArgs.Empty);
+                PrincipalJobsTests.Esperar(300);
+
+                Assert.True(op.IsDisposed);
+                Firefile f = PrincipalJobsTests.Campo<List<Firefile>>(principal, "listaFirefile").Single();
+                Parfile par = PrincipalJobsTests.Campo<Parfile>(principal, "ArchivoPAR");
+                Assert.False(par.Loaded);
+                Assert.False(par.Saved);
+                var filas = f.Datos.Tables[0].Rows.Cast<DataRow>();
+                Assert.Equal(filas.Select(r => (double)r["adist"]), par.listaCircuito[par.CDist]);
+                Assert.Equal(filas.Select(r => (double)r["long"]), par.listaCircuito[par.CLong]);
+                Assert.Equal(filas.Select(r => (double)r["lati"]), par.listaCircuito[par.CLati]);
+                FormGrafico grafico = PrincipalJobsTests.Campo<FormGrafico>(principal, "ControlGrafico");
+                Assert.NotEmpty(PrincipalJobsTests.Campo<Mitov.PlotLab.Scope>(grafico, "scopeup").Channels[0].Data.GetYData());
+                Assert.NotNull(PrincipalJobsTests.Campo<FormFrenado>(principal, "ControlFrenado"));
+                Assert.NotNull(PrincipalJobsTests.Campo<ControlArchivos>(principal, "CA"));
+                DataGridView tiempos = PrincipalJobsTests.Campo<DataGridView>(PrincipalJobsTests.Campo<Tiempos>(principal, "Tiempos"), "dGVTiempos");
+                Assert.Equal(tab == 1 ? 1 + 4 + 3 : 0, tiempos.Rows.Count);
+            }
+            finally
+            {
+                foreach (Form abierto in Application.OpenForms.OfType<OpenProject>().ToList())
+                    abierto.Close();
+                principal.Close();
+            }
+        }
+
+        [Fact]
+        public void AplicarTest_FindsTheChosenPresetsRunInTheLoadedFiles()
+        {
+            string path = Arranque();
             var lista = new List<Firefile>();
             var par = new Parfile();
             var op = new OpenProject(ref lista, ref par);

@@ -585,6 +585,10 @@ namespace WelleNor
             }
             listaFirefile.Clear();
             listaFirefile.AddRange(archivos[t]);
+            if (!ArchivoPAR.Loaded)
+            {
+                ReferenciaSinPAR(listaFirefile[0]);
+            }
             ClaseINI.Save();
             if (comando == "CARGAR")
             {
@@ -595,6 +599,27 @@ namespace WelleNor
                 Cargar(this, new TipoArchivo(tipos[t]));
             }
             Close();
+        }
+
+        /// <summary>
+        /// The main window's views read their reference lap from ArchivoPAR, which acceleration
+        /// tests and free data load without: with no PAR open it gets f's trajectory, its adist
+        /// (metres, as ParNuevo stores the lap), long and lati rows, adist also as the position
+        /// axis. It stays in memory only: the PAR is neither marked loaded nor saved.
+        /// </summary>
+        private void ReferenciaSinPAR(Firefile f)
+        {
+            foreach (List<double> lista in ArchivoPAR.listaCircuito)
+            {
+                lista.Clear();
+            }
+            foreach (System.Data.DataRow dr in f.Datos.Tables[0].Rows)
+            {
+                ArchivoPAR.listaCircuito[ArchivoPAR.CDist].Add(Convert.ToDouble(dr["adist"]));
+                ArchivoPAR.listaCircuito[ArchivoPAR.CLong].Add(Convert.ToDouble(dr["long"]));
+                ArchivoPAR.listaCircuito[ArchivoPAR.CLati].Add(Convert.ToDouble(dr["lati"]));
+            }
+            ArchivoPAR.listaCircuito[ArchivoPAR.CPosi].AddRange(ArchivoPAR.listaCircuito[ArchivoPAR.CDist]);
         }
 
         private void botonCancelar_Click(object sender, EventArgs e)

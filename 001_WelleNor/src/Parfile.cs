@@ -141,11 +141,13 @@ namespace WelleNor
         }
 
         /// <summary>
-        /// Where sector n (1-based, in Nro order) ends along the lap.
+        /// Where sector n (1-based, in Nro order) ends along the lap. Past the last row, as with
+        /// no rows (an acceleration test or free data with no PAR open, whose lap is the
+        /// recording's trajectory), no sector ends on the lap: +infinity.
         /// </summary>
         public double GetDist1Parcial(int n)
         {
-            return (double)parciales.Rows[n - 1]["dist1"];
+            return n > parciales.Rows.Count ? double.PositiveInfinity : (double)parciales.Rows[n - 1]["dist1"];
         }
 
         public double GetPosi1Parcial(int n)
