@@ -38,6 +38,20 @@ namespace WelleNor.Tests
             return Hlg.WithChecksum(r);
         }
 
+        // A recording of a counter-clockwise circle at 100 km/h, from its south point until vueltas
+        // laps past its east point; returns its path.
+        static string Circulo(double vueltas)
+        {
+            double tita = -Math.PI / 2;
+            var records = new List<byte[]>();
+            while (tita < 2 * Math.PI * vueltas)
+            {
+                records.Add(Hlg.Record6F(0x01, Lat(Radio * Math.Sin(tita)), Lon(Radio * Math.Cos(tita)), 100, 0));
+                tita += 100 / 3.6 * 0.1 / Radio;
+            }
+            return Hlg.Write(Hlg.File("$0,F,1000,*\r\n", records));
+        }
+
         [Fact]
         public void Circuit_SplitsLapsAndSectorsWithThePar()
         {
@@ -97,15 +111,7 @@ namespace WelleNor.Tests
         [Fact]
         public void Circuit_SectorLineThroughASample_AsParNuevoDrawsIt_CutsTheLapThere()
         {
-            // Counter-clockwise circle from its south point at 100 km/h, three laps and a bit.
-            double tita = -Math.PI / 2;
-            var records = new List<byte[]>();
-            while (tita < 2 * Math.PI * 3.2)
-            {
-                records.Add(Hlg.Record6F(0x01, Lat(Radio * Math.Sin(tita)), Lon(Radio * Math.Cos(tita)), 100, 0));
-                tita += 100 / 3.6 * 0.1 / Radio;
-            }
-            string path = Hlg.Write(Hlg.File("$0,F,1000,*\r\n", records));
+            string path = Circulo(3.2);
             var cargador = new CalculosFirefile();
             DataTable t = cargador.Cargar(path, "CIR", null).Datos.Tables[0];
             // ParNuevo's line through sample j (DoNormal): normal to the step that ends there,
@@ -146,20 +152,13 @@ namespace WelleNor.Tests
         [Fact]
         public void Circuit_LapOutsideTheLogicalTimeIsInParentheses()
         {
-            double tita = -Math.PI / 2;
-            var records = new List<byte[]>();
-            while (tita < 2 * Math.PI * 2.1)
-            {
-                records.Add(Hlg.Record6F(0x01, Lat(Radio * Math.Sin(tita)), Lon(Radio * Math.Cos(tita)), 100, 0));
-                tita += 100 / 3.6 * 0.1 / Radio;
-            }
             var par = new Parfile();
             par.CargarPar(Lon(Radio - 20), Lon(Radio + 20), Lat(0), Lat(0), "VUELTA", "TIPO", 1, 0, 0);
             par.Loaded = true;
             ClaseINI.vlogica(60);
             ClaseINI.vlogicarango(15);
 
-            Firefile f = new CalculosFirefile().Cargar(Hlg.Write(Hlg.File("$0,F,1000,*\r\n", records)), "CIR", par);
+            Firefile f = new CalculosFirefile().Cargar(Circulo(2.1), "CIR", par);
 
             Assert.Equal(2, f.NV);
             DataTable tiempos = f.Datos.Tables["Tiempos"];
