@@ -65,14 +65,21 @@ namespace WelleNor.Tests
             editor.Dispose();
         }
 
-        [Fact]
-        public void Grafico_ZoomingOneGraphBringsTheOthersAlongAndMarksTheStretchOnTheMap()
+        List<Firefile> lista;
+        Parfile par;
+        DatosCursor datosCursor;
+        List<Comps> comps;
+        DatosCanales datosCanales;
+        FormGrafico grafico;
+
+        // The loaded recording and the graph view that the map views are joined to.
+        void Cargar()
         {
             // Two laps of a 400 m circle at 100 km/h, and a PAR whose reference lap is sampled every 20 m.
             var records = new List<byte[]>();
             for (double tita = -Math.PI / 2; tita < 4 * Math.PI; tita += 100 / 3.6 * 0.1 / Radio)
                 records.Add(Hlg.Record6F(0x01, Lat(Radio * Math.Sin(tita)), Lon(Radio * Math.Cos(tita)), 100, ((-tita * 180 / Math.PI) % 360 + 360) % 360));
-            var par = new Parfile();
+            par = new Parfile();
             for (int k = 0; k <= 125; k++)
             {
                 par.listaCircuito[par.CDist].Add(k * 20.0);
@@ -82,21 +89,27 @@ namespace WelleNor.Tests
             }
             par.CargarPar(Lon(Radio - 20), Lon(Radio + 20), Lat(0), Lat(0), "VUELTA", "TIPO", 2 * Math.PI * Radio, 0, 0);
             par.Loaded = true;
-            var lista = new List<Firefile> { new CalculosFirefile().Cargar(Hlg.Write(Hlg.File("$0,F,1000,*\r\n", records)), "CIR", par) };
+            lista = new List<Firefile> { new CalculosFirefile().Cargar(Hlg.Write(Hlg.File("$0,F,1000,*\r\n", records)), "CIR", par) };
 
             // The views as the main window builds and joins them.
             string canales = "";
             foreach (DataColumn columna in lista[0].Datos.Tables[0].Columns)
                 canales += columna.ColumnName + ",";
             canales += "ventaja,mat0,mat1,mat2,mat3,mat4,mat5,mat6,mat7,mat8,---,";
-            var datosCanales = new DatosCanales(ref canales);
-            var comps = new List<Comps>();
+            datosCanales = new DatosCanales(ref canales);
+            comps = new List<Comps>();
             for (int i = 0; i < 4; i++)
                 comps.Add(new Comps(ref datosCanales));
-            var datosCursor = new DatosCursor(ref datosCanales, ref comps);
+            datosCursor = new DatosCursor(ref datosCanales, ref comps);
             comps[0].NFF = 0;
             comps[0].Load = true;
-            var grafico = new FormGrafico(ref lista, ref datosCursor, ref comps, ref datosCanales, ref par);
+            grafico = new FormGrafico(ref lista, ref datosCursor, ref comps, ref datosCanales, ref par);
+        }
+
+        [Fact]
+        public void Grafico_ZoomingOneGraphBringsTheOthersAlongAndMarksTheStretchOnTheMap()
+        {
+            Cargar();
             var circuito = new FormCircuito(ref lista, ref datosCursor, ref comps, ref datosCanales, ref par, ref grafico);
             grafico.ZoomGrafico_Pos += (s, e) => circuito.Cambiar_Zoom(e.ZoomXMin, e.ZoomXMax);
             var ventana = new Form();
@@ -114,6 +127,43 @@ namespace WelleNor.Tests
             // The map's first channel marks the reference lap from 500 m to 1500 m.
             Assert.Equal(par.listaCircuito[par.CLati].GetRange(25, 51), circuito.scopecir.Channels[0].Data.GetYData());
             ventana.Dispose();
+        }
+
+        // The four map views docked as the main window docks them: resizing the window gives each
+        // chart a few Resize events, not an endless stream, and leaves it square and centred.
+        [Fact]
+        public void MapViews_KeepTheirChartASquareCentredInItsContainerWhenTheWindowIsResized()
+        {
+            Cargar();
+            var vistas = new List<Control>
+            {
+                new FormCircuito(ref lista, ref datosCursor, ref comps, ref datosCanales, ref par, ref grafico),
+                new FormFrenado(ref lista, ref datosCursor, ref comps, ref datosCanales, ref par, ref grafico),
+                new FormMapa(ref lista, ref datosCursor, ref comps, ref datosCanales, ref par, ref grafico),
+                new FormGLAT(ref lista, ref datosCursor, ref comps, ref datosCanales, ref par, ref grafico),
+            };
+            foreach (Control vista in vistas)
+            {
+                Scope mapa = Campo<Scope>(vista, vista is FormCircuito ? "scopecir" : "scopefre");
+                using (var ventana = new Form { ClientSize = new System.Drawing.Size(900, 600) })
+                {
+                    vista.Dock = DockStyle.Fill;
+                    ventana.Controls.Add(vista);
+                    ventana.Show();
+                    int resizes = 0;
+                    mapa.Resize += (s, e) => resizes++;
+                    ventana.ClientSize = new System.Drawing.Size(700, 1000);
+                    for (DateTime fin = DateTime.Now.AddSeconds(0.5); DateTime.Now < fin; )
+                        Application.DoEvents();
+
+                    System.Drawing.Size caja = mapa.Parent.ClientSize;
+                    Assert.InRange(resizes, 1, 10);
+                    Assert.Equal(Math.Min(caja.Width, caja.Height), mapa.Width);
+                    Assert.Equal(mapa.Width, mapa.Height);
+                    Assert.InRange(caja.Width - mapa.Right - mapa.Left, 0, 1);
+                    Assert.InRange(caja.Height - mapa.Bottom - mapa.Top, 0, 1);
+                }
+            }
         }
     }
 }

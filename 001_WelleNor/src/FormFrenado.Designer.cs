@@ -248,7 +248,6 @@ namespace WelleNor
 			scopeDataView1.Border = displayGridLineSettings1;
 			scopeDataView1.InternalData = ((Vcl.VclBinaryData)(resources.GetObject("scopeDataView1.InternalData")));
 			this.scopefre.DataView = scopeDataView1;
-			this.scopefre.Dock = System.Windows.Forms.DockStyle.Fill;
 			channelItemHighlighting1.Color = System.Drawing.Color.FromArgb(0, 255, 0);
 			displayHighlighting1.ChannelLinks = channelItemHighlighting1;
 			channelItemHighlighting2.Color = System.Drawing.Color.FromArgb(0, 255, 0);
@@ -562,7 +561,7 @@ namespace WelleNor
 			displayZoom1.MouseWheelEnabled = false;
 			displayZoom1.SelectionColor = System.Drawing.Color.FromArgb(255, 0, 0);
 			this.scopefre.Zooming = displayZoom1;
-			this.scopefre.Resize += new System.EventHandler(this.scopefre_Resize);
+			this.splitContainer1.Panel1.Resize += new System.EventHandler(this.scopefre_Resize);
 			// 
 			// contextMenuStrip1
 			// 

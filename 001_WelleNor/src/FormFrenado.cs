@@ -655,24 +655,11 @@ namespace WelleNor
         //Redimensionar grafico
         void scopefre_Resize(object sender, EventArgs e)
         {
-
-
-            // Keeps the plot square so latitude and longitude share one screen scale, then centres
-            // it in Panel1. Changing Width or Height raises Resize again; the second pass finds
-            // equal sides and only recentres.
-            if (scopefre.Width > scopefre.Height)
-            {
-                scopefre.Width = scopefre.Height;
-            }
-
-            if (scopefre.Width < scopefre.Height)
-            {
-                scopefre.Height = scopefre.Width;
-            }
-
-            scopefre.Top = splitContainer1.Panel1.Size.Height / 2 - scopefre.Size.Height / 2;
-            scopefre.Left = splitContainer1.Panel1.Size.Width / 2 - scopefre.Size.Width / 2;
-            
+            // Hooked to Panel1's Resize, as the plot is not docked: keeps it square so latitude and
+            // longitude share one screen scale, at Panel1's smaller side and centred in it.
+            Size panel = splitContainer1.Panel1.ClientSize;
+            int lado = Math.Min(panel.Width, panel.Height);
+            scopefre.SetBounds((panel.Width - lado) / 2, (panel.Height - lado) / 2, lado, lado);
         }
         
         /// <summary>

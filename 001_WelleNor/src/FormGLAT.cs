@@ -693,18 +693,14 @@ namespace WelleNor
         }
 
         /// <summary>
-        /// Keeps the scope square by shrinking its longer side, then centres it in Panel1. The size
-        /// change raises Resize again, which finds equal sides and only recentres.
+        /// Hooked to Panel1's Resize, as the scope is not docked: sets it square at Panel1's
+        /// smaller side and centred in it.
         /// </summary>
         private void scopefre_Resize(object sender, EventArgs e)
         {
-            if (scopefre.Width > scopefre.Height)
-                scopefre.Width = scopefre.Height;
-            if (scopefre.Width < scopefre.Height)
-                scopefre.Height = scopefre.Width;
-                
-            scopefre.Top = splitContainer1.Panel1.Size.Height / 2 - scopefre.Size.Height / 2;
-            scopefre.Left = splitContainer1.Panel1.Size.Width / 2 - scopefre.Size.Width / 2;
+            Size panel = splitContainer1.Panel1.ClientSize;
+            int lado = Math.Min(panel.Width, panel.Height);
+            scopefre.SetBounds((panel.Width - lado) / 2, (panel.Height - lado) / 2, lado, lado);
         }
 
         /// <summary>
@@ -1107,7 +1103,6 @@ namespace WelleNor
             scopeDataView1.Border = displayGridLineSettings1;
             scopeDataView1.InternalData = ((Vcl.VclBinaryData)(resources.GetObject("scopeDataView1.InternalData")));
             this.scopefre.DataView = scopeDataView1;
-            this.scopefre.Dock = System.Windows.Forms.DockStyle.Fill;
             channelItemHighlighting1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(255)))), ((int)(((byte)(0)))));
             displayHighlighting1.ChannelLinks = channelItemHighlighting1;
             channelItemHighlighting2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(255)))), ((int)(((byte)(0)))));
@@ -1421,7 +1416,7 @@ namespace WelleNor
             displayZoom1.MouseWheelEnabled = false;
             displayZoom1.SelectionColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.scopefre.Zooming = displayZoom1;
-            this.scopefre.Resize += new System.EventHandler(this.scopefre_Resize);
+            this.splitContainer1.Panel1.Resize += new System.EventHandler(this.scopefre_Resize);
             // 
             // contextMenuStrip1
             // 

@@ -629,21 +629,14 @@ namespace WelleNor
 		}
 
 		/// <summary>
-		/// Keeps the chart square and centred in Panel1. Setting Width or Height here raises Resize
-		/// again, and that pass finds it square.
+		/// Hooked to Panel1's Resize, as the chart is not docked: sets it square at Panel1's
+		/// smaller side and centred in it.
 		/// </summary>
 		private void scopefre_Resize(object sender, EventArgs e)
 		{
-			if (scopefre.Width > scopefre.Height)
-			{
-				scopefre.Width = scopefre.Height;
-			}
-			if (scopefre.Width < scopefre.Height)
-			{
-				scopefre.Height = scopefre.Width;
-			}
-			scopefre.Top = splitContainer1.Panel1.Size.Height / 2 - scopefre.Size.Height / 2;
-			scopefre.Left = splitContainer1.Panel1.Size.Width / 2 - scopefre.Size.Width / 2;
+			Size panel = splitContainer1.Panel1.ClientSize;
+			int lado = Math.Min(panel.Width, panel.Height);
+			scopefre.SetBounds((panel.Width - lado) / 2, (panel.Height - lado) / 2, lado, lado);
 		}
 
 		private void comboBoxcanal_SelectedIndexChanged(object sender, EventArgs e)
