@@ -11,16 +11,9 @@ namespace WelleNor
     /// rows of the next columns. Called from the document's PrintPage; DrawDataGridView returns
     /// true while pages remain. Each print job (preview, then printer) starts again at page 1.
     /// </summary>
-    public class DataGridViewPrinter
+    public class DataGridViewPrinter : TituloPrinter
     {
         private DataGridView grilla;
-        private PrintDocument documento;
-        private bool centrado;
-        private bool conTitulo;
-        private string titulo;
-        private Font fuenteTitulo;
-        private Color colorTitulo;
-        private bool conPaginas;
 
         private List<DataGridViewColumn> columnas;
         private List<DataGridViewRow> filas;
@@ -32,54 +25,10 @@ namespace WelleNor
         private int grupo;
 
         public DataGridViewPrinter(DataGridView grilla, PrintDocument documento, bool centrado, bool conTitulo, string titulo, Font fuenteTitulo, Color colorTitulo, bool conPaginas)
+            : base(documento, centrado, conTitulo, titulo, fuenteTitulo, colorTitulo, conPaginas)
         {
             this.grilla = grilla;
-            this.documento = documento;
-            this.centrado = centrado;
-            this.conTitulo = conTitulo;
-            this.titulo = titulo;
-            this.fuenteTitulo = fuenteTitulo;
-            this.colorTitulo = colorTitulo;
-            this.conPaginas = conPaginas;
             documento.BeginPrint += delegate { pagina = 0; };
-        }
-
-        /// <summary>
-        /// The page area inside the document's margins.
-        /// </summary>
-        internal static RectangleF Area(PrintDocument documento)
-        {
-            // From the paper size, as Mono's PageSettings.Bounds already leaves the margins out.
-            PageSettings ps = documento.DefaultPageSettings;
-            int ancho = ps.Landscape ? ps.PaperSize.Height : ps.PaperSize.Width;
-            int alto = ps.Landscape ? ps.PaperSize.Width : ps.PaperSize.Height;
-            return new RectangleF(ps.Margins.Left, ps.Margins.Top, ancho - ps.Margins.Left - ps.Margins.Right, alto - ps.Margins.Top - ps.Margins.Bottom);
-        }
-
-        /// <summary>
-        /// Draws the title at the top of area and the page number at its foot, as asked; returns
-        /// what is left of area between them.
-        /// </summary>
-        internal static RectangleF Encabezado(Graphics g, RectangleF area, bool centrado, bool conTitulo, string titulo, Font fuente, Color color, bool conPaginas, int pagina)
-        {
-            StringFormat sf = new StringFormat();
-            sf.Alignment = centrado ? StringAlignment.Center : StringAlignment.Near;
-            float arriba = 0, abajo = 0;
-            using (SolidBrush pincel = new SolidBrush(color))
-            {
-                if (conTitulo)
-                {
-                    arriba = g.MeasureString(titulo, fuente, (int)area.Width).Height + 5;
-                    g.DrawString(titulo, fuente, pincel, new RectangleF(area.Left, area.Top, area.Width, arriba), sf);
-                }
-                if (conPaginas)
-                {
-                    abajo = fuente.GetHeight(g) + 5;
-                    sf.Alignment = StringAlignment.Center;
-                    g.DrawString("Página " + pagina, fuente, pincel, new RectangleF(area.Left, area.Bottom - abajo + 5, area.Width, abajo), sf);
-                }
-            }
-            return new RectangleF(area.Left, area.Top + arriba, area.Width, area.Height - arriba - abajo);
         }
 
         // Visible columns in display order, visible rows, column widths from their longest text,
@@ -145,7 +94,7 @@ namespace WelleNor
         /// </summary>
         public bool DrawDataGridView(Graphics g)
         {
-            RectangleF area = Area(documento);
+            RectangleF area = Area();
             if (pagina == 0)
             {
                 Medir(g, area.Width);
@@ -153,7 +102,7 @@ namespace WelleNor
                 grupo = 0;
             }
             pagina++;
-            area = Encabezado(g, area, centrado, conTitulo, titulo, fuenteTitulo, colorTitulo, conPaginas, pagina);
+            area = Encabezado(g, area, pagina);
             if (columnas.Count == 0) { return false; }
 
             int primera = grupos[grupo];
