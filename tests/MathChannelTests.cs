@@ -65,7 +65,7 @@ namespace WelleNor.Tests
         }
 
         // Runs action, closing each message box it shows (Mono's MessageBoxForm); returns their texts.
-        static List<string> MessagesShownBy(Action action)
+        internal static List<string> MessagesShownBy(Action action)
         {
             var texts = new List<string>();
             var timer = new System.Windows.Forms.Timer { Interval = 200 };

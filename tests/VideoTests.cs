@@ -119,26 +119,14 @@ namespace WelleNor.Tests
         [Fact]
         public void SlotWithoutSync_SaysSoAndClosesToItsCreator()
         {
-            // Answers the message box the form shows, as a user would.
-            int mensajes = 0;
-            var respuesta = new System.Windows.Forms.Timer { Interval = 100 };
-            respuesta.Tick += (s, e) =>
+            // The message box the form shows is answered as a user would.
+            List<string> mensajes = MathChannelTests.MessagesShownBy(() =>
             {
-                foreach (Form f in Application.OpenForms)
-                    if (f.GetType().Name.Contains("MessageBox"))
-                    {
-                        mensajes++;
-                        f.Close();
-                        break;
-                    }
-            };
-            respuesta.Start();
+                var video = AbrirVideo(0, 1);
+                Esperar(() => video.IsDisposed, 5000);
+            });
 
-            var video = AbrirVideo(0, 1);
-            Esperar(() => video.IsDisposed, 5000);
-            respuesta.Dispose();
-
-            Assert.Equal(1, mensajes);
+            Assert.Single(mensajes);
             Assert.Contains(cerrados, e => e.nform == 0);
         }
     }
