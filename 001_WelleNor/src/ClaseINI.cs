@@ -366,8 +366,9 @@ namespace WelleNor{
             archivo.Configs["Constantes"].Set("TickDVP", valor);
         }
         public static bool VerReferencias(){
-            // This getter does not test for the section first. If reading throws, Referencias is
+            // This getter creates the section first if it is missing. If reading throws, Referencias is
             // stored as true and read again, so an absent key resolves to true.
+            if (!archivo.Configs.Contains(archivo.Configs["Constantes"])) archivo.AddConfig("Constantes");
             try{ return archivo.Configs["Constantes"].GetBoolean("Referencias"); }
             catch (Exception){
                 archivo.Configs["Constantes"].Set("Referencias", true);
