@@ -145,10 +145,20 @@ namespace WelleNor.Tests
             string path = Path.Combine(dir, "GALVEZ.ADQ");
 
             var form = new ConfigADQ();
-            using (new Modales(path))
+            using (var modales = new Modales(path))
             {
                 Reply(form, "$gever,6.0,1.2,AS,");
                 Reply(form, Dump);
+                // A voltage that is not a number (the key filter lets a second '.' through) is
+                // reported and nothing is saved.
+                TextBox gan0 = (TextBox)Get(form, "textBoxGAN0");
+                string valido = gan0.Text;
+                int mensajes = modales.Mensajes;
+                gan0.Text = "4.5.";
+                Call(form, "buttonguardar_Click", form, EventArgs.Empty);
+                Assert.Equal(mensajes + 1, modales.Mensajes);
+                Assert.False(File.Exists(path));
+                gan0.Text = valido;
                 Call(form, "buttonguardar_Click", form, EventArgs.Empty);
             }
             Assert.Equal("AS", File.ReadLines(path).First());

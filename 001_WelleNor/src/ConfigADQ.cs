@@ -5,6 +5,7 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Threading;
 using System.IO.Ports;
+using System.Globalization;
 
 namespace WelleNor
 {
@@ -309,6 +310,18 @@ namespace WelleNor
             if (textBoxCER6.Text == "") textBoxCER6.Text = "0";
             if (textBoxCER7.Text == "") textBoxCER7.Text = "0";
 
+            double valor;
+            foreach (TextBox tb in new TextBox[] { textBoxGAN0, textBoxGAN1, textBoxGAN2, textBoxGAN3, textBoxGAN4, textBoxGAN5, textBoxGAN6, textBoxGAN7,
+                textBoxCER0, textBoxCER1, textBoxCER2, textBoxCER3, textBoxCER4, textBoxCER5, textBoxCER6, textBoxCER7 })
+            {
+                if (!double.TryParse(tb.Text, out valor))
+                {
+                    MessageBox.Show("Valor no numérico. Revise los valores");
+                    datosok = false;
+                    return false;
+                }
+            }
+
            
 
             if (textBoxCER0.Text == textBoxGAN0.Text)
@@ -370,11 +383,10 @@ namespace WelleNor
             DatosADQ.b0 = -1 * (Convert.ToDouble(textBoxCER0.Text) * KDIV / CUENTAAD) * DatosADQ.m0;
 
 
-            // Brake uses a span of 1, not a percentage. The offset below takes Math.Abs of the
-            // zero count, so b1 is positive when m1 is positive, unlike the negated offsets of
-            // channels 0, 2 and 3.
+            // Brake uses a span of 1, not a percentage. The offset below is negated like the
+            // offsets of channels 0, 2 and 3.
             DatosADQ.m1 = 1 / ((Convert.ToDouble(textBoxGAN1.Text) * KDIV - Convert.ToDouble(textBoxCER1.Text) * KDIV) / CUENTAAD);
-            DatosADQ.b1 = Math.Abs((Convert.ToDouble(textBoxCER1.Text) * KDIV / CUENTAAD)) * DatosADQ.m1;
+            DatosADQ.b1 = -1 * (Convert.ToDouble(textBoxCER1.Text) * KDIV / CUENTAAD) * DatosADQ.m1;
 
 
             // Throttle is scaled 0 to 100 between the CER2 and GAN2 voltages. If GAN2 is below
@@ -387,17 +399,17 @@ namespace WelleNor
             DatosADQ.b3 = -1 * (Convert.ToDouble(textBoxCER3.Text) * KDIV / CUENTAAD) * DatosADQ.m3;
 
             DatosADQ.m4 = 1 / ((Convert.ToDouble(textBoxGAN4.Text) * KDIV - Convert.ToDouble(textBoxCER4.Text) * KDIV) / CUENTAAD);
-            DatosADQ.b4 = Math.Abs(((Convert.ToDouble(textBoxCER4.Text) * KDIV / CUENTAAD))) * DatosADQ.m4;
+            DatosADQ.b4 = -1 * (Convert.ToDouble(textBoxCER4.Text) * KDIV / CUENTAAD) * DatosADQ.m4;
 
             DatosADQ.m5 = 1 / ((Convert.ToDouble(textBoxGAN5.Text) * KDIV - Convert.ToDouble(textBoxCER5.Text) * KDIV) / CUENTAAD);
-            DatosADQ.b5 = Math.Abs((Convert.ToDouble(textBoxCER5.Text) * KDIV / CUENTAAD)) * DatosADQ.m5;
+            DatosADQ.b5 = -1 * (Convert.ToDouble(textBoxCER5.Text) * KDIV / CUENTAAD) * DatosADQ.m5;
 
             DatosADQ.m6 = 1 / ((Convert.ToDouble(textBoxGAN6.Text) * KDIV - Convert.ToDouble(textBoxCER6.Text) * KDIV) / CUENTAAD);
-            DatosADQ.b6 = Math.Abs((Convert.ToDouble(textBoxCER6.Text) * KDIV / CUENTAAD)) * DatosADQ.m6;
+            DatosADQ.b6 = -1 * (Convert.ToDouble(textBoxCER6.Text) * KDIV / CUENTAAD) * DatosADQ.m6;
 
 
             DatosADQ.m7 = 1 / ((Convert.ToDouble(textBoxGAN7.Text) * KDIV - Convert.ToDouble(textBoxCER7.Text) * KDIV) / CUENTAAD);
-            DatosADQ.b7 = Math.Abs((Convert.ToDouble(textBoxCER7.Text) * KDIV / CUENTAAD)) * DatosADQ.m7;
+            DatosADQ.b7 = -1 * (Convert.ToDouble(textBoxCER7.Text) * KDIV / CUENTAAD) * DatosADQ.m7;
 
             // A zero span reaches this point only when the texts differ but parse to the same
             // number, such as "5" and "5.0". Then m is infinite and this check catches it. The
@@ -588,24 +600,24 @@ namespace WelleNor
                         string temp = null;
                         // The $GPADQ line writes only channels 0 to 5 with three decimals.
                         // Channels 6 and 7 are computed and checked but not written in this
-                        // format. The number format follows the current culture.
+                        // format. The number format uses the invariant culture.
                         temp = "$GPADQ,"
                             + DatosADQ.Inicio_ADQ + ","
                             + DatosADQ.Inicio_Video + ","
                             + DatosADQ.PulsosPorVuelta.ToString() + ","
                             + DatosADQ.Masa.ToString() + ","
-                            + string.Format("{0:0.000}", DatosADQ.m0) + ","
-                            + string.Format("{0:0.000}", DatosADQ.b0) + ","
-                            + string.Format("{0:0.000}", DatosADQ.m1) + ","
-                            + string.Format("{0:0.000}", DatosADQ.b1) + ","
-                            + string.Format("{0:0.000}", DatosADQ.m2) + ","
-                            + string.Format("{0:0.000}", DatosADQ.b2) + ","
-                            + string.Format("{0:0.000}", DatosADQ.m3) + ","
-                            + string.Format("{0:0.000}", DatosADQ.b3) + ","
-                            + string.Format("{0:0.000}", DatosADQ.m4) + ","
-                            + string.Format("{0:0.000}", DatosADQ.b4) + ","
-                            + string.Format("{0:0.000}", DatosADQ.m5) + ","
-                            + string.Format("{0:0.000}", DatosADQ.b5) + ","
+                            + string.Format(CultureInfo.InvariantCulture, "{0:0.000}", DatosADQ.m0) + ","
+                            + string.Format(CultureInfo.InvariantCulture, "{0:0.000}", DatosADQ.b0) + ","
+                            + string.Format(CultureInfo.InvariantCulture, "{0:0.000}", DatosADQ.m1) + ","
+                            + string.Format(CultureInfo.InvariantCulture, "{0:0.000}", DatosADQ.b1) + ","
+                            + string.Format(CultureInfo.InvariantCulture, "{0:0.000}", DatosADQ.m2) + ","
+                            + string.Format(CultureInfo.InvariantCulture, "{0:0.000}", DatosADQ.b2) + ","
+                            + string.Format(CultureInfo.InvariantCulture, "{0:0.000}", DatosADQ.m3) + ","
+                            + string.Format(CultureInfo.InvariantCulture, "{0:0.000}", DatosADQ.b3) + ","
+                            + string.Format(CultureInfo.InvariantCulture, "{0:0.000}", DatosADQ.m4) + ","
+                            + string.Format(CultureInfo.InvariantCulture, "{0:0.000}", DatosADQ.b4) + ","
+                            + string.Format(CultureInfo.InvariantCulture, "{0:0.000}", DatosADQ.m5) + ","
+                            + string.Format(CultureInfo.InvariantCulture, "{0:0.000}", DatosADQ.b5) + ","
 
                             + "*xx";
 
@@ -657,15 +669,12 @@ namespace WelleNor
 
                         wr.Close();
 
-                    }
-                    // This runs even when the dialog is cancelled. In that case the form counts as
-                    // saved and an empty FileName is stored as the last file.
-                    guardado = true;
-                    buttonguardar.Enabled = false;
+                        guardado = true;
+                        buttonguardar.Enabled = false;
 
-                    
-                    ClaseINI.UltimoArchivoADQ(sf.FileName);
-                    ClaseINI.Save();
+                        ClaseINI.UltimoArchivoADQ(sf.FileName);
+                        ClaseINI.Save();
+                    }
 
                 }
             }
@@ -723,16 +732,15 @@ namespace WelleNor
                            
 
                             wr.Close();
-                        }
-                        guardado = true;
-                        buttonguardar.Enabled = false;
+                            guardado = true;
+                            buttonguardar.Enabled = false;
 
-                       
-                        ClaseINI.UltimoArchivoADQ(sf.FileName);
-                        // InitialDirectory is stored as the ADQ path, not the folder actually
-                        // chosen in the dialog.
-                        ClaseINI.PATH_ADQ(sf.InitialDirectory);
-                        ClaseINI.Save();
+                            ClaseINI.UltimoArchivoADQ(sf.FileName);
+                            // InitialDirectory is stored as the ADQ path, not the folder actually
+                            // chosen in the dialog.
+                            ClaseINI.PATH_ADQ(sf.InitialDirectory);
+                            ClaseINI.Save();
+                        }
                       
                         
 
