@@ -265,9 +265,11 @@ namespace WelleNor
 			openFileDialog1.InitialDirectory = ClaseINI.PATH_PAR();
 			openFileDialog1.Filter = "Archivo Parciales|*.par";
 			openFileDialog1.Title = "Seleccione el archivo de parciales";
-			// This needs an item selected in ListBoxPAR. With no selection, SelectedItem is null
-			// and ToString throws.
-			CargaPar ((ClaseINI.PATH_PAR() + "\\") + ListBoxPAR.SelectedItem.ToString(),ListBoxPAR.SelectedItem.ToString());
+			// The chosen file is loaded only when the dialog is confirmed.
+			if (openFileDialog1.ShowDialog() == DialogResult.OK)
+			{
+				CargaPar (openFileDialog1.FileName, Path.GetFileName(openFileDialog1.FileName));
+			}
 		}
 
 
@@ -422,14 +424,14 @@ namespace WelleNor
 					}
 					writer.Flush();	
 					writer.Close();
+					guardado = true;
+					buttonguardar.Enabled = true;
+					// The chosen file and folder are stored in the INI so the next dialog opens in the
+					// same place.
+					WelleNor.ClaseINI.UltimoArchivoADQ(saveFileDialog1.FileName);
+					WelleNor.ClaseINI.PATH_ADQ(saveFileDialog1.InitialDirectory);
+					WelleNor.ClaseINI.Save();
 				}
-				guardado = true;
-				buttonguardar.Enabled = true;
-				// The chosen file and folder are stored in the INI so the next dialog opens in the
-				// same place.
-				WelleNor.ClaseINI.UltimoArchivoADQ(saveFileDialog1.FileName);
-				WelleNor.ClaseINI.PATH_ADQ(saveFileDialog1.InitialDirectory);
-				WelleNor.ClaseINI.Save();
 			}
 		}
 
