@@ -1,6 +1,7 @@
 using System;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -420,16 +421,15 @@ namespace WelleNor
 
         /// <summary>
         /// Builds the older "$GP…" sentences. The result is null when ActualizarDatosADQF6 returns
-        /// false. Gains and offsets are formatted with N3, which follows the current culture, so
-        /// both the decimal mark and the group separator can differ between machines. Each sentence
-        /// ends with the literal "*xx".
+        /// false. Gains and offsets are formatted with N3 in the invariant culture, so the decimal
+        /// mark is always a point. Each sentence ends with the literal "*xx".
         /// </summary>
         private string CreateConfig()
         {
             string empty = null;
             if (ActualizarDatosADQF6())
             {
-                empty = "$GPADQ," + DatosADQ.Inicio_ADQ + "," + DatosADQ.Inicio_Video + "," + DatosADQ.PulsosPorVuelta + "," + DatosADQ.Masa + "," + DatosADQ.m0.ToString("N3") + "," + DatosADQ.b0.ToString("N3") + "," + DatosADQ.m1.ToString("N3") + "," + DatosADQ.b1.ToString("N3") + "," + DatosADQ.m2.ToString("N3") + "," + DatosADQ.b2.ToString("N3") + "," + DatosADQ.m3.ToString("N3") + "," + DatosADQ.b3.ToString("N3") + "," + DatosADQ.m4.ToString("N3") + "," + DatosADQ.b4.ToString("N3") + "," + DatosADQ.m5.ToString("N3") + "," + DatosADQ.b5.ToString("N3") + ",*xx\n";
+                empty = "$GPADQ," + DatosADQ.Inicio_ADQ + "," + DatosADQ.Inicio_Video + "," + DatosADQ.PulsosPorVuelta + "," + DatosADQ.Masa + "," + DatosADQ.m0.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.b0.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.m1.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.b1.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.m2.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.b2.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.m3.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.b3.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.m4.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.b4.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.m5.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.b5.ToString("N3", CultureInfo.InvariantCulture) + ",*xx\n";
                 empty = empty + "$GPTXT," + DatosADQ.Inicio_ADQ + "," + DatosADQ.Inicio_Video + "," + DatosADQ.PulsosPorVuelta + "," + DatosADQ.Masa + "," + textBoxGAN0.Text + "," + textBoxCER0.Text + "," + textBoxGAN1.Text + "," + textBoxCER1.Text + "," + textBoxGAN2.Text + "," + textBoxCER2.Text + "," + textBoxGAN3.Text + "," + textBoxCER3.Text + "," + textBoxGAN4.Text + "," + textBoxCER4.Text + "," + textBoxGAN5.Text + "," + textBoxCER5.Text + ",*xx\n";
                 empty += "$GPON,";
 
@@ -1024,35 +1024,41 @@ namespace WelleNor
         /// Runs on the serial port's worker thread. Bytes collect in databyte from offset onward
         /// until a six-byte terminator is seen, and then the UI thread parses the whole buffer.
         /// </summary>
+        private readonly object bufferSerieLock = new object();
+
         private void serialPort1_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
-            // Put offset back to zero if it has left the buffer, so Read below always gets a valid
-            // start index.
-            if (offset < 0 || offset >= databyte.Length)
+            // Only one worker thread at a time may fill databyte and move offset and count.
+            lock (bufferSerieLock)
             {
-                offset = 0;
-            }
-            // Read no more than the free space left in databyte, so a burst larger than the buffer
-            // is never written past its end.
-            count = Math.Min(serialPort1.BytesToRead, databyte.Length - offset);
-            count = serialPort1.Read(databyte, offset, count);
-            offset += count;
-            // Check each position from the first newly read byte (offset - count) up to offset.
-            // The terminator can be split across two reads because the match looks back into bytes
-            // already stored.
-            while (count >= 0)
-            {
-                int posicion = offset - count;
-                // The six fixed byte values must appear in order, ending at posicion. Requiring
-                // posicion >= 5 keeps the look-back inside the array.
-                if (posicion >= 5 && posicion < databyte.Length && databyte[posicion] == 68 && databyte[posicion - 1] == 78 && databyte[posicion - 2] == 69 && databyte[posicion - 3] == 80 && databyte[posicion - 4] == 71 && databyte[posicion - 5] == 36)
+                // Put offset back to zero if it has left the buffer, so Read below always gets a valid
+                // start index.
+                if (offset < 0 || offset >= databyte.Length)
                 {
-                    // Invoke is synchronous and runs ProcesaMemoriaI on the UI thread. That
-                    // handler sets count to 0, so the count-- below makes it -1 and ends this scan
-                    // after one match.
-                    Invoke(new EventHandler(ProcesaMemoriaI));
+                    offset = 0;
                 }
-                count--;
+                // Read no more than the free space left in databyte, so a burst larger than the buffer
+                // is never written past its end.
+                count = Math.Min(serialPort1.BytesToRead, databyte.Length - offset);
+                count = serialPort1.Read(databyte, offset, count);
+                offset += count;
+                // Check each position from the first newly read byte (offset - count) up to offset.
+                // The terminator can be split across two reads because the match looks back into bytes
+                // already stored.
+                while (count >= 0)
+                {
+                    int posicion = offset - count;
+                    // The six fixed byte values must appear in order, ending at posicion. Requiring
+                    // posicion >= 5 keeps the look-back inside the array.
+                    if (posicion >= 5 && posicion < databyte.Length && databyte[posicion] == 68 && databyte[posicion - 1] == 78 && databyte[posicion - 2] == 69 && databyte[posicion - 3] == 80 && databyte[posicion - 4] == 71 && databyte[posicion - 5] == 36)
+                    {
+                        // Invoke is synchronous and runs ProcesaMemoriaI on the UI thread. That
+                        // handler sets count to 0, so the count-- below makes it -1 and ends this scan
+                        // after one match.
+                        Invoke(new EventHandler(ProcesaMemoriaI));
+                    }
+                    count--;
+                }
             }
         }
     }
