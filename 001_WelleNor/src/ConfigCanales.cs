@@ -150,10 +150,12 @@ namespace WelleNor
                     dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Selected = false;
 
                     ColorDialog myDialog = new ColorDialog();
-                    myDialog.ShowDialog();
-                    dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Style.BackColor = myDialog.Color;
-                    dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Style.ForeColor = myDialog.Color;
-                    dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = myDialog.Color.ToArgb();
+                    if (myDialog.ShowDialog() == DialogResult.OK)
+                    {
+                        dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Style.BackColor = myDialog.Color;
+                        dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Style.ForeColor = myDialog.Color;
+                        dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = myDialog.Color.ToArgb();
+                    }
                     dGVCanalesConfig.Refresh();
                 }
                 // Pushes the value into the bound table now instead of waiting for the cell to
@@ -421,10 +423,12 @@ namespace WelleNor
                 dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Selected = false;
 
                 ColorDialog myDialog = new ColorDialog();
-                myDialog.ShowDialog();
-                dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Style.BackColor = myDialog.Color;
-                dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Style.ForeColor = myDialog.Color;
-                dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = myDialog.Color.ToArgb();
+                if (myDialog.ShowDialog() == DialogResult.OK)
+                {
+                    dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Style.BackColor = myDialog.Color;
+                    dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Style.ForeColor = myDialog.Color;
+                    dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = myDialog.Color.ToArgb();
+                }
                 dGVCanalesConfig.Refresh();
             }
             dGVCanalesConfig.CommitEdit(DataGridViewDataErrorContexts.Commit);
