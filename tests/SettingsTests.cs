@@ -2,6 +2,8 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 namespace WelleNor.Tests
@@ -102,6 +104,27 @@ namespace WelleNor.Tests
             Assert.Equal(new[] { "velo", "rpm" }, canales.GetListaCanalesInternosSplit());
             Assert.Equal(new[] { "mat0", "nuevo" }, canales.GetListaCanalesMatematicoSplit());
             Assert.Equal("0", ClaseINI.CanalM(ClaseINI.Canal("mat0").matkey).ecuacion);
+        }
+
+        // Config Gráfico with a saved channel that the channel list lacks: its combo stays empty, and
+        // choosing a channel in another combo keeps the saved one.
+        [Fact]
+        public void ConfigGrafico_ChoosingAChannel_KeepsASavedChannelTheListLacks()
+        {
+            ConfigGraficoSettings guardado = ClaseINI.ConfigGraficoSet();
+            guardado.canalUPDER1 = "glat";
+            ClaseINI.ConfigGraficoSet(guardado);
+            string lista = "velo,rpm,";
+            var canales = new DatosCanales(ref lista);
+            var dialogo = new ConfigGrafico2(ref canales);
+            const BindingFlags Campo = BindingFlags.NonPublic | BindingFlags.Instance;
+
+            ((ComboBox)typeof(ConfigGrafico2).GetField("comboBoxUPIZQ1", Campo).GetValue(dialogo)).SelectedIndex = 1;
+
+            var elegido = (ConfigGraficoSettings)typeof(ConfigGrafico2).GetField("Configdatosgrafico", Campo).GetValue(dialogo);
+            Assert.Equal("rpm", elegido.canalUPIZQ1);
+            Assert.Equal("glat", elegido.canalUPDER1);
+            dialogo.Dispose();
         }
 
         [Fact]

@@ -373,8 +373,8 @@ namespace WelleNor
 
 
         /// <summary>
-        /// Shared by all eighteen combos. Any single change rewrites all eighteen fields, so every
-        /// combo must hold a selection (index 0 or more) when this runs.
+        /// Shared by all eighteen combos. Any single change rewrites all eighteen fields; a combo
+        /// with no selection (index -1) keeps the channel already stored for it.
         /// </summary>
         private void comboBoxCAMBIO_SelectedIndexChanged(object sender, System.EventArgs e)
         {
@@ -387,32 +387,32 @@ namespace WelleNor
 
                 // Example: if comboBoxUPIZQ1 shows an alias at index 2, the value stored is
                 // lista[2], the channel name.
-                Configdatosgrafico.canalUPIZQ1 = lista[comboBoxUPIZQ1.SelectedIndex];
-                Configdatosgrafico.canalUPIZQ2 = lista[comboBoxUPIZQ2.SelectedIndex];
-                Configdatosgrafico.canalUPIZQ3 = lista[comboBoxUPIZQ3.SelectedIndex];
+                Configdatosgrafico.canalUPIZQ1 = CanalDe(comboBoxUPIZQ1, Configdatosgrafico.canalUPIZQ1);
+                Configdatosgrafico.canalUPIZQ2 = CanalDe(comboBoxUPIZQ2, Configdatosgrafico.canalUPIZQ2);
+                Configdatosgrafico.canalUPIZQ3 = CanalDe(comboBoxUPIZQ3, Configdatosgrafico.canalUPIZQ3);
 
-                Configdatosgrafico.canalMIIZQ1 = lista[comboBoxMIIZQ1.SelectedIndex];
-                Configdatosgrafico.canalMIIZQ2 = lista[comboBoxMIIZQ2.SelectedIndex];
-                Configdatosgrafico.canalMIIZQ3 = lista[comboBoxMIIZQ3.SelectedIndex];
+                Configdatosgrafico.canalMIIZQ1 = CanalDe(comboBoxMIIZQ1, Configdatosgrafico.canalMIIZQ1);
+                Configdatosgrafico.canalMIIZQ2 = CanalDe(comboBoxMIIZQ2, Configdatosgrafico.canalMIIZQ2);
+                Configdatosgrafico.canalMIIZQ3 = CanalDe(comboBoxMIIZQ3, Configdatosgrafico.canalMIIZQ3);
 
-                Configdatosgrafico.canalDOIZQ1 = lista[comboBoxDOIZQ1.SelectedIndex];
-                Configdatosgrafico.canalDOIZQ2 = lista[comboBoxDOIZQ2.SelectedIndex];
-                Configdatosgrafico.canalDOIZQ3 = lista[comboBoxDOIZQ3.SelectedIndex];
-
-
+                Configdatosgrafico.canalDOIZQ1 = CanalDe(comboBoxDOIZQ1, Configdatosgrafico.canalDOIZQ1);
+                Configdatosgrafico.canalDOIZQ2 = CanalDe(comboBoxDOIZQ2, Configdatosgrafico.canalDOIZQ2);
+                Configdatosgrafico.canalDOIZQ3 = CanalDe(comboBoxDOIZQ3, Configdatosgrafico.canalDOIZQ3);
 
 
-                Configdatosgrafico.canalUPDER1 = lista[comboBoxUPDER1.SelectedIndex];
-                Configdatosgrafico.canalUPDER2 = lista[comboBoxUPDER2.SelectedIndex];
-                Configdatosgrafico.canalUPDER3 = lista[comboBoxUPDER3.SelectedIndex];
 
-                Configdatosgrafico.canalMIDER1 = lista[comboBoxMIDER1.SelectedIndex];
-                Configdatosgrafico.canalMIDER2 = lista[comboBoxMIDER2.SelectedIndex];
-                Configdatosgrafico.canalMIDER3 = lista[comboBoxMIDER3.SelectedIndex];
 
-                Configdatosgrafico.canalDODER1 = lista[comboBoxDODER1.SelectedIndex];
-                Configdatosgrafico.canalDODER2 = lista[comboBoxDODER2.SelectedIndex];
-                Configdatosgrafico.canalDODER3 = lista[comboBoxDODER3.SelectedIndex];
+                Configdatosgrafico.canalUPDER1 = CanalDe(comboBoxUPDER1, Configdatosgrafico.canalUPDER1);
+                Configdatosgrafico.canalUPDER2 = CanalDe(comboBoxUPDER2, Configdatosgrafico.canalUPDER2);
+                Configdatosgrafico.canalUPDER3 = CanalDe(comboBoxUPDER3, Configdatosgrafico.canalUPDER3);
+
+                Configdatosgrafico.canalMIDER1 = CanalDe(comboBoxMIDER1, Configdatosgrafico.canalMIDER1);
+                Configdatosgrafico.canalMIDER2 = CanalDe(comboBoxMIDER2, Configdatosgrafico.canalMIDER2);
+                Configdatosgrafico.canalMIDER3 = CanalDe(comboBoxMIDER3, Configdatosgrafico.canalMIDER3);
+
+                Configdatosgrafico.canalDODER1 = CanalDe(comboBoxDODER1, Configdatosgrafico.canalDODER1);
+                Configdatosgrafico.canalDODER2 = CanalDe(comboBoxDODER2, Configdatosgrafico.canalDODER2);
+                Configdatosgrafico.canalDODER3 = CanalDe(comboBoxDODER3, Configdatosgrafico.canalDODER3);
 
 
             }
@@ -423,6 +423,14 @@ namespace WelleNor
 
 
 
+
+        /// <summary>
+        /// Channel name at the combo's index, or the stored channel when nothing is selected.
+        /// </summary>
+        private string CanalDe(ComboBox combo, string actual)
+        {
+            return combo.SelectedIndex >= 0 ? lista[combo.SelectedIndex] : actual;
+        }
 
         /// <summary>
         /// Limpiar los recursos que se estén utilizando.
