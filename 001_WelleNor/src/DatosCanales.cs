@@ -194,9 +194,9 @@ namespace WelleNor
             {
                 ListaCanalesImprimiblesAlias.Add(ClaseINI.Canal(s).Alias);
             }
-            foreach (string s in ListaCanalesImprimiblesAlias)
+            for (int i = 0; i < ListaCanalesImprimiblesAlias.Count; i++)
             {
-                if (s == alias) { return s; }
+                if (ListaCanalesImprimiblesAlias[i] == alias) { return ListaCanalesImprimiblesSplit[i]; }
             }
             return "NO SE ENCONTRO CANAL";
         }
