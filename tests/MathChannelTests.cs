@@ -98,7 +98,19 @@ namespace WelleNor.Tests
 
             Assert.Contains(Field<ListBox>(form, "listBoxFunciones").Items.Cast<string>(), l => l.StartsWith("sqrt\t") && l.Contains("Raíz cuadrada"));
             Field<ComboBox>(form, "comboBoxCanalSalida").SelectedIndex = 0;
-            Field<TextBox>(form, "textBoxEcuacion").Text = "velo*2+rpm/100";
+            // Double-clicked channels go in one after the other at the caret, which leaving the
+            // editor for the list saves.
+            TextBox ecuacion = Field<TextBox>(form, "textBoxEcuacion");
+            ListBox canales = Field<ListBox>(form, "listBoxCanales");
+            ecuacion.Text = "";
+            foreach (string canal in new[] { "velo", "rpm" })
+            {
+                canales.SelectedItem = canal;
+                canales.Focus();
+                form.GetType().GetMethod("listBoxCanales_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { canales, EventArgs.Empty });
+            }
+            Assert.Equal("velorpm", ecuacion.Text);
+            ecuacion.Text = "velo*2+rpm/100";
             Field<Button>(form, "buttonAceptar").PerformClick();
 
             Assert.Equal("velo*2+rpm/100", ClaseINI.CanalM(ClaseINI.Canal("mat8").matkey).ecuacion);

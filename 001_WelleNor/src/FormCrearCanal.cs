@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using MTPARSERCOMLib;
@@ -323,9 +324,10 @@ namespace WelleNor
             {
                 textBoxEcuacion.Focus();
                 // cursorecuacion is the caret position saved when the editor last lost focus.
-                // Insert throws if it is past the end of the current text.
                 textBoxEcuacion.Select(cursorecuacion, 0);
                 textBoxEcuacion.Text = textBoxEcuacion.Text.Insert(cursorecuacion, this.listBoxCanales.SelectedItem.ToString()); 
+                cursorecuacion += this.listBoxCanales.SelectedItem.ToString().Length;
+                textBoxEcuacion.Select(cursorecuacion, 0);
             }
         }
 
@@ -337,6 +339,8 @@ namespace WelleNor
                 textBoxEcuacion.Focus();
                 textBoxEcuacion.Select(cursorecuacion, 0);
                 textBoxEcuacion.Text = textBoxEcuacion.Text.Insert(cursorecuacion, funcInfo.symbol);  
+                cursorecuacion += funcInfo.symbol.Length;
+                textBoxEcuacion.Select(cursorecuacion, 0);
             }
         }
 
@@ -348,6 +352,8 @@ namespace WelleNor
                 textBoxEcuacion.Focus();
                 textBoxEcuacion.Select(cursorecuacion, 0);
                 textBoxEcuacion.Text = textBoxEcuacion.Text.Insert(cursorecuacion, opInfo.symbol);  
+                cursorecuacion += opInfo.symbol.Length;
+                textBoxEcuacion.Select(cursorecuacion, 0);
             }
         }
 
@@ -360,7 +366,9 @@ namespace WelleNor
                 constInfo = m_parser.getConst(this.listBoxConstantes.SelectedIndex);
                 textBoxEcuacion.Focus();
                 textBoxEcuacion.Select(cursorecuacion, 0);
-                textBoxEcuacion.Text = textBoxEcuacion.Text.Insert(cursorecuacion, constInfo.value.ToString()); 
+                textBoxEcuacion.Text = textBoxEcuacion.Text.Insert(cursorecuacion, constInfo.value.ToString(CultureInfo.InvariantCulture)); 
+                cursorecuacion += constInfo.value.ToString(CultureInfo.InvariantCulture).Length;
+                textBoxEcuacion.Select(cursorecuacion, 0);
             }
         }
 
@@ -583,6 +591,7 @@ namespace WelleNor
 
         private void textBoxEcuacion_TextChanged(object sender, EventArgs e)
         {
+            if (cursorecuacion > textBoxEcuacion.Text.Length) cursorecuacion = textBoxEcuacion.Text.Length;
             this.buttonAceptar.Enabled = true;
             this.buttonguardar.Enabled = true;
         }
