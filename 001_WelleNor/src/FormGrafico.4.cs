@@ -134,7 +134,7 @@ namespace WelleNor
                     scoperef.CursorLinks[j - 1].MeasurementLine.Y = -100;
                 }
 
-                scoperef.XAxis.Max.Value = secciones_total_dist;
+                scoperef.XAxis.Max.Value = scoperef.Cursors[intervalos_totales + 2].Position.X;
                 scoperef.XAxis.Min.Value = 0;
                 scoperef.Refresh();
             }
