@@ -144,8 +144,8 @@ namespace WelleNor {
         }
 
         private double GetPromedio(double dist1, double dist2, int compa, string canal) {
-            // The search bound is the sample count of run 0, whichever run is being measured.
-            int idist1 = 0, idist2 = ListaComps[0].Items;
+            // The search bound is the last sample index of the run being measured.
+            int idist1 = 0, idist2 = ListaComps[compa].Items - 1;
             double promedio = 0;
             int canalindex = 0;
             int cantitem;
@@ -167,7 +167,7 @@ namespace WelleNor {
             // reached) to the first sample at or above dist2. With axis 0,10,20,30,40, dist1 = 15
             // and dist2 = 25, that gives samples 1 through 3. So the window takes in one sample
             // beyond each cursor.
-            for (int j = 0; j < idist2 - 1; j++) {
+            for (int j = 0; j <= idist2; j++) {
                 if (ListaComps[compa].ListaDatos[canalindex][j] <= dist1) {
                     idist1 = j;
                 }
@@ -186,7 +186,7 @@ namespace WelleNor {
         }
 
         private double GetMinChannel(double dist1, double dist2, int compa, string canal) {
-            int idist1 = 0, idist2 = ListaComps[0].Items;
+            int idist1 = 0, idist2 = ListaComps[compa].Items - 1;
             // The seed is 99,999,999. If every sample in the window is at or above it, the seed
             // itself is returned. GetMaxChannel mirrors this with -99,999,999.
             double min = 0.99999999E+8;
@@ -204,7 +204,7 @@ namespace WelleNor {
                     break;
             }
 
-            for (int j = 0; j < idist2 - 1; j++) {
+            for (int j = 0; j <= idist2; j++) {
                 if (ListaComps[compa].ListaDatos[canalindex][j] <= dist1) {
                     idist1 = j;
                 }
@@ -222,7 +222,7 @@ namespace WelleNor {
         }
 
         private double GetMaxChannel(double dist1, double dist2, int compa, string canal) {
-            int idist1 = 0, idist2 = ListaComps[0].Items;
+            int idist1 = 0, idist2 = ListaComps[compa].Items - 1;
             double max = -0.99999999E+8;
             int canalindex = 0;
 
@@ -237,7 +237,7 @@ namespace WelleNor {
                     canalindex = GetOffsetListaCanal("apos");
                     break;
             }
-            for (int j = 0; j <= idist2 - 1; j++) {
+            for (int j = 0; j <= idist2; j++) {
                 if (ListaComps[compa].ListaDatos[canalindex][j] <= dist1) {
                     idist1 = j;
                 }
