@@ -272,10 +272,9 @@ namespace WelleNor
                                     {
                                         for (int l = 0; l < this.ListaComps[k].Items; l++)
                                         {
-                                            // Both bounds are strict, so a sample exactly on a
-                                            // step edge is not counted in either step. This
-                                            // includes samples equal to min or max.
-                                            bool flag5 = this.ListaComps[k].ListaDatos[offsetListaCanal][l] > num2 && this.ListaComps[k].ListaDatos[offsetListaCanal][l] < num3;
+                                            // Each step includes its lower edge and excludes its
+                                            // upper edge; the last step also includes max.
+                                            bool flag5 = this.ListaComps[k].ListaDatos[offsetListaCanal][l] >= num2 && (this.ListaComps[k].ListaDatos[offsetListaCanal][l] < num3 || (j == this.numericUpDown2.Value - 1 && this.ListaComps[k].ListaDatos[offsetListaCanal][l] <= num4));
                                             if (flag5)
                                             {
                                                 num6 += 1.0;
