@@ -263,17 +263,17 @@ namespace WelleNor
                     continue;
                 }
                 double[] m = new double[5 + analogicos];
-                m[0] = double.Parse(c[1], CultureInfo.CurrentCulture);
-                m[1] = double.Parse(c[3], CultureInfo.CurrentCulture);
-                m[2] = double.Parse(c[5], CultureInfo.CurrentCulture);
-                m[3] = double.Parse(c[6], CultureInfo.CurrentCulture);
-                m[4] = double.Parse(c[7 + analogicos], CultureInfo.CurrentCulture);
+                m[0] = double.Parse(c[1], CultureInfo.InvariantCulture);
+                m[1] = double.Parse(c[3], CultureInfo.InvariantCulture);
+                m[2] = double.Parse(c[5], CultureInfo.InvariantCulture);
+                m[3] = double.Parse(c[6], CultureInfo.InvariantCulture);
+                m[4] = double.Parse(c[7 + analogicos], CultureInfo.InvariantCulture);
                 video.Add(m[4] == 1 ? 1 : 0);
                 if (m[4] == 1)
                     m[4] = rpmAnterior;
                 rpmAnterior = m[4];
                 for (int k = 0; k < analogicos; k++)
-                    m[5 + k] = double.Parse(c[7 + k], CultureInfo.CurrentCulture) * escala[0][k] + escala[1][k];
+                    m[5 + k] = double.Parse(c[7 + k], CultureInfo.InvariantCulture) * escala[0][k] + escala[1][k];
                 pasos.Add(muestras.Count == 0 ? 0 : PASO * (saltados + 1));
                 muestras.Add(m);
                 saltados = 0;

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace WelleNor
@@ -87,7 +88,7 @@ namespace WelleNor
                 xi[3] = b[1];
                 ii = BitConverter.ToInt32(xi, 0);
                 dd = Convert.ToDouble(ii) / 1000000;
-                S = S + dd.ToString() + ",";
+                S = S + dd.ToString(CultureInfo.InvariantCulture) + ",";
                 s = Convert.ToChar(b[5]);
                 S = S + s.ToString() + ",";
                 xi[0] = b[9];
@@ -96,7 +97,7 @@ namespace WelleNor
                 xi[3] = b[6];
                 ii = BitConverter.ToInt32(xi, 0);
                 dd = Convert.ToDouble(ii) / 1000000;
-                S = S + dd.ToString() + ",";
+                S = S + dd.ToString(CultureInfo.InvariantCulture) + ",";
                 s = Convert.ToChar(b[10]);
                 S = S + s.ToString() + ",";
                 xi[0] = b[14];
@@ -105,7 +106,7 @@ namespace WelleNor
                 xi[3] = b[11];
                 ii = BitConverter.ToInt32(xi, 0);
                 dd = Convert.ToDouble(ii) / 1000;
-                S = S + dd.ToString() + ",";
+                S = S + dd.ToString(CultureInfo.InvariantCulture) + ",";
                 xi[0] = b[16];
                 xi[1] = b[15];
                 xi[2] = 0;
@@ -113,7 +114,7 @@ namespace WelleNor
                 // Read as signed 16-bit, so bytes FF FF give -1, printed as -0.01.
                 ii = BitConverter.ToInt16(xi, 0);
                 dd = Convert.ToDouble(ii) / 100;
-                S = S + dd.ToString() + ",";
+                S = S + dd.ToString(CultureInfo.InvariantCulture) + ",";
                 // Single bytes are zero-extended, so these fields range from 0 to 255.
                 xi[0] = b[17];
                 xi[1] = 0;
