@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Text;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace WelleNor
@@ -186,11 +187,11 @@ namespace WelleNor
                 LOND = "E";
                 s = Convert.ToChar(b[a] & 0x04);
                 if (s == 0x04)
-                    LOND = "S";
+                    LOND = "W";
 
                 s = Convert.ToChar(b[a] & 0x08);
                 if (s == 0x08)
-                    LATD = "W";
+                    LATD = "S";
 
                 a++;
                 xi[0] = b[a];
@@ -200,7 +201,7 @@ namespace WelleNor
                 ii = BitConverter.ToInt32(xi, 0);
                 // Coordinates are signed micro-degrees; for example 34603722 becomes 34.603722.
                 dd = Convert.ToDouble(ii) / 1000000;
-                sbLinea.Append(dd).Append(",").Append(LATD).Append(",");
+                sbLinea.Append(dd.ToString(CultureInfo.InvariantCulture)).Append(",").Append(LATD).Append(",");
                 a = (short)(a + 4);
 
                 xi[0] = b[a];
@@ -209,7 +210,7 @@ namespace WelleNor
                 xi[3] = b[a + 3];
                 ii = BitConverter.ToInt32(xi, 0);
                 dd = Convert.ToDouble(ii) / 1000000;
-                sbLinea.Append(dd).Append(",").Append(LOND).Append(",");
+                sbLinea.Append(dd.ToString(CultureInfo.InvariantCulture)).Append(",").Append(LOND).Append(",");
                 a = (short)(a + 4);
 
                 xi[0] = b[a];
@@ -219,7 +220,7 @@ namespace WelleNor
                 ii = BitConverter.ToInt32(xi, 0);
                 // Speed and heading are unsigned 16-bit values in hundredths; 1234 becomes 12.34.
                 dd = Convert.ToDouble(ii) / 100;
-                sbLinea.Append(dd).Append(",");
+                sbLinea.Append(dd.ToString(CultureInfo.InvariantCulture)).Append(",");
                 a = (short)(a + 2);
 
                 xi[0] = b[a];
@@ -228,7 +229,7 @@ namespace WelleNor
                 xi[3] = 0;
                 ii = BitConverter.ToInt32(xi, 0);
                 dd = Convert.ToDouble(ii) / 100;
-                sbLinea.Append(dd).Append(",");
+                sbLinea.Append(dd.ToString(CultureInfo.InvariantCulture)).Append(",");
                 a = (short)(a + 2);
 
                 // This byte is kept as sad8 only when no analog block follows; with ads set it is
