@@ -1216,7 +1216,7 @@ namespace WelleNor
                 scoperef.Channels[OffsetLati].Data.AddXYPoint(listaDatos[CDist][j] * 1000, listaDatos[CLati][j]);
                 scoperef.Channels[OffsetVelo].Data.AddXYPoint(listaDatos[CDist][j] * 1000, listaDatos[CVelo][j]);
             }
-            // The pair moves to the new start (0) and end, and the row stores the end cursor.
+            // The pair moves to the new start (0) and end, and the row stores the start cursor.
             scoperef.Cursors[scoperef.Cursors.Count - 2].Position.X = listaDatos[CDist][0] * 1000;
             scoperef.Cursors[scoperef.Cursors.Count - 1].Position.X = listaDatos[CDist][listaDatos[CDist].Count - 1] * 1000;
 
@@ -1229,7 +1229,7 @@ namespace WelleNor
 
             ArchivoPAR.CargarPar(nperX3, nperX32, nperY3, nperY32, "INICIO", "TIPO",
                 (listaDatos[CDist][0] * 1000),
-                scopecir.Channels.Count - 1, scoperef.Cursors.Count - 1);
+                scopecir.Channels.Count - 1, scoperef.Cursors.Count - 2);
 
 
             bGuardarPAR.Enabled = true;
