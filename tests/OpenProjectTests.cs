@@ -157,7 +157,7 @@ namespace WelleNor.Tests
 
         // 15 s from standstill to 150 km/h at 3 km/h a sample, then steady: a 0-402 m run, and too
         // short for the 60 km/h - 1000 m preset checked at start.
-        static string Arranque()
+        internal static string Arranque()
         {
             var records = new List<byte[]>();
             for (int i = 0; i < 150; i++)

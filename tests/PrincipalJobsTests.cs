@@ -94,6 +94,44 @@ namespace WelleNor.Tests
             Assert.Equal(parado, scope.Cursors[0].Position.X);
         }
 
+        // Acceleration runs: files added after the map tab was opened rebuild the graph and drop the
+        // map view, which the tab then builds again on its next visit.
+        [Fact]
+        public void Acceleration_AfterAddingFiles_TheMapTabBuildsItsViewAgain()
+        {
+            var principal = new Principal();
+            principal.Show();
+            Esperar(300);
+            TabControl tabs = Campo<TabControl>(principal, "tabControlGraficos");
+            TabPage mapa = Campo<TabPage>(principal, "tabPageMapa");
+            try
+            {
+                foreach (bool agregar in new[] { false, true })
+                {
+                    if (agregar) Llamar(principal, "AgragarQuitartoolStripMenuItem2_Click", principal, EventArgs.Empty);
+                    OpenProject dialogo = Application.OpenForms.OfType<OpenProject>().Single();
+                    Campo<TabControl>(dialogo, "tabControl1").SelectedIndex = 1;
+                    Campo<RadioButton>(dialogo, "rb0402").Checked = true;
+                    Llamar(dialogo, "AgregarArchivos", new[] { OpenProjectTests.Arranque() }, 1);
+                    Llamar(dialogo, "buttonAceptar_Click", dialogo, EventArgs.Empty);
+                    Esperar(300);
+                    tabs.SelectedTab = mapa;
+                    Esperar(100);
+                    tabs.SelectedIndex = 0;
+                }
+
+                FormMapa vista = Campo<FormMapa>(principal, "ControlMapa");
+                Assert.False(vista.IsDisposed);
+                Assert.Contains(vista, mapa.Controls.Cast<Control>());
+            }
+            finally
+            {
+                foreach (Form abierto in Application.OpenForms.OfType<OpenProject>().ToList())
+                    abierto.Close();
+                principal.Close();
+            }
+        }
+
         // Herramientas > CSV > PM: the printable channel names, then a row a sample of the PM slot,
         // ';'-separated with decimal commas.
         [Fact]

@@ -530,13 +530,13 @@ namespace WelleNor
 				this.ControlFrenado.Dispose ();
 				this.ControlGLAT.Dispose ();	
 				// DISPOSE XY + MAPA
-				if (ControlMapa!=null) {this.ControlMapa.Dispose();}
-				if (ControlMapaRPM!=null) {this.ControlMapaRPM.Dispose();}				
+				if (ControlMapa!=null) {this.ControlMapa.Dispose(); this.ControlMapa = null;}
+				if (ControlMapaRPM!=null) {this.ControlMapaRPM.Dispose(); this.ControlMapaRPM = null;}				
 				// DISPOSE MULTI
-				if (this.ControlXYMULTI1!=null) {this.ControlXYMULTI1.Dispose();}
-				if (this.ControlMapaMULTI1!=null) {this.ControlMapaMULTI1.Dispose();}
-				if (this.ControlHistoMULTI1!=null) {this.ControlHistoMULTI1.Dispose();}
-				if (this.ControlHistoMULTI2!=null) {this.ControlHistoMULTI2.Dispose();}				
+				if (this.ControlXYMULTI1!=null) {this.ControlXYMULTI1.Dispose(); this.ControlXYMULTI1 = null;}
+				if (this.ControlMapaMULTI1!=null) {this.ControlMapaMULTI1.Dispose(); this.ControlMapaMULTI1 = null;}
+				if (this.ControlHistoMULTI1!=null) {this.ControlHistoMULTI1.Dispose(); this.ControlHistoMULTI1 = null;}
+				if (this.ControlHistoMULTI2!=null) {this.ControlHistoMULTI2.Dispose(); this.ControlHistoMULTI2 = null;}				
 				// SCOPE
 				this.ControlGrafico = new FormGrafico (ref this.listaFirefile, ref this.DatosCursor, ref this.listaComps, ref this.DatosCanales, ref this.ArchivoPAR);
 				// For "ACE" files the graph is rebuilt. Views that hold it by ref must be rebuilt
@@ -581,6 +581,7 @@ namespace WelleNor
 					this.ControlGrafico.BorrarComp (i);
 					this.ControlFriccion.BorrarComp (i);
 					this.ControlFrenado.BorrarComp (i);
+					this.ControlGLAT.BorrarComp (i);
 					this.ControlAereoLON.BorrarComp (i);
 					this.ControlAereoLAT.BorrarComp (i);
 					this.ControlTrayectorias.BorrarComp (i);
@@ -1117,6 +1118,7 @@ namespace WelleNor
 			this.ControlRPMVELO.BorrarComp (comp);
 			if (ControlXY!=null) {this.ControlXY.BorrarComp (comp);}
 			if (ControlMapa!=null) {this.ControlMapa.BorrarComp (comp);}
+			if (ControlMapaRPM!=null) {this.ControlMapaRPM.BorrarComp (comp);}
 			if (ControlHisto!=null) {this.ControlHisto.BorrarComp (comp);}
 			if (this.ControlHistoRPM != null) {this.ControlHistoRPM.BorrarComp(comp);}
 			// MULTI
