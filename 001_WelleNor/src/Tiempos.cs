@@ -77,6 +77,7 @@ namespace WelleNor
 
 
                 PonerEstilo();
+                dGVTiempos.ResumeLayout(true);
 
             }
         } //funcion llamada cuando nos han cambiado la función
