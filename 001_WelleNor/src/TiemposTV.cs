@@ -54,6 +54,7 @@ namespace WelleNor
         dGVTiempos.SuspendLayout();
         dGVTiempos.DataSource = ListaFireFile[currentitem].Datos.Tables[@"Tiempos"];
         PonerEstilo();
+        dGVTiempos.ResumeLayout(true);
       }
     }
     private void PonerEstilo()
