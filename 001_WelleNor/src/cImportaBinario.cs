@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
 using System.IO;
 using System.Windows.Forms;
@@ -206,7 +207,7 @@ namespace WelleNor
                 xi[3] = b[iiRmc + 3];
                 ii = BitConverter.ToInt32(xi, 0);
                 dd = Convert.ToDouble(ii) / 1000000;
-                sbLinea.Append(dd).Append(",").Append(LATD).Append(",");
+                sbLinea.Append(dd.ToString(CultureInfo.InvariantCulture)).Append(",").Append(LATD).Append(",");
 
                 iiRmc += 4;
                 xi[0] = b[iiRmc];
@@ -215,7 +216,7 @@ namespace WelleNor
                 xi[3] = b[iiRmc + 3];
                 ii = BitConverter.ToInt32(xi, 0);
                 dd = Convert.ToDouble(ii) / 1000000;
-                sbLinea.Append(dd).Append(",").Append(LOND).Append(",");
+                sbLinea.Append(dd.ToString(CultureInfo.InvariantCulture)).Append(",").Append(LOND).Append(",");
 
                 iiRmc += 4;
                 // Speed and course are 16-bit little-endian values in hundredths. For example,
@@ -226,7 +227,7 @@ namespace WelleNor
                 xi[3] = 0;
                 ii = BitConverter.ToInt32(xi, 0);
                 dd = Convert.ToDouble(ii) / 100;
-                sbLinea.Append(dd).Append(",");
+                sbLinea.Append(dd.ToString(CultureInfo.InvariantCulture)).Append(",");
 
                 iiRmc += 2;
                 xi[0] = b[iiRmc];
@@ -235,7 +236,7 @@ namespace WelleNor
                 xi[3] = 0;
                 ii = BitConverter.ToInt32(xi, 0);
                 dd = Convert.ToDouble(ii) / 100;
-                sbLinea.Append(dd).Append(",");
+                sbLinea.Append(dd.ToString(CultureInfo.InvariantCulture)).Append(",");
 
                 iiRmc += 2;
 
@@ -621,12 +622,12 @@ namespace WelleNor
                 s = Convert.ToChar(b[iiRmc] & 4);
                 if (s == 4)
                 {
-                    LOND = "S";
+                    LOND = "W";
                 }
                 s = Convert.ToChar(b[iiRmc] & 8);
                 if (s == 8)
                 {
-                    LATD = "W";
+                    LATD = "S";
                 }
 
                 iiRmc++;
@@ -636,7 +637,7 @@ namespace WelleNor
                 xi[3] = b[iiRmc + 3];
                 ii = BitConverter.ToInt32(xi, 0);
                 dd = Convert.ToDouble(ii) / 1000000;
-                linea = linea + dd.ToString() + ",";
+                linea = linea + dd.ToString(CultureInfo.InvariantCulture) + ",";
                 linea = linea + LATD + ",";
 
                 iiRmc += 4;
@@ -646,7 +647,7 @@ namespace WelleNor
                 xi[3] = b[iiRmc + 3];
                 ii = BitConverter.ToInt32(xi, 0);
                 dd = Convert.ToDouble(ii) / 1000000;
-                linea = linea + dd.ToString() + ",";
+                linea = linea + dd.ToString(CultureInfo.InvariantCulture) + ",";
                 linea = linea + LOND + ",";
 
                 iiRmc += 4;
@@ -656,7 +657,7 @@ namespace WelleNor
                 xi[3] = 0;
                 ii = BitConverter.ToInt32(xi, 0);
                 dd = Convert.ToDouble(ii) / 100;
-                linea = linea + dd.ToString() + ",";
+                linea = linea + dd.ToString(CultureInfo.InvariantCulture) + ",";
 
                 iiRmc += 2;
                 xi[0] = b[iiRmc];
@@ -665,7 +666,7 @@ namespace WelleNor
                 xi[3] = 0;
                 ii = BitConverter.ToInt32(xi, 0);
                 dd = Convert.ToDouble(ii) / 100;
-                linea = linea + dd.ToString() + ",";
+                linea = linea + dd.ToString(CultureInfo.InvariantCulture) + ",";
 
                 iiRmc += 2;
 
@@ -1090,12 +1091,12 @@ namespace WelleNor
                 s = Convert.ToChar(b[iiRmc] & 4);
                 if (s == 4)
                 {
-                    LOND = "S";
+                    LOND = "W";
                 }
                 s = Convert.ToChar(b[iiRmc] & 8);
                 if (s == 8)
                 {
-                    LATD = "W";
+                    LATD = "S";
                 }
 
                 iiRmc++;
@@ -1105,7 +1106,7 @@ namespace WelleNor
                 xi[3] = b[iiRmc + 3];
                 ii = BitConverter.ToInt32(xi, 0);
                 dd = Convert.ToDouble(ii) / 1000000;
-                linea = linea + dd.ToString() + ",";
+                linea = linea + dd.ToString(CultureInfo.InvariantCulture) + ",";
                 linea = linea + LATD + ",";
 
                 iiRmc += 4;
@@ -1115,7 +1116,7 @@ namespace WelleNor
                 xi[3] = b[iiRmc + 3];
                 ii = BitConverter.ToInt32(xi, 0);
                 dd = Convert.ToDouble(ii) / 1000000;
-                linea = linea + dd.ToString() + ",";
+                linea = linea + dd.ToString(CultureInfo.InvariantCulture) + ",";
                 linea = linea + LOND + ",";
 
                 iiRmc += 4;
@@ -1125,7 +1126,7 @@ namespace WelleNor
                 xi[3] = 0;
                 ii = BitConverter.ToInt32(xi, 0);
                 dd = Convert.ToDouble(ii) / 100;
-                linea = linea + dd.ToString() + ",";
+                linea = linea + dd.ToString(CultureInfo.InvariantCulture) + ",";
 
                 iiRmc += 2;
                 xi[0] = b[iiRmc];
@@ -1134,7 +1135,7 @@ namespace WelleNor
                 xi[3] = 0;
                 ii = BitConverter.ToInt32(xi, 0);
                 dd = Convert.ToDouble(ii) / 100;
-                linea = linea + dd.ToString() + ",";
+                linea = linea + dd.ToString(CultureInfo.InvariantCulture) + ",";
 
                 iiRmc += 2;
 
