@@ -2,7 +2,7 @@ namespace WelleNor
 {
     /// <summary>
     /// The logger configuration dialog's controls, laid out plainly: its fields are declared in
-    /// ConfigADQ.cs and its handlers in ConfigADQ.2.cs and ConfigADQ_1.cs.
+    /// ConfigADQ.cs and its handlers in ConfigADQ.Conexion.cs and ConfigADQ.Mensajes.cs.
     /// </summary>
     partial class ConfigADQ
     {

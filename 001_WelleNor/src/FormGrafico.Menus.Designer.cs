@@ -5,7 +5,7 @@ namespace WelleNor
 {
     partial class FormGrafico
     {
-        private void InitializeComponentPart5()
+        private void InitializeMenus()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormGrafico));
             Mitov.PlotLab.ScopeYAxis scopeYAxis5 = new Mitov.PlotLab.ScopeYAxis();

@@ -17,7 +17,7 @@ namespace WelleNor
 		/// Sets up scopedoref's hidden axes; EndInit and ResumeLayout come last so every property
 		/// above applies together.
 		/// </summary>
-		private void InitializeComponentPart6()
+		private void InitializePaneles()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormGrafico));
 			Mitov.PlotLab.ScopeXAxis scopeXAxis6 = new Mitov.PlotLab.ScopeXAxis();

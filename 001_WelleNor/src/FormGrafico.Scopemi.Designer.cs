@@ -2,7 +2,7 @@ namespace WelleNor
 {
     partial class FormGrafico
     {
-        private void InitializeComponentPart3()
+        private void InitializeScopemi()
         {
             global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(FormGrafico));
             global::Mitov.PlotLab.ScopeXAxis scopeXAxis3 = new global::Mitov.PlotLab.ScopeXAxis();

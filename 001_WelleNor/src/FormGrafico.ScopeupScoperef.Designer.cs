@@ -11,7 +11,7 @@ namespace WelleNor
 		/// <summary>
 		/// Sets up scopeup's axes, X-only zoom and input handlers, then styles scoperef.
 		/// </summary>
-		private void InitializeComponentPart2()
+		private void InitializeScopeupScoperef()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormGrafico));
 			this.scopeup.Legend = new Mitov.PlotLab.ScopeLegendView();

@@ -744,11 +744,11 @@ namespace WelleNor
 			pinList3.ConnectionData = (OpenWire.PinConnections)resources.GetObject("pinList3.ConnectionData");
 			this.scopeup.InputPins = pinList3;
 			this.scopeup.InternalData = (Vcl.VclBinaryData)resources.GetObject("scopeup.InternalData");
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
+            InitializeScopeupScoperef();
+            InitializeScopemi();
+            InitializeScopepar();
+            InitializeMenus();
+            InitializePaneles();
 
 		}
 	}

@@ -2,7 +2,7 @@ namespace WelleNor
 {
     public partial class FormGrafico : System.Windows.Forms.UserControl
     {
-        private void InitializeComponentPart4()
+        private void InitializeScopepar()
         {
 
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WelleNor.FormGrafico));
