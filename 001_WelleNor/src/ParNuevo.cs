@@ -863,8 +863,8 @@ namespace WelleNor
 
             // The cursor and channel are emptied rather than removed, so indices stored in other
             // rows stay valid. Both are read before BorraFila deletes the row.
-            scoperef.Cursors[(int)(Convert.ToInt16(ArchivoPAR.parciales.Rows[dgvpar.CurrentRow.Index]["Cursor"]))].Position.X = 0;
-            this.scopecir.Channels[((int)(Convert.ToInt16(ArchivoPAR.parciales.Rows[dgvpar.CurrentRow.Index]["Canal"])))].Data.Clear();
+            scoperef.Cursors[Convert.ToInt16(ArchivoPAR.parciales.Rows[dgvpar.CurrentRow.Index]["Cursor"])].Position.X = 0;
+            this.scopecir.Channels[Convert.ToInt16(ArchivoPAR.parciales.Rows[dgvpar.CurrentRow.Index]["Canal"])].Data.Clear();
             ArchivoPAR.BorraFila(dgvpar.CurrentRow.Index);
             OrdenarParciales();
             contextMenuStrip2.Visible = false;
@@ -958,8 +958,8 @@ namespace WelleNor
                 while ((ArchivoPAR.parciales.Rows.Count) > 1)
                 {
                     // Row 0 is always deleted; the loop stops with one row left.
-                    scoperef.Cursors[(int)(Convert.ToInt16(ArchivoPAR.parciales.Rows[row]["Cursor"]))].Position.X = 0;
-                    this.scopecir.Channels[((int)(Convert.ToInt16(ArchivoPAR.parciales.Rows[row]["Canal"])))].Data.Clear();
+                    scoperef.Cursors[Convert.ToInt16(ArchivoPAR.parciales.Rows[row]["Cursor"])].Position.X = 0;
+                    this.scopecir.Channels[Convert.ToInt16(ArchivoPAR.parciales.Rows[row]["Canal"])].Data.Clear();
                     ArchivoPAR.BorraFila(row);
                 }
                 OrdenarParciales();
@@ -972,8 +972,8 @@ namespace WelleNor
             {
                 // This is the second-to-last row, so the final row stays in place.
                 int row = (ArchivoPAR.parciales.Rows.Count) - 2;
-                scoperef.Cursors[(int)(Convert.ToInt16(ArchivoPAR.parciales.Rows[row]["Cursor"]))].Position.X = 0;
-                this.scopecir.Channels[((int)(Convert.ToInt16(ArchivoPAR.parciales.Rows[row]["Canal"])))].Data.Clear();
+                scoperef.Cursors[Convert.ToInt16(ArchivoPAR.parciales.Rows[row]["Cursor"])].Position.X = 0;
+                this.scopecir.Channels[Convert.ToInt16(ArchivoPAR.parciales.Rows[row]["Canal"])].Data.Clear();
                 ArchivoPAR.BorraFila(row);
                 OrdenarParciales();
 
@@ -1062,9 +1062,9 @@ namespace WelleNor
         private void bBorrarParcial_Click(object sender, EventArgs e)
         {
             //Quitar la marca
-            scoperef.Cursors[(int)(Convert.ToInt16(ArchivoPAR.parciales.Rows[dgvpar.CurrentRow.Index]["Cursor"]))].Position.X = 0;
+            scoperef.Cursors[Convert.ToInt16(ArchivoPAR.parciales.Rows[dgvpar.CurrentRow.Index]["Cursor"])].Position.X = 0;
             // As with Eliminar, this is read before BorraFila and reset rather than removed.
-            this.scopecir.Channels[((int)(Convert.ToInt16(ArchivoPAR.parciales.Rows[dgvpar.CurrentRow.Index]["Canal"])))].Data.Clear();
+            this.scopecir.Channels[Convert.ToInt16(ArchivoPAR.parciales.Rows[dgvpar.CurrentRow.Index]["Canal"])].Data.Clear();
 
             ArchivoPAR.BorraFila(dgvpar.CurrentRow.Index);
             OrdenarParciales();
