@@ -98,113 +98,112 @@ namespace WelleNor
                 DatosADQ.ResetDatosADQ();
                 while (!streamReader.EndOfStream)
                 {
-                    string text = streamReader.ReadLine();
+                    string linea = streamReader.ReadLine();
                     // Unlike the serial path, these lines are not checked for field count. A short
                     // line throws IndexOutOfRangeException, and a non-numeric mass, pulse or max
                     // value makes Convert.ToInt16 throw.
-                    if (text.StartsWith("$0,"))
+                    if (linea.StartsWith("$0,"))
                     {
-                        string[] array = text.Split(",".ToCharArray());
-                        DatosADQ.Inicio_ADQ = array[1];
-                        DatosADQ.Masa = Convert.ToInt16(array[2]);
+                        string[] campos = linea.Split(",".ToCharArray());
+                        DatosADQ.Inicio_ADQ = campos[1];
+                        DatosADQ.Masa = Convert.ToInt16(campos[2]);
                     }
-                    if (text.StartsWith("$1,"))
+                    if (linea.StartsWith("$1,"))
                     {
-                        string[] array2 = text.Split(",".ToCharArray());
-                        tbpiloto.Text = array2[1];
-                        tbpista.Text = array2[2];
+                        string[] campos = linea.Split(",".ToCharArray());
+                        tbpiloto.Text = campos[1];
+                        tbpista.Text = campos[2];
                     }
-                    if (text.StartsWith("$2,"))
+                    if (linea.StartsWith("$2,"))
                     {
-                        string[] array3 = text.Split(",".ToCharArray());
-                        DatosADQ.tm0 = array3[1];
-                        DatosADQ.tb0 = array3[2];
-                        DatosADQ.tm1 = array3[3];
-                        DatosADQ.tb1 = array3[4];
-                        DatosADQ.tm2 = array3[5];
-                        DatosADQ.tb2 = array3[6];
-                        DatosADQ.tm3 = array3[7];
-                        DatosADQ.tb3 = array3[8];
-                        DatosADQ.tm4 = array3[9];
-                        DatosADQ.tb4 = array3[10];
-                        DatosADQ.tm5 = array3[11];
-                        DatosADQ.tb5 = array3[12];
-                        DatosADQ.tm6 = array3[13];
-                        DatosADQ.tb6 = array3[14];
-                        DatosADQ.tm7 = array3[15];
-                        DatosADQ.tb7 = array3[16];
+                        string[] campos = linea.Split(",".ToCharArray());
+                        DatosADQ.tm0 = campos[1];
+                        DatosADQ.tb0 = campos[2];
+                        DatosADQ.tm1 = campos[3];
+                        DatosADQ.tb1 = campos[4];
+                        DatosADQ.tm2 = campos[5];
+                        DatosADQ.tb2 = campos[6];
+                        DatosADQ.tm3 = campos[7];
+                        DatosADQ.tb3 = campos[8];
+                        DatosADQ.tm4 = campos[9];
+                        DatosADQ.tb4 = campos[10];
+                        DatosADQ.tm5 = campos[11];
+                        DatosADQ.tb5 = campos[12];
+                        DatosADQ.tm6 = campos[13];
+                        DatosADQ.tb6 = campos[14];
+                        DatosADQ.tm7 = campos[15];
+                        DatosADQ.tb7 = campos[16];
                         DatosADQ.adon = true;
                     }
-                    if (text.StartsWith("$3,"))
+                    if (linea.StartsWith("$3,"))
                     {
-                        string[] array4 = text.Split(",".ToCharArray());
-                        DatosADQ.PulsosPorVuelta = Convert.ToInt16(array4[1]);
+                        string[] campos = linea.Split(",".ToCharArray());
+                        DatosADQ.PulsosPorVuelta = Convert.ToInt16(campos[1]);
                     }
-                    if (text.StartsWith("$9,"))
+                    if (linea.StartsWith("$9,"))
                     {
                         DatosADQ.referencias = "";
-                        string[] array5 = text.Split(",".ToCharArray());
+                        string[] campos = linea.Split(",".ToCharArray());
                         // Keeps every field except the last two (the track flag and "*"), each
                         // followed by a comma. A "$9" line with fewer than three fields makes the
                         // labelpar index negative.
-                        for (short num = 0; num < array5.Length - 2; ++num)
+                        for (short i = 0; i < campos.Length - 2; ++i)
                         {
-                            DatosADQ datosADQ = DatosADQ;
-                            datosADQ.referencias = datosADQ.referencias + array5[num] + ",";
+                            DatosADQ.referencias = DatosADQ.referencias + campos[i] + ",";
                         }
-                        labelpar.Text = array5[array5.Length - 3];
+                        labelpar.Text = campos[campos.Length - 3];
                         DatosADQ.tipopista = false;
-                        if (array5[array5.Length - 2] == "1")
+                        if (campos[campos.Length - 2] == "1")
                         {
                             DatosADQ.tipopista = true;
                         }
                     }
-                    if (text.StartsWith("$7,"))
+                    if (linea.StartsWith("$7,"))
                     {
-                        string[] array6 = text.Split(",".ToCharArray());
-                        DatosADQ.tiempoarriba = array6[1];
+                        string[] campos = linea.Split(",".ToCharArray());
+                        DatosADQ.tiempoarriba = campos[1];
                     }
-                    if (text.StartsWith("$8,"))
+                    if (linea.StartsWith("$8,"))
                     {
-                        string[] array7 = text.Split(",".ToCharArray());
-                        DatosADQ.tiempoabajo = array7[1];
+                        string[] campos = linea.Split(",".ToCharArray());
+                        DatosADQ.tiempoabajo = campos[1];
                     }
-                    if (text.StartsWith("$10,"))
+                    if (linea.StartsWith("$10,"))
                     {
-                        string[] array8 = text.Split(",".ToCharArray());
-                        DatosADQ.canalbarra = array8[1];
-                        DatosADQ.maxbarra = Convert.ToInt16(array8[2]);
+                        string[] campos = linea.Split(",".ToCharArray());
+                        DatosADQ.canalbarra = campos[1];
+                        DatosADQ.maxbarra = Convert.ToInt16(campos[2]);
                     }
-                    if (text.StartsWith("$12,"))
+                    if (linea.StartsWith("$12,"))
                     {
-                        string[] array9 = text.Split(",".ToCharArray());
-                        DatosADQ.canalnumero = array9[1];
+                        string[] campos = linea.Split(",".ToCharArray());
+                        DatosADQ.canalnumero = campos[1];
                     }
-                    if (text.StartsWith("$4,"))
+                    if (linea.StartsWith("$4,"))
                     {
-                        string[] array10 = text.Split(",".ToCharArray());
-                        DatosADQ.canalL3 = array10[1];
-                        DatosADQ.datoL3 = array10[2];
-                        DatosADQ.actividadL3 = array10[3];
+                        string[] campos = linea.Split(",".ToCharArray());
+                        DatosADQ.canalL3 = campos[1];
+                        DatosADQ.datoL3 = campos[2];
+                        DatosADQ.actividadL3 = campos[3];
                     }
-                    if (text.StartsWith("$5,"))
+                    if (linea.StartsWith("$5,"))
                     {
-                        string[] array11 = text.Split(",".ToCharArray());
-                        DatosADQ.canalL2 = array11[1];
-                        DatosADQ.datoL2 = array11[2];
-                        DatosADQ.actividadL2 = array11[3];
+                        string[] campos = linea.Split(",".ToCharArray());
+                        DatosADQ.canalL2 = campos[1];
+                        DatosADQ.datoL2 = campos[2];
+                        DatosADQ.actividadL2 = campos[3];
                     }
-                    if (text.StartsWith("$6,"))
+                    if (linea.StartsWith("$6,"))
                     {
-                        string[] array12 = text.Split(",".ToCharArray());
-                        DatosADQ.canalL1 = array12[1];
-                        DatosADQ.datoL1 = array12[2];
-                        DatosADQ.actividadL1 = array12[3];
+                        string[] campos = linea.Split(",".ToCharArray());
+                        DatosADQ.canalL1 = campos[1];
+                        DatosADQ.datoL1 = campos[2];
+                        DatosADQ.actividadL1 = campos[3];
                     }
-                    if (text.StartsWith("$11,"))
+                    if (linea.StartsWith("$11,"))
                     {
-                        string[] array13 = text.Split(",".ToCharArray());
-                        DatosADQ.Inicio_Video = array13[1];
+                        string[] campos = linea.Split(",".ToCharArray());
+                        DatosADQ.Inicio_Video = campos[1];
                     }
                 }
                 ActualizarPantalla();
@@ -225,11 +224,11 @@ namespace WelleNor
         private static string ConvertirASCII(string datos)
         {
             StringBuilder stringBuilder = new StringBuilder();
-            char[] array = datos.ToCharArray();
-            for (int i = 0; i < array.Length; ++i)
+            char[] caracteres = datos.ToCharArray();
+            for (int i = 0; i < caracteres.Length; ++i)
             {
-                char c = Convert.ToChar(array[i] - 1);
-                array[i] = c;
+                char c = Convert.ToChar(caracteres[i] - 1);
+                caracteres[i] = c;
                 stringBuilder.Append(c);
             }
             return stringBuilder.ToString();
@@ -426,27 +425,27 @@ namespace WelleNor
         /// </summary>
         private string CreateConfig()
         {
-            string empty = null;
+            string config = null;
             if (ActualizarDatosADQF6())
             {
-                empty = "$GPADQ," + DatosADQ.Inicio_ADQ + "," + DatosADQ.Inicio_Video + "," + DatosADQ.PulsosPorVuelta + "," + DatosADQ.Masa + "," + DatosADQ.m0.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.b0.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.m1.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.b1.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.m2.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.b2.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.m3.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.b3.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.m4.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.b4.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.m5.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.b5.ToString("N3", CultureInfo.InvariantCulture) + ",*xx\n";
-                empty = empty + "$GPTXT," + DatosADQ.Inicio_ADQ + "," + DatosADQ.Inicio_Video + "," + DatosADQ.PulsosPorVuelta + "," + DatosADQ.Masa + "," + textBoxGAN0.Text + "," + textBoxCER0.Text + "," + textBoxGAN1.Text + "," + textBoxCER1.Text + "," + textBoxGAN2.Text + "," + textBoxCER2.Text + "," + textBoxGAN3.Text + "," + textBoxCER3.Text + "," + textBoxGAN4.Text + "," + textBoxCER4.Text + "," + textBoxGAN5.Text + "," + textBoxCER5.Text + ",*xx\n";
-                empty += "$GPON,";
+                config = "$GPADQ," + DatosADQ.Inicio_ADQ + "," + DatosADQ.Inicio_Video + "," + DatosADQ.PulsosPorVuelta + "," + DatosADQ.Masa + "," + DatosADQ.m0.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.b0.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.m1.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.b1.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.m2.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.b2.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.m3.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.b3.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.m4.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.b4.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.m5.ToString("N3", CultureInfo.InvariantCulture) + "," + DatosADQ.b5.ToString("N3", CultureInfo.InvariantCulture) + ",*xx\n";
+                config = config + "$GPTXT," + DatosADQ.Inicio_ADQ + "," + DatosADQ.Inicio_Video + "," + DatosADQ.PulsosPorVuelta + "," + DatosADQ.Masa + "," + textBoxGAN0.Text + "," + textBoxCER0.Text + "," + textBoxGAN1.Text + "," + textBoxCER1.Text + "," + textBoxGAN2.Text + "," + textBoxCER2.Text + "," + textBoxGAN3.Text + "," + textBoxCER3.Text + "," + textBoxGAN4.Text + "," + textBoxCER4.Text + "," + textBoxGAN5.Text + "," + textBoxCER5.Text + ",*xx\n";
+                config += "$GPON,";
 
                 // A single checkbox sets all six channel flags in "$GPON".
                 if (checkBoxAdon.Checked)
                 {
-                    empty += "1,1,1,1,1,1";
+                    config += "1,1,1,1,1,1";
                 }
                 else
                 {
-                    empty += "0,0,0,0,0,0";
+                    config += "0,0,0,0,0,0";
                 }
-                empty += "*xx\n";
+                config += "*xx\n";
 
-                empty = empty + "$GPPIL," + tbpiloto.Text + "," + tbpista.Text + ",*xx\n";
+                config = config + "$GPPIL," + tbpiloto.Text + "," + tbpista.Text + ",*xx\n";
             }
-            return empty;
+            return config;
         }
 
         /// <summary>
@@ -456,23 +455,23 @@ namespace WelleNor
         /// </summary>
         private string CreateConfigF6()
         {
-            string empty = null;
+            string config = null;
             if (ActualizarDatosADQF6())
             {
-                empty = empty + "$0," + DatosADQ.Inicio_ADQ + "," + DatosADQ.Masa + ",*\n";
-                empty = empty + "$1," + tbpiloto.Text + "," + tbpista.Text + ",*\n";
+                config = config + "$0," + DatosADQ.Inicio_ADQ + "," + DatosADQ.Masa + ",*\n";
+                config = config + "$1," + tbpiloto.Text + "," + tbpista.Text + ",*\n";
                 // The "$2" line is sent only for AS with analog on. It carries all eight channels,
                 // including 6 and 7, which CreateConfig never sends.
                 if (VERSION == "AS" && checkBoxAdon.Checked)
                 {
-                    empty = empty + "$2," + textBoxGAN0.Text + "," + textBoxCER0.Text + "," + textBoxGAN1.Text + "," + textBoxCER1.Text + "," + textBoxGAN2.Text + "," + textBoxCER2.Text + "," + textBoxGAN3.Text + "," + textBoxCER3.Text + "," + textBoxGAN4.Text + "," + textBoxCER4.Text + "," + textBoxGAN5.Text + "," + textBoxCER5.Text + "," + textBoxGAN6.Text + "," + textBoxCER6.Text + "," + textBoxGAN7.Text + "," + textBoxCER7.Text + ",*\n";
+                    config = config + "$2," + textBoxGAN0.Text + "," + textBoxCER0.Text + "," + textBoxGAN1.Text + "," + textBoxCER1.Text + "," + textBoxGAN2.Text + "," + textBoxCER2.Text + "," + textBoxGAN3.Text + "," + textBoxCER3.Text + "," + textBoxGAN4.Text + "," + textBoxCER4.Text + "," + textBoxGAN5.Text + "," + textBoxCER5.Text + "," + textBoxGAN6.Text + "," + textBoxCER6.Text + "," + textBoxGAN7.Text + "," + textBoxCER7.Text + ",*\n";
                 }
                 if (VERSION == "KR" || VERSION == "AR" || VERSION == "AS")
                 {
                     // A pulse count of zero means no "$3" line, so the device keeps its own value.
                     if (DatosADQ.PulsosPorVuelta != 0)
                     {
-                        empty = empty + "$3," + DatosADQ.PulsosPorVuelta + ",*\n";
+                        config = config + "$3," + DatosADQ.PulsosPorVuelta + ",*\n";
                     }
                 }
 
@@ -481,23 +480,23 @@ namespace WelleNor
                 // numbering.
                 if (comboBoxcanalL3.SelectedIndex > 0)
                 {
-                    empty = empty + "$4," + comboBoxcanalL3.SelectedIndex + "," + textBoxdatoL3.Text + "," + comboBoxactividadL3.SelectedIndex + ",*\n";
+                    config = config + "$4," + comboBoxcanalL3.SelectedIndex + "," + textBoxdatoL3.Text + "," + comboBoxactividadL3.SelectedIndex + ",*\n";
                 }
                 if (comboBoxcanalL2.SelectedIndex > 0)
                 {
-                    empty = empty + "$5," + comboBoxcanalL2.SelectedIndex + "," + textBoxdatoL2.Text + "," + comboBoxactividadL2.SelectedIndex + ",*\n";
+                    config = config + "$5," + comboBoxcanalL2.SelectedIndex + "," + textBoxdatoL2.Text + "," + comboBoxactividadL2.SelectedIndex + ",*\n";
                 }
                 if (comboBoxcanalL1.SelectedIndex > 0)
                 {
-                    empty = empty + "$6," + comboBoxcanalL1.SelectedIndex + "," + textBoxdatoL1.Text + "," + comboBoxactividadL1.SelectedIndex + ",*\n";
+                    config = config + "$6," + comboBoxcanalL1.SelectedIndex + "," + textBoxdatoL1.Text + "," + comboBoxactividadL1.SelectedIndex + ",*\n";
                 }
                 if (comboBoxTP.SelectedIndex > 0)
                 {
-                    empty = empty + "$7," + comboBoxTP.SelectedIndex + ",*\n";
+                    config = config + "$7," + comboBoxTP.SelectedIndex + ",*\n";
                 }
                 if (comboBoxTV.SelectedIndex > 0)
                 {
-                    empty = empty + "$8," + comboBoxTV.SelectedIndex + ",*\n";
+                    config = config + "$8," + comboBoxTV.SelectedIndex + ",*\n";
                 }
                 // With no partials loaded, the config is still built, just without a "$9" line.
                 if (DatosADQ.referencias == "")
@@ -508,31 +507,31 @@ namespace WelleNor
                 {
                     // referencias already holds "$9," and every field up to the track-type flag.
                     // This appends the flag and the closing "*" to complete the line.
-                    empty += DatosADQ.referencias;
+                    config += DatosADQ.referencias;
                     if (!DatosADQ.tipopista)
                     {
-                        empty += "0,*\n";
+                        config += "0,*\n";
                     }
                     else
                     {
-                        empty += "1,*\n";
+                        config += "1,*\n";
                     }
                 }
                 if (comboBoxBARRA.SelectedIndex > 0)
                 {
-                    empty = empty + "$10," + comboBoxBARRA.SelectedIndex + "," + numericUpDownmaxbarra.Value + ",*\n";
+                    config = config + "$10," + comboBoxBARRA.SelectedIndex + "," + numericUpDownmaxbarra.Value + ",*\n";
                 }
                 // KC and AC have no video start, so "$11" is left out for them.
                 if (VERSION != "KC" && VERSION != "AC")
                 {
-                    empty = empty + "$11," + DatosADQ.Inicio_Video + ",*\n";
+                    config = config + "$11," + DatosADQ.Inicio_Video + ",*\n";
                 }
                 if (comboBoxNUM.SelectedIndex > 0)
                 {
-                    empty = empty + "$12," + comboBoxNUM.SelectedIndex + ",*\n";
+                    config = config + "$12," + comboBoxNUM.SelectedIndex + ",*\n";
                 }
             }
-            return empty;
+            return config;
         }
 
         /// <summary>
@@ -577,21 +576,21 @@ namespace WelleNor
             // the model code that drives SetearPorVersion, and a shorter reply falls back to "NN".
             if (datainput.Contains("$gever"))
             {
-                string[] array = datainput.Split(",".ToCharArray());
+                string[] campos = datainput.Split(",".ToCharArray());
                 offset = 0;
                 count = 0;
-                if (array.Length > 3)
+                if (campos.Length > 3)
                 {
-                    labelversion.Text = "A:" + array[1] + " F:" + array[2] + " H:" + array[3];
+                    labelversion.Text = "A:" + campos[1] + " F:" + campos[2] + " H:" + campos[3];
                 }
                 else
                 {
                     labelversion.Text = "A:XX F:XX H:XX";
                 }
 
-                if (array.Length > 3)
+                if (campos.Length > 3)
                 {
-                    VERSION = array[3];
+                    VERSION = campos[3];
                 }
                 else
                 {
@@ -667,163 +666,161 @@ namespace WelleNor
                     datainput += Convert.ToChar(databyte[offsetLocal]).ToString();
                 }
 
-                string[] array = datainput.Split("\n".ToCharArray());
+                string[] lineas = datainput.Split("\n".ToCharArray());
                 // Reset first, so that fields whose lines are missing from the dump fall back to
                 // the defaults in ResetDatosADQ rather than to stale values.
                 DatosADQ.ResetDatosADQ();
-                string[] array2 = array;
-                foreach (string text in array2)
+                foreach (string linea in lineas)
                 {
                     // "$1," cannot match "$10,", "$11," or "$12," because the prefix includes the
                     // comma. The same holds for the other one-digit tags.
-                    if (text.StartsWith("$0,"))
+                    if (linea.StartsWith("$0,"))
                     {
-                        string[] array3 = text.Split(",".ToCharArray());
+                        string[] campos = linea.Split(",".ToCharArray());
                         // Every tag here is guarded by a field count, so a truncated line is
                         // skipped instead of throwing. Convert.ToInt16 still throws on non-numeric
                         // text.
-                        if (array3.Length > 2)
+                        if (campos.Length > 2)
                         {
-                            DatosADQ.Inicio_ADQ = array3[1];
-                            DatosADQ.Masa = Convert.ToInt16(array3[2]);
+                            DatosADQ.Inicio_ADQ = campos[1];
+                            DatosADQ.Masa = Convert.ToInt16(campos[2]);
                         }
                     }
-                    if (text.StartsWith("$1,"))
+                    if (linea.StartsWith("$1,"))
                     {
-                        string[] array4 = text.Split(",".ToCharArray());
-                        if (array4.Length > 2)
+                        string[] campos = linea.Split(",".ToCharArray());
+                        if (campos.Length > 2)
                         {
-                            tbpiloto.Text = array4[1];
-                            tbpista.Text = array4[2];
+                            tbpiloto.Text = campos[1];
+                            tbpista.Text = campos[2];
                         }
                     }
-                    if (text.StartsWith("$2,"))
+                    if (linea.StartsWith("$2,"))
                     {
-                        string[] array5 = text.Split(",".ToCharArray());
+                        string[] campos = linea.Split(",".ToCharArray());
                         // 17 fields are needed: the tag plus eight gain and offset pairs for
                         // channels 0 to 7.
-                        if (array5.Length > 16)
+                        if (campos.Length > 16)
                         {
-                            DatosADQ.tm0 = array5[1];
-                            DatosADQ.tb0 = array5[2];
-                            DatosADQ.tm1 = array5[3];
-                            DatosADQ.tb1 = array5[4];
-                            DatosADQ.tm2 = array5[5];
-                            DatosADQ.tb2 = array5[6];
-                            DatosADQ.tm3 = array5[7];
-                            DatosADQ.tb3 = array5[8];
-                            DatosADQ.tm4 = array5[9];
-                            DatosADQ.tb4 = array5[10];
-                            DatosADQ.tm5 = array5[11];
-                            DatosADQ.tb5 = array5[12];
-                            DatosADQ.tm6 = array5[13];
-                            DatosADQ.tb6 = array5[14];
-                            DatosADQ.tm7 = array5[15];
-                            DatosADQ.tb7 = array5[16];
+                            DatosADQ.tm0 = campos[1];
+                            DatosADQ.tb0 = campos[2];
+                            DatosADQ.tm1 = campos[3];
+                            DatosADQ.tb1 = campos[4];
+                            DatosADQ.tm2 = campos[5];
+                            DatosADQ.tb2 = campos[6];
+                            DatosADQ.tm3 = campos[7];
+                            DatosADQ.tb3 = campos[8];
+                            DatosADQ.tm4 = campos[9];
+                            DatosADQ.tb4 = campos[10];
+                            DatosADQ.tm5 = campos[11];
+                            DatosADQ.tb5 = campos[12];
+                            DatosADQ.tm6 = campos[13];
+                            DatosADQ.tb6 = campos[14];
+                            DatosADQ.tm7 = campos[15];
+                            DatosADQ.tb7 = campos[16];
                             DatosADQ.adon = true;
                         }
                     }
-                    if (text.StartsWith("$3,"))
+                    if (linea.StartsWith("$3,"))
                     {
-                        string[] array6 = text.Split(",".ToCharArray());
-                        if (array6.Length > 1)
+                        string[] campos = linea.Split(",".ToCharArray());
+                        if (campos.Length > 1)
                         {
-                            DatosADQ.PulsosPorVuelta = Convert.ToInt16(array6[1]);
+                            DatosADQ.PulsosPorVuelta = Convert.ToInt16(campos[1]);
                         }
                     }
-                    if (text.StartsWith("$9,"))
+                    if (linea.StartsWith("$9,"))
                     {
-                        string[] array7 = text.Split(",".ToCharArray());
+                        string[] campos = linea.Split(",".ToCharArray());
                         // The last two fields of a "$9" line are the track-type flag and the
                         // closing "*". referencias keeps everything before them, with a comma
                         // after each field, so CreateConfigF6 can rebuild the line. For example,
                         // "$9,a,b,P,1,*" gives referencias "$9,a,b,P,", labelpar "P" and tipopista
                         // true.
-                        if (array7.Length >= 3)
+                        if (campos.Length >= 3)
                         {
                             DatosADQ.referencias = "";
-                            for (short num = 0; num < array7.Length - 2; num = (short)(num + 1))
+                            for (short i = 0; i < campos.Length - 2; i = (short)(i + 1))
                             {
-                                DatosADQ datosADQ = DatosADQ;
-                                datosADQ.referencias = datosADQ.referencias + array7[num] + ",";
+                                DatosADQ.referencias = DatosADQ.referencias + campos[i] + ",";
                             }
-                            labelpar.Text = array7[array7.Length - 3];
+                            labelpar.Text = campos[campos.Length - 3];
                             DatosADQ.tipopista = false;
-                            if (array7[array7.Length - 2] == "1")
+                            if (campos[campos.Length - 2] == "1")
                             {
                                 DatosADQ.tipopista = true;
                             }
                         }
                     }
-                    if (text.StartsWith("$7,"))
+                    if (linea.StartsWith("$7,"))
                     {
-                        string[] array8 = text.Split(",".ToCharArray());
-                        if (array8.Length > 1)
+                        string[] campos = linea.Split(",".ToCharArray());
+                        if (campos.Length > 1)
                         {
-                            DatosADQ.tiempoarriba = array8[1];
+                            DatosADQ.tiempoarriba = campos[1];
                         }
                     }
-                    if (text.StartsWith("$8,"))
+                    if (linea.StartsWith("$8,"))
                     {
-                        string[] array9 = text.Split(",".ToCharArray());
-                        if (array9.Length > 1)
+                        string[] campos = linea.Split(",".ToCharArray());
+                        if (campos.Length > 1)
                         {
-                            DatosADQ.tiempoabajo = array9[1];
+                            DatosADQ.tiempoabajo = campos[1];
                         }
                     }
-                    if (text.StartsWith("$10,"))
+                    if (linea.StartsWith("$10,"))
                     {
-                        string[] array10 = text.Split(",".ToCharArray());
-                        if (array10.Length > 2)
+                        string[] campos = linea.Split(",".ToCharArray());
+                        if (campos.Length > 2)
                         {
-                            DatosADQ.canalbarra = array10[1];
-                            DatosADQ.maxbarra = Convert.ToInt16(array10[2]);
+                            DatosADQ.canalbarra = campos[1];
+                            DatosADQ.maxbarra = Convert.ToInt16(campos[2]);
                         }
                     }
-                    if (text.StartsWith("$12,"))
+                    if (linea.StartsWith("$12,"))
                     {
-                        string[] array11 = text.Split(",".ToCharArray());
-                        if (array11.Length > 1)
+                        string[] campos = linea.Split(",".ToCharArray());
+                        if (campos.Length > 1)
                         {
-                            DatosADQ.canalnumero = array11[1];
+                            DatosADQ.canalnumero = campos[1];
                         }
                     }
-                    if (text.StartsWith("$4,"))
+                    if (linea.StartsWith("$4,"))
                     {
-                        string[] array12 = text.Split(",".ToCharArray());
-                        if (array12.Length > 3)
+                        string[] campos = linea.Split(",".ToCharArray());
+                        if (campos.Length > 3)
                         {
-                            DatosADQ.canalL3 = array12[1];
-                            DatosADQ.datoL3 = array12[2];
-                            DatosADQ.actividadL3 = array12[3];
+                            DatosADQ.canalL3 = campos[1];
+                            DatosADQ.datoL3 = campos[2];
+                            DatosADQ.actividadL3 = campos[3];
                         }
                     }
-                    if (text.StartsWith("$5,"))
+                    if (linea.StartsWith("$5,"))
                     {
-                        string[] array13 = text.Split(",".ToCharArray());
-                        if (array13.Length > 3)
+                        string[] campos = linea.Split(",".ToCharArray());
+                        if (campos.Length > 3)
                         {
-                            DatosADQ.canalL2 = array13[1];
-                            DatosADQ.datoL2 = array13[2];
-                            DatosADQ.actividadL2 = array13[3];
+                            DatosADQ.canalL2 = campos[1];
+                            DatosADQ.datoL2 = campos[2];
+                            DatosADQ.actividadL2 = campos[3];
                         }
                     }
-                    if (text.StartsWith("$6,"))
+                    if (linea.StartsWith("$6,"))
                     {
-                        string[] array14 = text.Split(",".ToCharArray());
-                        if (array14.Length > 3)
+                        string[] campos = linea.Split(",".ToCharArray());
+                        if (campos.Length > 3)
                         {
-                            DatosADQ.canalL1 = array14[1];
-                            DatosADQ.datoL1 = array14[2];
-                            DatosADQ.actividadL1 = array14[3];
+                            DatosADQ.canalL1 = campos[1];
+                            DatosADQ.datoL1 = campos[2];
+                            DatosADQ.actividadL1 = campos[3];
                         }
                     }
-                    if (text.StartsWith("$11,"))
+                    if (linea.StartsWith("$11,"))
                     {
-                        string[] array15 = text.Split(",".ToCharArray());
-                        if (array15.Length > 1)
+                        string[] campos = linea.Split(",".ToCharArray());
+                        if (campos.Length > 1)
                         {
-                            DatosADQ.Inicio_Video = array15[1];
+                            DatosADQ.Inicio_Video = campos[1];
                         }
                     }
                 }
@@ -856,13 +853,13 @@ namespace WelleNor
                     }
                     datainput += Convert.ToChar(databyte[offsetLocal]).ToString();
                 }
-                string[] array2 = datainput.Split("\n".ToCharArray());
-                foreach (string text2 in array2)
+                string[] lineas = datainput.Split("\n".ToCharArray());
+                foreach (string linea in lineas)
                 {
-                    if (text2.StartsWith("$gemvt,"))
+                    if (linea.StartsWith("$gemvt,"))
                     {
-                        PonerEstilo(text2);
-                        labelmejor.Text = text2;
+                        PonerEstilo(linea);
+                        labelmejor.Text = linea;
                     }
                 }
                 offset = 0;
@@ -884,53 +881,53 @@ namespace WelleNor
                     }
                     datainput += Convert.ToChar(databyte[offsetLocal]).ToString();
                 }
-                double num6 = 0.0;
-                string[] array16 = datainput.Split(",".ToCharArray());
+                double voltaje = 0.0;
+                string[] campos = datainput.Split(",".ToCharArray());
                 // A capture button that is still enabled marks the reading it is waiting for.
                 // Field 1 feeds channel 0 and field 3 feeds channel 2, as both zero and gain.
-                if (buttoncerovolante.Enabled && array16.Length > 1)
+                if (buttoncerovolante.Enabled && campos.Length > 1)
                 {
-                    num6 = Convert.ToDouble(array16[1]) * CUENTAAD / KDIV;
-                    textBoxCER0.Text = $"{num6:0.00}";
+                    voltaje = Convert.ToDouble(campos[1]) * CUENTAAD / KDIV;
+                    textBoxCER0.Text = $"{voltaje:0.00}";
                 }
-                if (button360volante.Enabled && array16.Length > 1)
+                if (button360volante.Enabled && campos.Length > 1)
                 {
-                    num6 = Convert.ToDouble(array16[1]) * CUENTAAD / KDIV;
-                    textBoxGAN0.Text = $"{num6:0.00}";
+                    voltaje = Convert.ToDouble(campos[1]) * CUENTAAD / KDIV;
+                    textBoxGAN0.Text = $"{voltaje:0.00}";
                 }
-                if (buttonceroacel.Enabled && array16.Length > 3)
+                if (buttonceroacel.Enabled && campos.Length > 3)
                 {
-                    num6 = Convert.ToDouble(array16[3]) * CUENTAAD / KDIV;
-                    textBoxCER2.Text = $"{num6:0.00}";
+                    voltaje = Convert.ToDouble(campos[3]) * CUENTAAD / KDIV;
+                    textBoxCER2.Text = $"{voltaje:0.00}";
                 }
-                if (button100acel.Enabled && array16.Length > 3)
+                if (button100acel.Enabled && campos.Length > 3)
                 {
-                    num6 = Convert.ToDouble(array16[3]) * CUENTAAD / KDIV;
-                    textBoxGAN2.Text = $"{num6:0.00}";
+                    voltaje = Convert.ToDouble(campos[3]) * CUENTAAD / KDIV;
+                    textBoxGAN2.Text = $"{voltaje:0.00}";
                 }
                 // Only model "AS" captures the auxiliary inputs. Fields 7 and 8 feed channels 6
                 // and 7.
                 if (VERSION == "AS")
                 {
-                    if (buttonceroaux1.Enabled && array16.Length > 7)
+                    if (buttonceroaux1.Enabled && campos.Length > 7)
                     {
-                        num6 = Convert.ToDouble(array16[7]) * CUENTAAD / KDIV;
-                        textBoxCER6.Text = $"{num6:0.00}";
+                        voltaje = Convert.ToDouble(campos[7]) * CUENTAAD / KDIV;
+                        textBoxCER6.Text = $"{voltaje:0.00}";
                     }
-                    if (buttonceroaux2.Enabled && array16.Length > 8)
+                    if (buttonceroaux2.Enabled && campos.Length > 8)
                     {
-                        num6 = Convert.ToDouble(array16[8]) * CUENTAAD / KDIV;
-                        textBoxCER7.Text = $"{num6:0.00}";
+                        voltaje = Convert.ToDouble(campos[8]) * CUENTAAD / KDIV;
+                        textBoxCER7.Text = $"{voltaje:0.00}";
                     }
-                    if (button100aux1.Enabled && array16.Length > 7)
+                    if (button100aux1.Enabled && campos.Length > 7)
                     {
-                        num6 = Convert.ToDouble(array16[7]) * CUENTAAD / KDIV;
-                        textBoxGAN6.Text = $"{num6:0.00}";
+                        voltaje = Convert.ToDouble(campos[7]) * CUENTAAD / KDIV;
+                        textBoxGAN6.Text = $"{voltaje:0.00}";
                     }
-                    if (button100aux2.Enabled && array16.Length > 8)
+                    if (button100aux2.Enabled && campos.Length > 8)
                     {
-                        num6 = Convert.ToDouble(array16[8]) * CUENTAAD / KDIV;
-                        textBoxGAN7.Text = $"{num6:0.00}";
+                        voltaje = Convert.ToDouble(campos[8]) * CUENTAAD / KDIV;
+                        textBoxGAN7.Text = $"{voltaje:0.00}";
                     }
                 }
                 offset = 0;
@@ -952,56 +949,56 @@ namespace WelleNor
                     }
                     datainput += Convert.ToChar(databyte[offsetLocal]).ToString();
                 }
-                string[] array = datainput.Split("\n".ToCharArray());
-                for (int i = 0; i < array.Length; i++)
+                string[] lineas = datainput.Split("\n".ToCharArray());
+                for (int i = 0; i < lineas.Length; i++)
                 {
-                    if (array[i].Contains("$GPTXT"))
+                    if (lineas[i].Contains("$GPTXT"))
                     {
-                        string[] array2 = array[i].Split(",".ToCharArray());
-                        if (array2.Length > 16)
+                        string[] campos = lineas[i].Split(",".ToCharArray());
+                        if (campos.Length > 16)
                         {
-                            DatosADQ.tm0 = array2[5];
-                            DatosADQ.tb0 = array2[6];
-                            DatosADQ.tm1 = array2[7];
-                            DatosADQ.tb1 = array2[8];
-                            DatosADQ.tm2 = array2[9];
-                            DatosADQ.tb2 = array2[10];
-                            DatosADQ.tm3 = array2[11];
-                            DatosADQ.tb3 = array2[12];
-                            DatosADQ.tm4 = array2[13];
-                            DatosADQ.tb4 = array2[14];
-                            DatosADQ.tm5 = array2[15];
-                            DatosADQ.tb5 = array2[16];
+                            DatosADQ.tm0 = campos[5];
+                            DatosADQ.tb0 = campos[6];
+                            DatosADQ.tm1 = campos[7];
+                            DatosADQ.tb1 = campos[8];
+                            DatosADQ.tm2 = campos[9];
+                            DatosADQ.tb2 = campos[10];
+                            DatosADQ.tm3 = campos[11];
+                            DatosADQ.tb3 = campos[12];
+                            DatosADQ.tm4 = campos[13];
+                            DatosADQ.tb4 = campos[14];
+                            DatosADQ.tm5 = campos[15];
+                            DatosADQ.tb5 = campos[16];
                         }
                     }
-                    if (array[i].Contains("$GPADQ"))
+                    if (lineas[i].Contains("$GPADQ"))
                     {
-                        string[] array3 = array[i].Split(",".ToCharArray());
-                        if (array3.Length > 4)
+                        string[] campos = lineas[i].Split(",".ToCharArray());
+                        if (campos.Length > 4)
                         {
-                            DatosADQ.Inicio_ADQ = array3[1];
-                            DatosADQ.Inicio_Video = array3[2];
-                            DatosADQ.PulsosPorVuelta = Convert.ToInt16(array3[3]);
-                            DatosADQ.Masa = Convert.ToInt16(array3[4]);
+                            DatosADQ.Inicio_ADQ = campos[1];
+                            DatosADQ.Inicio_Video = campos[2];
+                            DatosADQ.PulsosPorVuelta = Convert.ToInt16(campos[3]);
+                            DatosADQ.Masa = Convert.ToInt16(campos[4]);
                         }
                     }
-                    if (array[i].Contains("$GPON"))
+                    if (lineas[i].Contains("$GPON"))
                     {
-                        string[] array4 = array[i].Split(",".ToCharArray());
+                        string[] campos = lineas[i].Split(",".ToCharArray());
                         // "$GPON" only ever sets adon. A "0" leaves the value set by the earlier
                         // reset.
-                        if (array4.Length > 1 && array4[1] == "1")
+                        if (campos.Length > 1 && campos[1] == "1")
                         {
                             DatosADQ.adon = true;
                         }
                     }
-                    if (array[i].Contains("$GPPIL"))
+                    if (lineas[i].Contains("$GPPIL"))
                     {
-                        string[] array5 = array[i].Split(",".ToCharArray());
-                        if (array5.Length > 2)
+                        string[] campos = lineas[i].Split(",".ToCharArray());
+                        if (campos.Length > 2)
                         {
-                            tbpiloto.Text = array5[1];
-                            tbpista.Text = array5[2];
+                            tbpiloto.Text = campos[1];
+                            tbpista.Text = campos[2];
                         }
                     }
                 }
