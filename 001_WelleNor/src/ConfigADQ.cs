@@ -512,9 +512,7 @@ namespace WelleNor
             }
             numericUpDownRPM.Value = DatosADQ.PulsosPorVuelta;
 
-            string temp = DatosADQ.Inicio_Video;
-
-            switch (temp)
+            switch (DatosADQ.Inicio_Video)
             {
                 case "M":
                     radioIniciovideoMANUAL.Checked = true;
