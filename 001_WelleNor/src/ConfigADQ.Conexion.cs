@@ -128,25 +128,25 @@ namespace WelleNor
         }
         void Conectar()
         {
-            string[] lari=SerialPort.GetPortNames();
-            for(int i=0;i<lari.Length;i++)
+            string[] puertos=SerialPort.GetPortNames();
+            for(int i=0;i<puertos.Length;i++)
             {
-                string s=lari[i];
+                string s=puertos[i];
                 // A port name whose last character is not a digit loses that one character, e.g.
                 // "COM3x" becomes "COM3".
                 if (!((s[s.Length-1]>='0')&(s[s.Length-1]<='9'))){
                     s=s.Remove(s.Length-1);
                 }
-                lari[i]=s;
+                puertos[i]=s;
             }
             
             
             // Ports are tried from the last name to the first, and the first one that answers is
             // kept open.
-            for(int i=lari.Length-1;i>=0;i--)
+            for(int i=puertos.Length-1;i>=0;i--)
             {
                 
-                string s=lari[i];
+                string s=puertos[i];
                 // Estado is reset before each port, so only a change made while the wait below
                 // pumps messages counts as an answer.
                 Estado="DESCONECTADO";
@@ -191,7 +191,7 @@ namespace WelleNor
                     // on success. Once it exceeds twice the port count, the driver help is shown
                     // and the count starts over.
                     intentos++;
-                    if (intentos>lari.Length*2)
+                    if (intentos>puertos.Length*2)
                     {
                         try
                         {
@@ -564,8 +564,8 @@ namespace WelleNor
         
         void Getminlatlon(ref Parfile ArchivoPar)
         {
-            MinLat=(double)ArchivoPar.GetMinLat();
-            MinLon=(double)ArchivoPar.GetMinLon();
+            MinLat=ArchivoPar.GetMinLat();
+            MinLon=ArchivoPar.GetMinLon();
             MinLat=MinLat- 0.001;
             MinLon=MinLon-0.001;
         }
