@@ -91,10 +91,10 @@ namespace WelleNor
                     try
                     {
                         DATATIME = line;
-                        string[] DATATIMe = DATATIME.Split(",".ToCharArray());
+                        string[] campos = DATATIME.Split(",".ToCharArray());
 
-                        string hora = DATATIMe[1];
-                        string FECH = DATATIMe[2];
+                        string hora = campos[1];
+                        string FECH = campos[2];
 
                         // Field 1 is hhmmss and field 2 is ddmmyy with the century fixed at 20.
                         // For example, "093015.0" and "250317" give 09:30:15 on 25/03/2017.
@@ -116,10 +116,10 @@ namespace WelleNor
                         // back to this fixed line, which is parsed the same way.
                         DATATIME = "$GPTIME,143128.300,030216";
 
-                        string[] DATATIMe = DATATIME.Split(",".ToCharArray());
+                        string[] campos = DATATIME.Split(",".ToCharArray());
 
-                        string hora = DATATIMe[1];
-                        string FECH = DATATIMe[2];
+                        string hora = campos[1];
+                        string FECH = campos[2];
 
                         this.hora = Convert.ToUInt16(hora.Substring(0, 2));
                         this.minu = Convert.ToUInt16(hora.Substring(2, 2));
@@ -141,10 +141,10 @@ namespace WelleNor
                     try
                     {
                         DATATIME = line; 
-                        string[] DATATIMe = DATATIME.Split(",".ToCharArray());
+                        string[] campos = DATATIME.Split(",".ToCharArray());
 
-                        string hora = DATATIMe[1];
-                        string FECH = DATATIMe[2];
+                        string hora = campos[1];
+                        string FECH = campos[2];
 
                         this.hora = Convert.ToUInt16(hora.Substring(0, 2));
                         this.minu = Convert.ToUInt16(hora.Substring(2, 2));
@@ -161,10 +161,10 @@ namespace WelleNor
                     {
                         DATATIME = "$T,143128.300,030216";
 
-                        string[] DATATIMe = DATATIME.Split(",".ToCharArray());
+                        string[] campos = DATATIME.Split(",".ToCharArray());
 
-                        string hora = DATATIMe[1];
-                        string FECH = DATATIMe[2];
+                        string hora = campos[1];
+                        string FECH = campos[2];
 
                         this.hora = Convert.ToUInt16(hora.Substring(0, 2));
                         this.minu = Convert.ToUInt16(hora.Substring(2, 2));
