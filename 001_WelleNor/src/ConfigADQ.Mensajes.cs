@@ -636,10 +636,10 @@ namespace WelleNor
                     serialPort1.Write("$GEVER\n");
                     serialPort1.Write("$GEVER\n");
                     labelestado.Text = "LEYENDO CONFIG";
-                    int offsetGlobal;
+                    int i;
                     // This is a busy pump of 100000 DoEvents calls. Its length depends on CPU
                     // speed, not on time.
-                    for (offsetGlobal = 0; offsetGlobal < 100000; offsetGlobal++)
+                    for (i = 0; i < 100000; i++)
                     {
                         Application.DoEvents();
                     }
