@@ -27,8 +27,8 @@ namespace WelleNor
             // Running minimum and maximum for autoscaling. The minimum starts high and the maximum
             // starts low, so the first loaded recording's values take their place. If no recording
             // is loaded, ZoomToData receives these start values unchanged.
-            double num = 99999.0;
-            double num2 = -99999.0;
+            double minimo = 99999.0;
+            double maximo = -99999.0;
             CanalSettings canalSettings = new CanalSettings();
             // Channel 0 carries the name of the left channel of this chart. The name is set before
             // the settings are read because the "---" checks and the axis labels further down read
@@ -107,8 +107,8 @@ namespace WelleNor
             {
                 // The top chart seeds its autoscale range with ±9999999, while the other charts
                 // use ±99999.
-                num = 9999999.0;
-                num2 = -9999999.0;
+                minimo = 9999999.0;
+                maximo = -9999999.0;
                 for (int i = 0; i < 4; i++)
                 {
                     // Only recordings flagged as loaded contribute to the range. ListaComps is
@@ -118,13 +118,13 @@ namespace WelleNor
                         // GetOffsetListaCanal turns the channel name into the index of that
                         // channel in the per-recording ListaMax and ListaMin lists. The result of
                         // each call is passed to the next as the running value.
-                        num2 = GetMaxChannel(ListaComps[i].ListaMax[GetOffsetListaCanal(canalSettings.Nombre)].ToArray(), num2);
-                        num = GetMinChannel(ListaComps[i].ListaMin[GetOffsetListaCanal(canalSettings.Nombre)].ToArray(), num);
+                        maximo = GetMaxChannel(ListaComps[i].ListaMax[GetOffsetListaCanal(canalSettings.Nombre)].ToArray(), maximo);
+                        minimo = GetMinChannel(ListaComps[i].ListaMin[GetOffsetListaCanal(canalSettings.Nombre)].ToArray(), minimo);
                     }
                 }
                 // Arguments go minimum first, then maximum, the same order as in the fixed-range
                 // branch.
-                scopeup.YAxis.ZoomToData(num, num2);
+                scopeup.YAxis.ZoomToData(minimo, maximo);
             }
             else
             {
@@ -204,17 +204,17 @@ namespace WelleNor
             scopemi.YAxis.AutoScaling.Enabled = canalSettings.Autoescala;
             if (canalSettings.Autoescala)
             {
-                num = 99999.0;
-                num2 = -99999.0;
+                minimo = 99999.0;
+                maximo = -99999.0;
                 for (int k = 0; k < 4; k++)
                 {
                     if (ListaComps[k].Load)
                     {
-                        num2 = GetMaxChannel(ListaComps[k].ListaMax[GetOffsetListaCanal(canalSettings.Nombre)].ToArray(), num2);
-                        num = GetMinChannel(ListaComps[k].ListaMin[GetOffsetListaCanal(canalSettings.Nombre)].ToArray(), num);
+                        maximo = GetMaxChannel(ListaComps[k].ListaMax[GetOffsetListaCanal(canalSettings.Nombre)].ToArray(), maximo);
+                        minimo = GetMinChannel(ListaComps[k].ListaMin[GetOffsetListaCanal(canalSettings.Nombre)].ToArray(), minimo);
                     }
                 }
-                scopemi.YAxis.ZoomToData((double)num, (double)num2);
+                scopemi.YAxis.ZoomToData(minimo, maximo);
             }
             else
             {
@@ -290,17 +290,17 @@ namespace WelleNor
             scopedo.YAxis.AutoScaling.Enabled = canalSettings.Autoescala;
             if (canalSettings.Autoescala)
             {
-                num = 99999.0;
-                num2 = -99999.0;
+                minimo = 99999.0;
+                maximo = -99999.0;
                 for (int m = 0; m < 4; m++)
                 {
                     if (ListaComps[m].Load)
                     {
-                        num2 = GetMaxChannel(ListaComps[m].ListaMax[GetOffsetListaCanal(canalSettings.Nombre)].ToArray(), num2);
-                        num = GetMinChannel(ListaComps[m].ListaMin[GetOffsetListaCanal(canalSettings.Nombre)].ToArray(), num);
+                        maximo = GetMaxChannel(ListaComps[m].ListaMax[GetOffsetListaCanal(canalSettings.Nombre)].ToArray(), maximo);
+                        minimo = GetMinChannel(ListaComps[m].ListaMin[GetOffsetListaCanal(canalSettings.Nombre)].ToArray(), minimo);
                     }
                 }
-                scopedo.YAxis.ZoomToData(num, num2);
+                scopedo.YAxis.ZoomToData(minimo, maximo);
             }
             else
             {
@@ -333,19 +333,19 @@ namespace WelleNor
             scopeup.YAxis.AdditionalAxes[0].Axis.AutoScaling.Enabled = canalSettings.Autoescala;
             if (canalSettings.Autoescala)
             {
-                num = 99999.0;
-                num2 = -99999.0;
+                minimo = 99999.0;
+                maximo = -99999.0;
                 // The index runs 4 to 7 to match the channel numbers. Subtracting 4 maps it back
                 // to recordings 0 to 3.
                 for (int m = 4; m < 8; m++)
                 {
                     if (ListaComps[m - 4].Load)
                     {
-                        num2 = GetMaxChannel(ListaComps[m - 4].ListaMax[GetOffsetListaCanal(canalSettings.Nombre)].ToArray(), num2);
-                        num = GetMinChannel(ListaComps[m - 4].ListaMin[GetOffsetListaCanal(canalSettings.Nombre)].ToArray(), num);
+                        maximo = GetMaxChannel(ListaComps[m - 4].ListaMax[GetOffsetListaCanal(canalSettings.Nombre)].ToArray(), maximo);
+                        minimo = GetMinChannel(ListaComps[m - 4].ListaMin[GetOffsetListaCanal(canalSettings.Nombre)].ToArray(), minimo);
                     }
                 }
-                scopeup.YAxis.AdditionalAxes[0].Axis.ZoomToData(num, num2);
+                scopeup.YAxis.AdditionalAxes[0].Axis.ZoomToData(minimo, maximo);
             }
             else
             {
@@ -374,17 +374,17 @@ namespace WelleNor
             scopemi.YAxis.AdditionalAxes[0].Axis.AutoScaling.Enabled = canalSettings.Autoescala;
             if (canalSettings.Autoescala)
             {
-                num = 99999.0;
-                num2 = -99999.0;
+                minimo = 99999.0;
+                maximo = -99999.0;
                 for (int m = 4; m < 8; m++)
                 {
                     if (ListaComps[m - 4].Load)
                     {
-                        num2 = GetMaxChannel(ListaComps[m - 4].ListaMax[GetOffsetListaCanal(canalSettings.Nombre)].ToArray(), num2);
-                        num = GetMinChannel(ListaComps[m - 4].ListaMin[GetOffsetListaCanal(canalSettings.Nombre)].ToArray(), num);
+                        maximo = GetMaxChannel(ListaComps[m - 4].ListaMax[GetOffsetListaCanal(canalSettings.Nombre)].ToArray(), maximo);
+                        minimo = GetMinChannel(ListaComps[m - 4].ListaMin[GetOffsetListaCanal(canalSettings.Nombre)].ToArray(), minimo);
                     }
                 }
-                scopemi.YAxis.AdditionalAxes[0].Axis.ZoomToData(num, num2);
+                scopemi.YAxis.AdditionalAxes[0].Axis.ZoomToData(minimo, maximo);
             }
             else
             {
@@ -411,17 +411,17 @@ namespace WelleNor
             scopedo.YAxis.AdditionalAxes[0].Axis.AutoScaling.Enabled = canalSettings.Autoescala;
             if (canalSettings.Autoescala)
             {
-                num = 99999.0;
-                num2 = -99999.0;
+                minimo = 99999.0;
+                maximo = -99999.0;
                 for (int m = 4; m < 8; m++)
                 {
                     if (ListaComps[m - 4].Load)
                     {
-                        num2 = GetMaxChannel(ListaComps[m - 4].ListaMax[GetOffsetListaCanal(canalSettings.Nombre)].ToArray(), num2);
-                        num = GetMinChannel(ListaComps[m - 4].ListaMin[GetOffsetListaCanal(canalSettings.Nombre)].ToArray(), num);
+                        maximo = GetMaxChannel(ListaComps[m - 4].ListaMax[GetOffsetListaCanal(canalSettings.Nombre)].ToArray(), maximo);
+                        minimo = GetMinChannel(ListaComps[m - 4].ListaMin[GetOffsetListaCanal(canalSettings.Nombre)].ToArray(), minimo);
                     }
                 }
-                scopedo.YAxis.AdditionalAxes[0].Axis.ZoomToData(num, num2);
+                scopedo.YAxis.AdditionalAxes[0].Axis.ZoomToData(minimo, maximo);
             }
             else
             {
@@ -544,40 +544,40 @@ namespace WelleNor
             }
             // Filters are applied to every filterable channel in the full channel list, not only
             // to the six channels shown on the charts.
-            foreach (string item in DatosCanales.GListaCanalesTotalSplit)
+            foreach (string canal in DatosCanales.GListaCanalesTotalSplit)
             {
-                canalSettings = ClaseINI.Canal(item);
+                canalSettings = ClaseINI.Canal(canal);
                 if (canalSettings.Filtrable)
                 {
-                    AplicarFiltros(item, canalSettings.Filtro);
+                    AplicarFiltros(canal, canalSettings.Filtro);
                 }
             }
             // Readout formats are set again from the full list. Only names equal to one of the six
             // displayed channels match, so each data holder gets the same "N" format as above.
-            foreach (string item2 in DatosCanales.GListaCanalesTotalSplit)
+            foreach (string canal in DatosCanales.GListaCanalesTotalSplit)
             {
-                canalSettings = ClaseINI.Canal(item2);
-                if (GS.canalUPIZQ == item2)
+                canalSettings = ClaseINI.Canal(canal);
+                if (GS.canalUPIZQ == canal)
                 {
                     DatosUPIZQ.PRES = "N" + canalSettings.Presicion;
                 }
-                if (GS.canalMIIZQ == item2)
+                if (GS.canalMIIZQ == canal)
                 {
                     DatosMIIZQ.PRES = "N" + canalSettings.Presicion;
                 }
-                if (GS.canalDOIZQ == item2)
+                if (GS.canalDOIZQ == canal)
                 {
                     DatosDOIZQ.PRES = "N" + canalSettings.Presicion;
                 }
-                if (GS.canalUPDER == item2)
+                if (GS.canalUPDER == canal)
                 {
                     DatosUPDER.PRES = "N" + canalSettings.Presicion;
                 }
-                if (GS.canalMIDER == item2)
+                if (GS.canalMIDER == canal)
                 {
                     DatosMIDER.PRES = "N" + canalSettings.Presicion;
                 }
-                if (GS.canalDODER == item2)
+                if (GS.canalDODER == canal)
                 {
                     DatosDODER.PRES = "N" + canalSettings.Presicion;
                 }
