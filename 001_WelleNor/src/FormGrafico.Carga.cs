@@ -81,9 +81,9 @@ namespace WelleNor
                 b.Color = Color.LightGray;
                 b.Style = Vcl.BrushStyle.bsSolid;
 
-                Vcl.FontStyles X = new FontStyles(0);
-                X.Bold = true;
-                f = new Vcl.VclFont(Color.White, "Arial", Vcl.FontCharset.DEFAULT_CHARSET, Vcl.FontPitch.fpDefault, true, 15, X);
+                Vcl.FontStyles estilo = new FontStyles(0);
+                estilo.Bold = true;
+                f = new Vcl.VclFont(Color.White, "Arial", Vcl.FontCharset.DEFAULT_CHARSET, Vcl.FontPitch.fpDefault, true, 15, estilo);
 
                 // Link j-1 spans cursor j-1 to cursor j, so each shaded band covers exactly one
                 // section table.
@@ -117,14 +117,14 @@ namespace WelleNor
                             // The "Tiempos" table is read as four rows per lap, starting at row 1
                             // for lap 1. For example, j=2 (lap 1) reads row 1 and j=3 (lap 2)
                             // reads row 5.
-                            string aa = ListaFireFile[indice].Datos.Tables["Tiempos"].Rows[(j - 1) * 4 - 3]["cV"].ToString();
+                            string colorVuelta = ListaFireFile[indice].Datos.Tables["Tiempos"].Rows[(j - 1) * 4 - 3]["cV"].ToString();
 
                             // Any "cV" value other than these four keeps the light gray set at the
                             // top of this pass.
-                            if (aa == "VERDE") { b.Color = Color.GreenYellow; }
-                            if (aa == "ROJO") { b.Color = Color.Tomato; }
-                            if (aa == "AMARILLO") { b.Color = Color.Yellow; }
-                            if (aa == "NADA") { b.Color = Color.White; }
+                            if (colorVuelta == "VERDE") { b.Color = Color.GreenYellow; }
+                            if (colorVuelta == "ROJO") { b.Color = Color.Tomato; }
+                            if (colorVuelta == "AMARILLO") { b.Color = Color.Yellow; }
+                            if (colorVuelta == "NADA") { b.Color = Color.White; }
                             // The same brush object is assigned to every link and only its colour
                             // is changed between passes.
                             scoperef.CursorLinks[j - 1].Selection.Brush = b;
@@ -164,9 +164,9 @@ namespace WelleNor
                 xb.Color = Color.LightGray;
                 xb.Style = Vcl.BrushStyle.bsSolid;
 
-                Vcl.FontStyles X = new FontStyles(0);
-                X.Bold = true;
-                Vcl.VclFont XXXX = new Vcl.VclFont(Color.White, "Arial", Vcl.FontCharset.DEFAULT_CHARSET, Vcl.FontPitch.fpDefault, true, 15, X);
+                Vcl.FontStyles estilo = new FontStyles(0);
+                estilo.Bold = true;
+                Vcl.VclFont fuente = new Vcl.VclFont(Color.White, "Arial", Vcl.FontCharset.DEFAULT_CHARSET, Vcl.FontPitch.fpDefault, true, 15, estilo);
 
                 scopepar.Channels[0].Color = Color.LightGray;
 
@@ -221,7 +221,7 @@ namespace WelleNor
                             scopepar.CursorLinks[scopepar.CursorLinks.Count - 1].MeasurementLine.Mode = Vcl.PenMode.pmCopy;
                             scopepar.CursorLinks[scopepar.CursorLinks.Count - 1].MeasurementLine.MeasurementLabel.Visible = true;
                             scopepar.CursorLinks[scopepar.CursorLinks.Count - 1].MeasurementLine.MeasurementLabel.Font.Color = Color.Black;
-                            scopepar.CursorLinks[scopepar.CursorLinks.Count - 1].MeasurementLine.MeasurementLabel.Font = XXXX;
+                            scopepar.CursorLinks[scopepar.CursorLinks.Count - 1].MeasurementLine.MeasurementLabel.Font = fuente;
                             scopepar.CursorLinks[scopepar.CursorLinks.Count - 1].MeasurementLine.MeasurementLabel.Text = "P: " + j;
                             scopepar.CursorLinks[scopepar.CursorLinks.Count - 1].Selection.Visible = true;
                             scopepar.CursorLinks[scopepar.CursorLinks.Count - 1].MeasurementLine.Y = -100;
@@ -251,7 +251,7 @@ namespace WelleNor
                             scopepar.CursorLinks[scopepar.CursorLinks.Count - 1].MeasurementLine.Mode = Vcl.PenMode.pmCopy;
                             scopepar.CursorLinks[scopepar.CursorLinks.Count - 1].MeasurementLine.MeasurementLabel.Visible = true;
                             scopepar.CursorLinks[scopepar.CursorLinks.Count - 1].MeasurementLine.MeasurementLabel.Font.Color = Color.Black;
-                            scopepar.CursorLinks[scopepar.CursorLinks.Count - 1].MeasurementLine.MeasurementLabel.Font = XXXX;
+                            scopepar.CursorLinks[scopepar.CursorLinks.Count - 1].MeasurementLine.MeasurementLabel.Font = fuente;
                             scopepar.CursorLinks[scopepar.CursorLinks.Count - 1].MeasurementLine.MeasurementLabel.Text = "P: " + j;
                             scopepar.CursorLinks[scopepar.CursorLinks.Count - 1].Selection.Visible = true;
                             scopepar.CursorLinks[scopepar.CursorLinks.Count - 1].MeasurementLine.Y = -100;
@@ -279,7 +279,7 @@ namespace WelleNor
                 scopepar.CursorLinks[scopepar.CursorLinks.Count - 1].MeasurementLine.Mode = Vcl.PenMode.pmCopy;
                 scopepar.CursorLinks[scopepar.CursorLinks.Count - 1].MeasurementLine.MeasurementLabel.Visible = true;
                 scopepar.CursorLinks[scopepar.CursorLinks.Count - 1].MeasurementLine.MeasurementLabel.Font.Color = Color.Black;
-                scopepar.CursorLinks[scopepar.CursorLinks.Count - 1].MeasurementLine.MeasurementLabel.Font = XXXX;
+                scopepar.CursorLinks[scopepar.CursorLinks.Count - 1].MeasurementLine.MeasurementLabel.Font = fuente;
                 scopepar.CursorLinks[scopepar.CursorLinks.Count - 1].MeasurementLine.MeasurementLabel.Text = "P: " + j;
                 scopepar.CursorLinks[scopepar.CursorLinks.Count - 1].Selection.Visible = true;
                 scopepar.CursorLinks[scopepar.CursorLinks.Count - 1].MeasurementLine.Y = -100;
