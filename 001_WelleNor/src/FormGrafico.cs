@@ -235,12 +235,12 @@ namespace WelleNor
             if (pm == null)
                 return max;
 
-            int ap = pm.Length;
-            for (int ds = 0; ds < ap; ds++)
+            int longitud = pm.Length;
+            for (int i = 0; i < longitud; i++)
             {
-                Double fg = pm[ds];
-                if (fg > max)
-                    max = fg;
+                Double valor = pm[i];
+                if (valor > max)
+                    max = valor;
             }
             return max;
         }
@@ -254,12 +254,12 @@ namespace WelleNor
             if (pm == null)
                 return min;
 
-            int m = pm.Length;
-            for (int i = 0; i < m; i++)
+            int longitud = pm.Length;
+            for (int i = 0; i < longitud; i++)
             {
-                Double fg = pm[i];
-                if (fg < min)
-                    min = fg;
+                Double valor = pm[i];
+                if (valor < min)
+                    min = valor;
             }
             return min;
         }
