@@ -273,22 +273,22 @@ namespace WelleNor {
             // These seeds decide the first candidates. A channel whose values never rise above
             // -20000 keeps imax at 0, and one whose values never drop below 20000 keeps imin at 0.
             // An empty array leaves both markers at index 0.
-            double min = -20000;
-            double max = 20000;
+            double max = -20000;
+            double min = 20000;
             int imin = 0, imax = 0;
 
             scopeup.Channels[chan].DrawMarkers.Clear();
-            double[] _z = scopeup.Channels[chan].Data.GetYData();
-            for (int i = 0; i < _z.Length; i++) {
-                double a = _z[i];
-                // Despite the names, min keeps the largest value seen and imax its index, while
-                // max keeps the smallest value and imin its index.
-                if (min < a) {
-                    min = a;
+            double[] datos = scopeup.Channels[chan].Data.GetYData();
+            for (int i = 0; i < datos.Length; i++) {
+                double valor = datos[i];
+                // max keeps the largest value seen and imax its index, while min keeps the
+                // smallest value and imin its index.
+                if (max < valor) {
+                    max = valor;
                     imax = i;
                 }
-                if (max > a) {
-                    max = a;
+                if (min > valor) {
+                    min = valor;
                     imin = i;
                 }
             }
@@ -306,20 +306,20 @@ namespace WelleNor {
         }
         private void DrawMARKERSMI(int chan) {
             ScopeChannelMarker marker;
-            double min = -20000;
-            double max = 20000;
+            double max = -20000;
+            double min = 20000;
             int imin = 0, imax = 0;
 
             scopemi.Channels[chan].DrawMarkers.Clear();
-            double[] _z = scopemi.Channels[chan].Data.GetYData();
-            for (int i = 0; i < _z.Length; i++) {
-                double a = _z[i];
-                if (min < a) {
-                    min = a;
+            double[] datos = scopemi.Channels[chan].Data.GetYData();
+            for (int i = 0; i < datos.Length; i++) {
+                double valor = datos[i];
+                if (max < valor) {
+                    max = valor;
                     imax = i;
                 }
-                if (max > a) {
-                    max = a;
+                if (min > valor) {
+                    min = valor;
                     imin = i;
                 }
             }
@@ -334,20 +334,20 @@ namespace WelleNor {
         }
         private void DrawMARKERSDO(int chan) {
             ScopeChannelMarker marker;
-            double min = -20000;
-            double max = 20000;
+            double max = -20000;
+            double min = 20000;
             int imin = 0, imax = 0;
 
             scopedo.Channels[chan].DrawMarkers.Clear();
-            double[] _z = scopedo.Channels[chan].Data.GetYData();
-            for (int i = 0; i < _z.Length; i++) {
-                double a = _z[i];
-                if (min < a) {
-                    min = a;
+            double[] datos = scopedo.Channels[chan].Data.GetYData();
+            for (int i = 0; i < datos.Length; i++) {
+                double valor = datos[i];
+                if (max < valor) {
+                    max = valor;
                     imax = i;
                 }
-                if (max > a) {
-                    max = a;
+                if (min > valor) {
+                    min = valor;
                     imin = i;
                 }
             }
