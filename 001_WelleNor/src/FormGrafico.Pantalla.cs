@@ -653,11 +653,11 @@ namespace WelleNor
                     // name.
                     s.autoVarDefinitionEnabled = 1;
                     s.compile(sclom.ecuacion);
-                    int num = s.getNbUsedVars();
-                    MTDouble[] nengine = new MTDouble[num];
-                    int[] nliste = new int[num];
-                    List<double>[] lisd = new List<double>[num];
-                    for (int i = 0; i < num; i++)
+                    int nvariables = s.getNbUsedVars();
+                    MTDouble[] nengine = new MTDouble[nvariables];
+                    int[] nliste = new int[nvariables];
+                    List<double>[] lisd = new List<double>[nvariables];
+                    for (int i = 0; i < nvariables; i++)
                     {
                         nengine[i] = new MTDoubleClass();
                         nengine[i].create(s.getUsedVar(i), 2.0);
@@ -680,7 +680,7 @@ namespace WelleNor
                         // Only the first variable is checked for the 9999 value.
                         for (int l = 0; l < n; l++)
                         {//ingreso a los calculos x  c/linea
-                            for (int m = 0; m < num; m++)
+                            for (int m = 0; m < nvariables; m++)
                                 nengine[m].setValue(lisd[m][l]);
                             final = s.evaluateCompiled();
                             //se obtiene el valor y se pone en la lista correspondiente.
