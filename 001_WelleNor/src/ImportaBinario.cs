@@ -60,19 +60,19 @@ namespace WelleNor
         /// any exception the text built so far is returned.
         /// </summary>
         public string GetLine() {
-            int xaa = 0;
-            string S = "";
+            int inicio = 0;
+            string linea = "";
             try
             {
                 index = 0;
-                xaa = x;
-                while(x < xaa + 27) {
+                inicio = x;
+                while(x < inicio + 27) {
                     b[index] = ListaDatos[x];
                     index++;
                     x++;
                 }
                 s = Convert.ToChar(b[0]);
-                S = S + "$$" + s.ToString() + ",";
+                linea = linea + "$$" + s.ToString() + ",";
                 // The warning shows at most once per instance, and later records without 'A' pass
                 // silently.
                 if (s != 'A' && !error)
@@ -88,25 +88,25 @@ namespace WelleNor
                 xi[3] = b[1];
                 ii = BitConverter.ToInt32(xi, 0);
                 dd = Convert.ToDouble(ii) / 1000000;
-                S = S + dd.ToString(CultureInfo.InvariantCulture) + ",";
+                linea = linea + dd.ToString(CultureInfo.InvariantCulture) + ",";
                 s = Convert.ToChar(b[5]);
-                S = S + s.ToString() + ",";
+                linea = linea + s.ToString() + ",";
                 xi[0] = b[9];
                 xi[1] = b[8];
                 xi[2] = b[7];
                 xi[3] = b[6];
                 ii = BitConverter.ToInt32(xi, 0);
                 dd = Convert.ToDouble(ii) / 1000000;
-                S = S + dd.ToString(CultureInfo.InvariantCulture) + ",";
+                linea = linea + dd.ToString(CultureInfo.InvariantCulture) + ",";
                 s = Convert.ToChar(b[10]);
-                S = S + s.ToString() + ",";
+                linea = linea + s.ToString() + ",";
                 xi[0] = b[14];
                 xi[1] = b[13];
                 xi[2] = b[12];
                 xi[3] = b[11];
                 ii = BitConverter.ToInt32(xi, 0);
                 dd = Convert.ToDouble(ii) / 1000;
-                S = S + dd.ToString(CultureInfo.InvariantCulture) + ",";
+                linea = linea + dd.ToString(CultureInfo.InvariantCulture) + ",";
                 xi[0] = b[16];
                 xi[1] = b[15];
                 xi[2] = 0;
@@ -114,56 +114,56 @@ namespace WelleNor
                 // Read as signed 16-bit, so bytes FF FF give -1, printed as -0.01.
                 ii = BitConverter.ToInt16(xi, 0);
                 dd = Convert.ToDouble(ii) / 100;
-                S = S + dd.ToString(CultureInfo.InvariantCulture) + ",";
+                linea = linea + dd.ToString(CultureInfo.InvariantCulture) + ",";
                 // Single bytes are zero-extended, so these fields range from 0 to 255.
                 xi[0] = b[17];
                 xi[1] = 0;
                 xi[2] = 0;
                 xi[3] = 0;
                 ii = BitConverter.ToInt16(xi, 0);
-                S = S + ii.ToString() + ",";
+                linea = linea + ii.ToString() + ",";
                 xi[0] = b[18];
                 xi[1] = 0;
                 xi[2] = 0;
                 xi[3] = 0;
                 ii = BitConverter.ToInt16(xi, 0);
-                S = S + ii.ToString() + ",";
+                linea = linea + ii.ToString() + ",";
                 xi[0] = b[19];
                 xi[1] = 0;
                 xi[2] = 0;
                 xi[3] = 0;
                 ii = BitConverter.ToInt16(xi, 0);
-                S = S + ii.ToString() + ",";
+                linea = linea + ii.ToString() + ",";
                 xi[0] = b[20];
                 xi[1] = 0;
                 xi[2] = 0;
                 xi[3] = 0;
                 ii = BitConverter.ToInt16(xi, 0);
-                S = S + ii.ToString() + ",";
+                linea = linea + ii.ToString() + ",";
                 xi[0] = b[21];
                 xi[1] = 0;
                 xi[2] = 0;
                 xi[3] = 0;
                 ii = BitConverter.ToInt16(xi, 0);
-                S = S + ii.ToString() + ",";
+                linea = linea + ii.ToString() + ",";
                 xi[0] = b[22];
                 xi[1] = 0;
                 xi[2] = 0;
                 xi[3] = 0;
                 ii = BitConverter.ToInt16(xi, 0);
-                S = S + ii.ToString() + ",";
+                linea = linea + ii.ToString() + ",";
                 xi[0] = b[24];
                 xi[1] = b[23];
                 xi[2] = 0;
                 xi[3] = 0;
                 ii = BitConverter.ToInt16(xi, 0);
-                S = S + ii.ToString() + ",";
+                linea = linea + ii.ToString() + ",";
                 // Lets the form process pending messages while many records are read in a loop.
                 Application.DoEvents();
             }
             catch { }
 
-            return S;
+            return linea;
         }
 
     }
