@@ -83,10 +83,10 @@ namespace WelleNor
             // If "[DATA]" is never found, x is left at the end of the scan and this offset reads
             // past the header into whatever follows, so the header read below can throw.
             x = x + 8;
-            int e = x;
+            int inicio = x;
             // Reads a fixed five-byte header after the marker; only its third byte is used, as the
             // record length.
-            while (x < e + LargoLineaCeros)
+            while (x < inicio + LargoLineaCeros)
             {
                 b[index] = ListaDatos[x];
                 index++;
@@ -122,8 +122,8 @@ namespace WelleNor
         /// </summary>
         public string GetLine()
         {
-            short a = 0;
-            int e = 0;
+            short posicion = 0;
+            int inicio = 0;
             LATD = "";
             LOND = "";
             numlinea++;
@@ -131,8 +131,8 @@ namespace WelleNor
             try
             {
                 index = 0;
-                e = x;
-                while (x < e + LargoLineaDatos)
+                inicio = x;
+                while (x < inicio + LargoLineaDatos)
                 {
                     b[index] = ListaDatos[x];
                     index++;
@@ -161,15 +161,15 @@ namespace WelleNor
 
                 // Bytes 0-3 are a little-endian timestamp on little-endian hosts, since
                 // BitConverter follows machine byte order.
-                xi[0] = b[a];
-                xi[1] = b[a + 1];
-                xi[2] = b[a + 2];
-                xi[3] = b[a + 3];
+                xi[0] = b[posicion];
+                xi[1] = b[posicion + 1];
+                xi[2] = b[posicion + 2];
+                xi[3] = b[posicion + 3];
                 ii = BitConverter.ToInt32(xi, 0);
                 Timex = Convert.ToInt32(ii);
-                a = (short)(a + 4);
+                posicion = (short)(posicion + 4);
                 //GPS FIXED
-                s = Convert.ToChar(b[a] & 0x01);
+                s = Convert.ToChar(b[posicion] & 0x01);
                 if (s == 1)
                 {
                     s = 'A';
@@ -185,92 +185,92 @@ namespace WelleNor
                 }
                 LATD = "N";
                 LOND = "E";
-                s = Convert.ToChar(b[a] & 0x04);
+                s = Convert.ToChar(b[posicion] & 0x04);
                 if (s == 0x04)
                     LOND = "W";
 
-                s = Convert.ToChar(b[a] & 0x08);
+                s = Convert.ToChar(b[posicion] & 0x08);
                 if (s == 0x08)
                     LATD = "S";
 
-                a++;
-                xi[0] = b[a];
-                xi[1] = b[a + 1];
-                xi[2] = b[a + 2];
-                xi[3] = b[a + 3];
+                posicion++;
+                xi[0] = b[posicion];
+                xi[1] = b[posicion + 1];
+                xi[2] = b[posicion + 2];
+                xi[3] = b[posicion + 3];
                 ii = BitConverter.ToInt32(xi, 0);
                 // Coordinates are signed micro-degrees; for example 34603722 becomes 34.603722.
                 dd = Convert.ToDouble(ii) / 1000000;
                 sbLinea.Append(dd.ToString(CultureInfo.InvariantCulture)).Append(",").Append(LATD).Append(",");
-                a = (short)(a + 4);
+                posicion = (short)(posicion + 4);
 
-                xi[0] = b[a];
-                xi[1] = b[a + 1];
-                xi[2] = b[a + 2];
-                xi[3] = b[a + 3];
+                xi[0] = b[posicion];
+                xi[1] = b[posicion + 1];
+                xi[2] = b[posicion + 2];
+                xi[3] = b[posicion + 3];
                 ii = BitConverter.ToInt32(xi, 0);
                 dd = Convert.ToDouble(ii) / 1000000;
                 sbLinea.Append(dd.ToString(CultureInfo.InvariantCulture)).Append(",").Append(LOND).Append(",");
-                a = (short)(a + 4);
+                posicion = (short)(posicion + 4);
 
-                xi[0] = b[a];
-                xi[1] = b[a + 1];
+                xi[0] = b[posicion];
+                xi[1] = b[posicion + 1];
                 xi[2] = 0;
                 xi[3] = 0;
                 ii = BitConverter.ToInt32(xi, 0);
                 // Speed and heading are unsigned 16-bit values in hundredths; 1234 becomes 12.34.
                 dd = Convert.ToDouble(ii) / 100;
                 sbLinea.Append(dd.ToString(CultureInfo.InvariantCulture)).Append(",");
-                a = (short)(a + 2);
+                posicion = (short)(posicion + 2);
 
-                xi[0] = b[a];
-                xi[1] = b[a + 1];
+                xi[0] = b[posicion];
+                xi[1] = b[posicion + 1];
                 xi[2] = 0;
                 xi[3] = 0;
                 ii = BitConverter.ToInt32(xi, 0);
                 dd = Convert.ToDouble(ii) / 100;
                 sbLinea.Append(dd.ToString(CultureInfo.InvariantCulture)).Append(",");
-                a = (short)(a + 2);
+                posicion = (short)(posicion + 2);
 
                 // This byte is kept as sad8 only when no analog block follows; with ads set it is
                 // overwritten below.
-                sad8 = b[a].ToString();
-                a++;
+                sad8 = b[posicion].ToString();
+                posicion++;
                 if (rpm)
                 {
-                    xi[0] = b[a];
-                    xi[1] = b[a + 1];
+                    xi[0] = b[posicion];
+                    xi[1] = b[posicion + 1];
                     xi[2] = 0;
                     xi[3] = 0;
                     ii = BitConverter.ToInt32(xi, 0);
                     srpm = ii.ToString();
-                    a = (short)(a + 2);
+                    posicion = (short)(posicion + 2);
                 }
                 else
                     srpm = "0";
 
                 if (ads)
                 {
-                    sad0 = b[a].ToString();
-                    a++;
-                    sad1 = b[a].ToString();
-                    a++;
-                    sad2 = b[a].ToString();
-                    a++;
-                    sad3 = b[a].ToString();
-                    a++;
-                    sad4 = b[a].ToString();
-                    a++;
-                    sad5 = b[a].ToString();
-                    a++;
-                    sad6 = b[a].ToString();
-                    a++;
-                    sad7 = b[a].ToString();
-                    a++;
-                    sad8 = b[a].ToString();
-                    a++;
+                    sad0 = b[posicion].ToString();
+                    posicion++;
+                    sad1 = b[posicion].ToString();
+                    posicion++;
+                    sad2 = b[posicion].ToString();
+                    posicion++;
+                    sad3 = b[posicion].ToString();
+                    posicion++;
+                    sad4 = b[posicion].ToString();
+                    posicion++;
+                    sad5 = b[posicion].ToString();
+                    posicion++;
+                    sad6 = b[posicion].ToString();
+                    posicion++;
+                    sad7 = b[posicion].ToString();
+                    posicion++;
+                    sad8 = b[posicion].ToString();
+                    posicion++;
                     // The extra increment skips one byte after the nine analog channels.
-                    a++;
+                    posicion++;
                 }
                 else
                 {
@@ -345,8 +345,8 @@ namespace WelleNor
         private bool CheckIntegrity(byte[] datos)
         {
             byte portotal = 0;
-            int b0 = LargoLineaDatos - 1;
-            for (int i = 0; i < b0; i++)
+            int largodatos = LargoLineaDatos - 1;
+            for (int i = 0; i < largodatos; i++)
             {
                 portotal ^= b[i];
             }
@@ -361,14 +361,14 @@ namespace WelleNor
 
         private bool CheckCeros(byte[] datos)
         {
-            int cununosx = 0;
+            int cantceros = 0;
             for (int i = 0; i < LargoLineaDatos; i++)
             {
                 if (datos[i] == 0)
-                    cununosx++;
+                    cantceros++;
             }
             // A record counts as empty only when every byte is zero.
-            if (cununosx < LargoLineaDatos)
+            if (cantceros < LargoLineaDatos)
                 return true;
 
             lineatotal = numlinea * LargoLineaDatos - LargoLineaDatos;
