@@ -155,9 +155,7 @@ namespace WelleNor
                     return "$$E,0";
                 }
                 error = false;
-                bool integrity = CheckIntegrity(b);
-
-                if (integrity == false)
+                if (CheckIntegrity(b) == false)
                 {
                     error = true;
                     return errrrr;
@@ -351,12 +349,12 @@ namespace WelleNor
         bool CheckIntegrity(byte[] datos)
         {
             byte cs = 0;
-            int x = LargoLineaDatos - 1;
-            for (int i = 0; i < x; i++)
+            int largodatos = LargoLineaDatos - 1;
+            for (int i = 0; i < largodatos; i++)
             {
                 cs ^= b[i];
             }
-            if (cs != b[x])
+            if (cs != b[largodatos])
             {
                 errrrr = "$$CS";
                 lineatotal = (numlinea * LargoLineaDatos) - LargoLineaDatos;
@@ -371,15 +369,15 @@ namespace WelleNor
         /// </summary>
         bool CheckCeros(byte[] datos)
         {
-            int ccc = 0;
+            int cantceros = 0;
             for (int i = 0; i < LargoLineaDatos; i++)
             {
                 if (datos[i] == 0)
                 {
-                    ccc++;
+                    cantceros++;
                 }
             }
-            if (ccc >= LargoLineaDatos)
+            if (cantceros >= LargoLineaDatos)
             {
                 lineatotal = (numlinea * LargoLineaDatos) - LargoLineaDatos;
                 return false;
@@ -393,15 +391,15 @@ namespace WelleNor
         /// </summary>
         bool Check0xff(byte[] datos)
         {
-            int ccc = 0;
+            int cantff = 0;
             for (int i = 0; i < LargoLineaDatos; i++)
             {
                 if (datos[i] == 255)
                 {
-                    ccc++;
+                    cantff++;
                 }
             }
-            return ccc < LargoLineaDatos;
+            return cantff < LargoLineaDatos;
         }
 
     }
@@ -587,9 +585,7 @@ namespace WelleNor
 
 
 
-                bool integrity = CheckIntegrity(b);
-
-                if (integrity == false)
+                if (CheckIntegrity(b) == false)
                 {
                     error = true;
                     return errrrr;
@@ -826,15 +822,15 @@ namespace WelleNor
         /// </summary>
         bool CheckCeros(byte[] datos)
         {
-            int ccc = 0;
+            int cantceros = 0;
             for (int i = 0; i < LargoLineaDatos; i++)
             {
                 if (datos[i] == 0)
                 {
-                    ccc++;
+                    cantceros++;
                 }
             }
-            if (ccc < LargoLineaDatos)
+            if (cantceros < LargoLineaDatos)
             {
                 return true;
             }
@@ -847,15 +843,15 @@ namespace WelleNor
 
         bool Check0xff(byte[] datos)
         {
-            int ccc = 0;
+            int cantff = 0;
             for (int i = 0; i < LargoLineaDatos; i++)
             {
                 if (datos[i] == 255)
                 {
-                    ccc++;
+                    cantff++;
                 }
             }
-            if (ccc < LargoLineaDatos)
+            if (cantff < LargoLineaDatos)
             {
                 return true;
             }
@@ -1058,9 +1054,7 @@ namespace WelleNor
                 }
 
 
-                bool integrity = CheckIntegrity(b);
-
-                if (integrity == false)
+                if (CheckIntegrity(b) == false)
                 {
                     return errrrr;
                 }
@@ -1276,15 +1270,15 @@ namespace WelleNor
         /// </summary>
         bool CheckCeros(byte[] datos)
         {
-            int ccc = 0;
+            int cantceros = 0;
             for (int i = 0; i < LargoLineaDatos; i++)
             {
                 if (datos[i] == 0)
                 {
-                    ccc++;
+                    cantceros++;
                 }
             }
-            if (ccc < LargoLineaDatos)
+            if (cantceros < LargoLineaDatos)
             {
                 return true;
             }
@@ -1297,15 +1291,15 @@ namespace WelleNor
 
         bool Check0xff(byte[] datos)
         {
-            int ccc = 0;
+            int cantff = 0;
             for (int i = 0; i < LargoLineaDatos; i++)
             {
                 if (datos[i] == 255)
                 {
-                    ccc++;
+                    cantff++;
                 }
             }
-            if (ccc < LargoLineaDatos)
+            if (cantff < LargoLineaDatos)
             {
                 return true;
             }
