@@ -607,8 +607,7 @@ namespace WelleNor
 			this.listaComps[0].NV = 0;
 			this.listaComps[0].NFF = 0;
 			// CARGAR COMP 0
-			bool xx = true;
-			this.ControlGrafico.CargarFireFiles (0, xx);
+			this.ControlGrafico.CargarFireFiles (0, true);
 			
 			// Histograms are not covered by CargarFireFiles and are loaded for slot 0 separately,
 			// when they exist.
@@ -841,16 +840,16 @@ namespace WelleNor
 			// slot: PM for 0, C1 to C3 for 1 to 3.
 			int vueltas = 0;
 			this.rtbArchivos2.Text = "";
-			CanalSettings m = new CanalSettings ();
-			m = ClaseINI.Canal ("velo");
+			CanalSettings canalVelo = new CanalSettings ();
+			canalVelo = ClaseINI.Canal ("velo");
 			for (int i=0; i < 4; i++) {
 				if (this.listaComps[i].Load == true) {
 					// The colour is set before the text is inserted, so each slot's label takes
 					// its own colour.
-					if (i==0) { this.rtbArchivos2.SelectionColor = Color.FromArgb (m.ColorPM);}
-					if (i==1) { this.rtbArchivos2.SelectionColor = Color.FromArgb (m.ColorC1);}
-					if (i==2) { this.rtbArchivos2.SelectionColor = Color.FromArgb (m.ColorC2);}
-					if (i==3) { this.rtbArchivos2.SelectionColor = Color.FromArgb (m.ColorC3);}
+					if (i==0) { this.rtbArchivos2.SelectionColor = Color.FromArgb (canalVelo.ColorPM);}
+					if (i==1) { this.rtbArchivos2.SelectionColor = Color.FromArgb (canalVelo.ColorC1);}
+					if (i==2) { this.rtbArchivos2.SelectionColor = Color.FromArgb (canalVelo.ColorC2);}
+					if (i==3) { this.rtbArchivos2.SelectionColor = Color.FromArgb (canalVelo.ColorC3);}
 					this.rtbArchivos2.SelectedText = this.listaComps[i].Texto + "   ";
 					this.rtbArchivos2.AppendText (this.rtbArchivos2.SelectedText);
 					vueltas++;
@@ -1074,9 +1073,9 @@ namespace WelleNor
 			this.listaComps[0].Texto = "PM:" + this.listaFirefile[listaComps[0].NFF].MFileName + " /TODO /T:" + this.listaFirefile[listaComps[0].NFF].TtiempoTotalstr;
 			
 			// ESTO DIBUJA 1da Comparacion
-			TiemposEventArgs eee = new TiemposEventArgs (this.listaComps[0].NCC);
+			TiemposEventArgs eventarg = new TiemposEventArgs (this.listaComps[0].NCC);
 			// Redraws slot 0 through the same path as a lap-time change.
-			this.OnTiemposChanged (this, eee);
+			this.OnTiemposChanged (this, eventarg);
 			
 			// VERIFICOS MENU
 			this.ActualizarMenu ();
@@ -1478,15 +1477,15 @@ namespace WelleNor
 		{
 			this.bstop_Click (this, new System.EventArgs ());
 			// buscar
-			string s = Environment.GetFolderPath (System.Environment.SpecialFolder.CommonDesktopDirectory);
+			string escritorio = Environment.GetFolderPath (System.Environment.SpecialFolder.CommonDesktopDirectory);
 			// The manual is looked for in the "Wellenor EXTRA" folder on the all-users desktop,
 			// with a fixed file name.
-			string cd = "Wellenor EXTRA";
-			string param = Path.Combine (s, cd);
+			string carpeta = "Wellenor EXTRA";
+			string ruta = Path.Combine (escritorio, carpeta);
 			// Any failure to start the PDF, missing file or missing viewer, ends in the same
 			// message.
 			try {
-				System.Diagnostics.Process.Start (param + @"\wellenor_manual_7_1.pdf");
+				System.Diagnostics.Process.Start (ruta + @"\wellenor_manual_7_1.pdf");
 			} catch {
 				System.Windows.Forms.MessageBox.Show("No se encuentra el manual o no está instalado Adobe Acrobat");
 			}
@@ -1850,14 +1849,14 @@ namespace WelleNor
 		{
 			// CSV export for slot compa: 0 is the reference, 1 to 3 are comparisons. The dialog
 			// starts in the reports folder stored in the INI.
-			SaveFileDialog result = new SaveFileDialog ();
-			result.InitialDirectory = ClaseINI.PATH_REP ();
-			result.Filter = "Archivo separado por comas|*.csv";
-			result.Title = "Ingrese el nombre del archivo .csv";
-			if (result.ShowDialog () == DialogResult.OK) {
+			SaveFileDialog saveFileDialog = new SaveFileDialog ();
+			saveFileDialog.InitialDirectory = ClaseINI.PATH_REP ();
+			saveFileDialog.Filter = "Archivo separado por comas|*.csv";
+			saveFileDialog.Title = "Ingrese el nombre del archivo .csv";
+			if (saveFileDialog.ShowDialog () == DialogResult.OK) {
 				// StreamWriter overwrites any existing file of that name. GetCSV closes the
 				// writer, so it must not be used after this call.
-				StreamWriter writer = new StreamWriter (result.FileName);
+				StreamWriter writer = new StreamWriter (saveFileDialog.FileName);
 				// STREAM FLUSH
 				writer.Flush ();
 				// DATOS
@@ -1874,7 +1873,7 @@ namespace WelleNor
 		{
 			// Writes one comparison slot as ';'-separated text. The first line holds the printable
 			// channel names, then one line per item. The writer is closed here, not by SaveCSV.
-			string s = "";
+			string linea = "";
 			
 			// GUI VMD
 			OpenGUI.Mostrar (true);
@@ -1888,33 +1887,33 @@ namespace WelleNor
 			// es-AR makes ToString use a decimal comma. The ';' field separator is used for that
 			// reason. The culture goes back to en-US only after the writer has been closed.
 			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo ("es-AR");
-			foreach (string s1 in this.DatosCanales.GListaCanalesImprimiblesSplit) {
-				s = s + s1 + ";";
+			foreach (string canal in this.DatosCanales.GListaCanalesImprimiblesSplit) {
+				linea = linea + canal + ";";
 			}
 			// The header ends with a trailing ';', and so does every data line. Readers see one
 			// empty last field per line.
-			writer.Write (s);
-			s = "";
+			writer.Write (linea);
+			linea = "";
 			
 			// FIN STRING DE CABECERA. SIGUIENTE LINEA PARA ITEMS
 			items = this.listaComps[compa].Items;
 			for (int i=0; i < this.listaComps[compa].Items; i++) {
 				// Builds and writes one line per item, then flushes it. The string never holds
 				// more than one row.
-				s = s + "\n";
+				linea = linea + "\n";
 				// CARGO CADA ITEM
-				foreach (string s2 in this.DatosCanales.GListaCanalesImprimiblesSplit) {
+				foreach (string canal in this.DatosCanales.GListaCanalesImprimiblesSplit) {
 					// ListaDatos is indexed by the channel's position in the full channel list,
 					// not in the printable list. GetOffsetListaCanal does that mapping, once per
 					// cell.
-					d = this.listaComps[compa].ListaDatos[GetOffsetListaCanal (s2)][i];
-					s = s + d.ToString ();
-					s = s + ";";
+					d = this.listaComps[compa].ListaDatos[GetOffsetListaCanal (canal)][i];
+					linea = linea + d.ToString ();
+					linea = linea + ";";
 				}
 				// SECUENCIAMENTO DE ESCRITURA
-				writer.Write (s);
+				writer.Write (linea);
 				writer.Flush ();
-				s = "";
+				linea = "";
 				// GUI
 				procesado++;
 				// Integer percent of rows done. With 3 items it reports 33, 66, then 100. When
@@ -1993,12 +1992,12 @@ namespace WelleNor
 		{
 			// Same dialog as SaveCSV, but it always exports file index 0 in RaceRender layout,
 			// whatever the slots hold.
-			SaveFileDialog result = new SaveFileDialog ();
-			result.InitialDirectory = ClaseINI.PATH_REP ();
-			result.Filter = "Archivo separado por comas|*.csv";
-			result.Title = "Ingrese el nombre del archivo .csv";
-			if (result.ShowDialog () == DialogResult.OK) {
-				StreamWriter writer = new StreamWriter (result.FileName);
+			SaveFileDialog saveFileDialog = new SaveFileDialog ();
+			saveFileDialog.InitialDirectory = ClaseINI.PATH_REP ();
+			saveFileDialog.Filter = "Archivo separado por comas|*.csv";
+			saveFileDialog.Title = "Ingrese el nombre del archivo .csv";
+			if (saveFileDialog.ShowDialog () == DialogResult.OK) {
+				StreamWriter writer = new StreamWriter (saveFileDialog.FileName);
 				// STREAM FLUSH
 				writer.Flush ();
 				// DATOS
@@ -2017,7 +2016,7 @@ namespace WelleNor
 			// Builds the RaceRender file from file index 0 only. The first section is table 1 from
 			// the video-synced row, tagged "OUTLAP". It is followed by tables 2 up to Count-3,
 			// each tagged with a lap number. The last two tables are never written.
-			string s = "";
+			string linea = "";
 			int videooff;
 			// SÓLO M1
 			
@@ -2031,19 +2030,19 @@ namespace WelleNor
 			videooff = this.BuscaVideoUno (this.listaComps[0].NFF, 0);
 			// COLOCO EL STRING CON TODOS LOS NOMBRES		
 			// 'tiem' es en este caso el tiempo en el formato que me pide entero, y es necesario, no lo usa igual
-			foreach (string o in new System.Collections.Generic.List<string>{ "GPS Time", "Latitude", "Longitude", "KPH", "Heading", "Y", "X", 
+			foreach (string titulo in new System.Collections.Generic.List<string>{ "GPS Time", "Latitude", "Longitude", "KPH", "Heading", "Y", "X", 
 				"GComb", "Radio", "Inv_Radio", "Potencia", "RPM", "Inv_RPM", "Volante", "Pedal_Freno", "Pedal_Acelerador", "Lambda", "Temp1", 
 				"Temp2", "Delta_Distancia", "Delta_Tiempo", "Parcial", "Distancia", "Tiempo", "Video", "Lap", "Tiempo_MMSSmmm"	
 			}) {
-				s = s + o + ";";
+				linea = linea + titulo + ";";
 			} // endforeach
 			// The header names are fixed. The data rows carry tiemreal, then every column of the
 			// table in DataTable order, then the lap tag, then the formatted time. The column
 			// order of the loaded tables decides what lines up under each header name.
-			writer.Write(s);
+			writer.Write(linea);
 			writer.Flush ();
 			
-			s = "";
+			linea = "";
 			// Running time written in the first column. It starts at 1, not 0, and every exported
 			// row adds its own "tiem" value. The column is therefore cumulative across the outlap
 			// and all laps. If the first row has tiem 20, it is written as 21.
@@ -2054,33 +2053,33 @@ namespace WelleNor
 		
 				// Every row starts with "\n". The header line needs no terminator, and the file
 				// ends without a trailing line break.
-				s = s + "\n";
+				linea = linea + "\n";
 		
 				// TIEMPO REAL OBTENIDO DE TIEM
 				tiemreal += Convert.ToInt32( this.listaFirefile[nff].Datos.Tables[1].Rows[i]["tiem"] );
-				s = s + tiemreal.ToString();
-				s = s + ";";
+				linea = linea + tiemreal.ToString();
+				linea = linea + ";";
 		
 				// CARGO CADA ITEM
 				foreach (DataColumn dc in this.listaFirefile[nff].Datos.Tables[1].Columns) {
 					// Convert.ToString uses the es-AR culture set above. Decimal values come out
 					// with a comma, and the ';' separator keeps them from clashing with field
 					// breaks.
-					s = s + Convert.ToString(this.listaFirefile[nff].Datos.Tables[1].Rows[i][dc]);
-					s = s + ";";
+					linea = linea + Convert.ToString(this.listaFirefile[nff].Datos.Tables[1].Rows[i][dc]);
+					linea = linea + ";";
 				} //endforeach
 				// OUTLAP??					
-				s = s + "OUTLAP;";
+				linea = linea + "OUTLAP;";
 		
 				//
-				s = s + Tiempo_a_string (tiemreal);
+				linea = linea + Tiempo_a_string (tiemreal);
 				// Formats the same cumulative millisecond value that heads the row.
-				s = s + ";";
+				linea = linea + ";";
 		
 				// SECUENCIAMENTO DE ESCRITURA
-				writer.Write(s);
+				writer.Write(linea);
 				writer.Flush ();
-				s = "";
+				linea = "";
 			} //endfor
 			
 			// GUIs
@@ -2098,28 +2097,28 @@ namespace WelleNor
 					for (int j = 0; j < this.listaFirefile[nff].Datos.Tables[i].Rows.Count; j++) {
 						// Each lap row carries the lap number i - 1, so table 2 is lap 1. The
 						// running tiemreal is not reset between laps.
-						s = s + "\n";
+						linea = linea + "\n";
 						// TIEMPO REAL OBTENIDO DE TIEM
 						tiemreal += Convert.ToInt32( this.listaFirefile[nff].Datos.Tables[i].Rows[j]["tiem"] );
-						s = s + tiemreal.ToString();
-						s = s + ";";
+						linea = linea + tiemreal.ToString();
+						linea = linea + ";";
 						// COLOCO CADA COLUMNA
 						foreach (DataColumn dc in this.listaFirefile[nff].Datos.Tables[i].Columns) {
-							s = s + Convert.ToString(this.listaFirefile[nff].Datos.Tables[i].Rows[j][dc]);
-							s = s + ";";
+							linea = linea + Convert.ToString(this.listaFirefile[nff].Datos.Tables[i].Rows[j][dc]);
+							linea = linea + ";";
 						} //endforeach
 						// IMPORTANTE
-						s = s + Convert.ToString(i - 1);
-						s = s + ";";
+						linea = linea + Convert.ToString(i - 1);
+						linea = linea + ";";
 						
 						//
-						s = s + Tiempo_a_string (tiemreal);
-						s = s + ";";
+						linea = linea + Tiempo_a_string (tiemreal);
+						linea = linea + ";";
 						
 						// SECUENCIAMENTO DE ESCRITURA
-						writer.Write(s);
+						writer.Write(linea);
 						writer.Flush ();
-						s = "";
+						linea = "";
 					} //endfor
 				} //endfor
 			}
@@ -2131,11 +2130,11 @@ namespace WelleNor
 		}
 
 		// BUSCA VIDEO = 1
-		private int BuscaVideoUno (int xx, int comp)
+		private int BuscaVideoUno (int nff, int comp)
 		{
 			// Scans every row of table 1 of the file at index comp and keeps overwriting off on
 			// each match. The result is the last row whose "video" value equals 1, not the first.
-			// If rows 40 to 45 are all 1, it returns 45. The xx argument is not read.
+			// If rows 40 to 45 are all 1, it returns 45. The nff argument is not read.
 			int offset = 0;
 			int off = 0;
 			foreach (DataRow dr in this.listaFirefile[comp].Datos.Tables[1].Rows) {
@@ -2161,16 +2160,15 @@ namespace WelleNor
 		public string Tiempo_a_string (int tiempo)
 		{
 			// Splits a millisecond count into minutes, seconds and milliseconds. For example,
-			// 83456 gives ms = 83, then ms1 = 83456 - 83000 = 456, mi = 83 / 60 = 1, and ms = 83 -
-			// 60 = 23. Integer division does all the truncation, so a negative input yields
-			// negative parts.
-			int ms = tiempo / 1000;
-			int ms1 = tiempo - ms * 1000;
-			int mi = ms / 60;
-			ms = ms - mi * 60;
+			// 83456 gives segundos = 83, then mili = 83456 - 83000 = 456, minutos = 83 / 60 = 1, and
+			// segundos = 83 - 60 = 23. Integer division does all the truncation, so a negative input
+			// yields negative parts.
+			int segundos = tiempo / 1000;
+			int mili = tiempo - segundos * 1000;
+			int minutos = segundos / 60;
+			segundos = segundos - minutos * 60;
 			// STRINGS
-			string s = mi.ToString () + ":" + ms.ToString () + "." + ms1.ToString ();
-			return s;
+			return minutos.ToString () + ":" + segundos.ToString () + "." + mili.ToString ();
 		}
 
 		private void MultiGraficoToolStripMenuItem4_Click (Object sender, EventArgs e)
