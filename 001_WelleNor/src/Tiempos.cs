@@ -204,8 +204,8 @@ namespace WelleNor
             // there are CPar + 2 of them. Each one's status text sits CPar + 2 columns further
             // right. With CPar = 3, columns 5 to 9 are painted from the text in columns 10 to 14,
             // so the table needs at least 3 * CPar + 6 columns.
-            int nv = ListaFireFile[currentitem].CPar;  //number of vueltas
-            int ivu = nv + 2;				 //Ponemos paramétrico donde comienza el headercell
+            int cpar = ListaFireFile[currentitem].CPar;  //number of parciales
+            int ivu = cpar + 2;				 //Ponemos paramétrico donde comienza el headercell
             // This colour carries over between cells. A status text other than NADA, VERDE, ROJO
             // or AMARILLO keeps the colour of the previously painted cell. Blue only shows if the
             // very first cell matches none of them.
@@ -241,15 +241,15 @@ namespace WelleNor
                     {
                         //procedemos a pintar las celdas de color
                         //principal
-                        if (c.Index >= ivu && c.Index < ivu + nv + 2)
+                        if (c.Index >= ivu && c.Index < ivu + cpar + 2)
                         {
-                            if (dGVTiempos[c.Index + nv + 2, f.Index].Value.ToString() == "NADA")
+                            if (dGVTiempos[c.Index + cpar + 2, f.Index].Value.ToString() == "NADA")
                             { micolor = dGVTiempos.DefaultCellStyle.BackColor; }
-                            if (dGVTiempos[c.Index + nv + 2, f.Index].Value.ToString() == "VERDE")
+                            if (dGVTiempos[c.Index + cpar + 2, f.Index].Value.ToString() == "VERDE")
                             { micolor = Color.GreenYellow; }
-                            if (dGVTiempos[c.Index + nv + 2, f.Index].Value.ToString() == "ROJO")
+                            if (dGVTiempos[c.Index + cpar + 2, f.Index].Value.ToString() == "ROJO")
                             { micolor = Color.Tomato; }
-                            if (dGVTiempos[c.Index + nv + 2, f.Index].Value.ToString() == "AMARILLO")
+                            if (dGVTiempos[c.Index + cpar + 2, f.Index].Value.ToString() == "AMARILLO")
                             { micolor = Color.Yellow; }
 
                             dGVTiempos[c.Index, f.Index].Style.BackColor = micolor;
@@ -388,8 +388,8 @@ namespace WelleNor
             // Print-oriented variant of PonerEstilo with the same column layout. It also hides
             // columns whose header starts with P or n, keeps black text on every painted cell,
             // hides the three summary rows and does not apply the DMV, DVT and DVP settings.
-            int nv = ListaFireFile[currentitem].CPar;  //number of vueltas
-            int ivu = nv + 2;				 //Ponemos paramétrico donde comienza el headercell
+            int cpar = ListaFireFile[currentitem].CPar;  //number of parciales
+            int ivu = cpar + 2;				 //Ponemos paramétrico donde comienza el headercell
             Color micolor = Color.Blue;
 
             //recorremos todo el datagridview para alterar la configuracion del mismo
@@ -420,15 +420,15 @@ namespace WelleNor
                     {
                         //procedemos a pintar las celdas de color
                         //principal
-                        if (c.Index >= ivu && c.Index < ivu + nv + 2)
+                        if (c.Index >= ivu && c.Index < ivu + cpar + 2)
                         {
-                            if (dGVTiempos[c.Index + nv + 2, f.Index].Value.ToString() == "NADA")
+                            if (dGVTiempos[c.Index + cpar + 2, f.Index].Value.ToString() == "NADA")
                             { micolor = dGVTiempos.DefaultCellStyle.BackColor; }
-                            if (dGVTiempos[c.Index + nv + 2, f.Index].Value.ToString() == "VERDE")
+                            if (dGVTiempos[c.Index + cpar + 2, f.Index].Value.ToString() == "VERDE")
                             { micolor = Color.GreenYellow; }
-                            if (dGVTiempos[c.Index + nv + 2, f.Index].Value.ToString() == "ROJO")
+                            if (dGVTiempos[c.Index + cpar + 2, f.Index].Value.ToString() == "ROJO")
                             { micolor = Color.Tomato; }
-                            if (dGVTiempos[c.Index + nv + 2, f.Index].Value.ToString() == "AMARILLO")
+                            if (dGVTiempos[c.Index + cpar + 2, f.Index].Value.ToString() == "AMARILLO")
                             { micolor = Color.Yellow; }
 
 
@@ -528,8 +528,7 @@ namespace WelleNor
         /// </summary>
         private void MyPrintDocument_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            bool more = MyDataGridViewPrinter.DrawDataGridView(e.Graphics);
-            if (more == true)
+            if (MyDataGridViewPrinter.DrawDataGridView(e.Graphics))
                 e.HasMorePages = true;
         }
 
