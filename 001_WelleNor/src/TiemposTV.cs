@@ -59,15 +59,15 @@ namespace WelleNor
     }
     private void PonerEstilo()
     {
-      int VCD = ListaFireFile[currentitem].CPar;
-      // The coloured block spans VCD+2 columns starting at col, and each cell takes its rating
-      // from the column VCD+2 further right. For example, VCD = 3 gives col = 5, colours columns 5
-      // to 9, and reads their ratings from columns 10 to 14.
-      int col = VCD + 2;
+      int cpar = ListaFireFile[currentitem].CPar;
+      // The coloured block spans cpar+2 columns starting at col, and each cell takes its rating
+      // from the column cpar+2 further right. For example, cpar = 3 gives col = 5, colours columns
+      // 5 to 9, and reads their ratings from columns 10 to 14.
+      int col = cpar + 2;
 
-      // c is not reset for each cell, so a rating outside the four known words keeps the colour of
-      // the previous cell, or blue for the first one.
-      Color c = Color.Blue;
+      // micolor is not reset for each cell, so a rating outside the four known words keeps the
+      // colour of the previous cell, or blue for the first one.
+      Color micolor = Color.Blue;
 
       if (currentitem != -1)
       {
@@ -87,14 +87,14 @@ namespace WelleNor
           {
             if (d.HeaderText.StartsWith(@"V"))
             {
-              if ((d.Index >= col) && (d.Index < (col + VCD + 2)))
+              if ((d.Index >= col) && (d.Index < (col + cpar + 2)))
               {
-                if (dGVTiempos[d.Index + VCD + 2, r.Index].Value.ToString() == "NADA") c = dGVTiempos.DefaultCellStyle.BackColor;
-                if (dGVTiempos[d.Index + VCD + 2, r.Index].Value.ToString() == "VERDE") c = Color.GreenYellow;
-                if (dGVTiempos[d.Index + VCD + 2, r.Index].Value.ToString() == "ROJO") c = Color.Tomato;
-                if (dGVTiempos[d.Index + VCD + 2, r.Index].Value.ToString() == "AMARILLO") c = Color.Yellow;
+                if (dGVTiempos[d.Index + cpar + 2, r.Index].Value.ToString() == "NADA") micolor = dGVTiempos.DefaultCellStyle.BackColor;
+                if (dGVTiempos[d.Index + cpar + 2, r.Index].Value.ToString() == "VERDE") micolor = Color.GreenYellow;
+                if (dGVTiempos[d.Index + cpar + 2, r.Index].Value.ToString() == "ROJO") micolor = Color.Tomato;
+                if (dGVTiempos[d.Index + cpar + 2, r.Index].Value.ToString() == "AMARILLO") micolor = Color.Yellow;
 
-                dGVTiempos[d.Index, r.Index].Style.BackColor = c;
+                dGVTiempos[d.Index, r.Index].Style.BackColor = micolor;
 
                 dGVTiempos.Columns[d.Index].Width = 60;
 
@@ -102,7 +102,7 @@ namespace WelleNor
 
                 // Cells left at the default background get white text, and rating colours get
                 // black text.
-                if (c == dGVTiempos.DefaultCellStyle.BackColor)
+                if (micolor == dGVTiempos.DefaultCellStyle.BackColor)
                 {
                   dGVTiempos[d.Index, r.Index].Style.ForeColor = Color.White;
                 }
@@ -220,7 +220,7 @@ namespace WelleNor
             menucomp.Visible = true;
             // Each lap occupies four grid rows, and integer division maps rows 1-4 to lap 1 and
             // rows 5-8 to lap 2.
-            nV = (int)((e.RowIndex + 3) / 4);
+            nV = (e.RowIndex + 3) / 4;
             // The file index is captured at click time, so a later TiemposCambio does not change
             // which file the chosen lap belongs to.
             indexff = currentitem;
@@ -292,10 +292,8 @@ namespace WelleNor
       // Margins are in hundredths of an inch, so 40 gives 0.4 inch on every side.
       MyPrintDocument.DefaultPageSettings.Margins = new System.Drawing.Printing.Margins(40, 40, 40, 40);
 
-      DialogResult d;
-      d = MessageBox.Show(@"Quiere que el reporte esté centrado en la página?", @"Reporte - Centrado", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
       // Yes passes true as the centring flag, and No passes false.
-      if (d == DialogResult.Yes)
+      if (MessageBox.Show(@"Quiere que el reporte esté centrado en la página?", @"Reporte - Centrado", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
       {
         MyDataGridViewPrinter = new DataGridViewPrinter(this.dGVTiempos, this.MyPrintDocument,
             true, true, MyPrintDocument.DocumentName, new Font(@"Tahoma", 8, FontStyle.Bold,
