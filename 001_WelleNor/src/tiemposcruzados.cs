@@ -69,7 +69,7 @@ namespace WelleNor
                 // Values are copied by column name, so every column of a file's Tiempos table must
                 // exist here under the same name, or the assignment throws.
                 foreach (DataColumn colf in t.Datos.Tables["Tiempos"].Columns) {
-                    fila[colf.ToString()] = t.Datos.Tables["Tiempos"].Rows[(int)i][colf.ToString()];
+                    fila[colf.ToString()] = t.Datos.Tables["Tiempos"].Rows[i][colf.ToString()];
                 }
                 fila["cV"] = t.MFileName;
                 Datos.Tables["TiemposCruzados"].Rows.Add(fila);
@@ -81,23 +81,23 @@ namespace WelleNor
         /// </summary>
         private void CalcularTiempos()
         {
-            int vueL = this.ListaFireFile[0].CPar;
+            int cpar = this.ListaFireFile[0].CPar;
             int tiempo = 0;
-            int offSet = vueL + 2;
-            int comp;
+            int offSet = cpar + 2;
+            int valor;
 
             DataRow mejor = Datos.Tables["TiemposCruzados"].NewRow();
             // Any real lap below this value replaces it. Because the test is <=, the last of
             // several equal best laps wins.
             mejor["mV"] = 999999999;
             DataRow prom = Datos.Tables["TiemposCruzados"].NewRow();
-            DataRow peorList = Datos.Tables["TiemposCruzados"].NewRow();
+            DataRow teorica = Datos.Tables["TiemposCruzados"].NewRow();
 
             foreach (DataColumn Columna in this.Datos.Tables["TiemposCruzados"].Columns) {
                 if ((Columna.ColumnName.ToString() != "mnV") & (Columna.Ordinal < offSet)) {
                     // Each column starts high and is lowered to the fastest value among all files.
                     // Every raw cell must therefore be non-null, or the int cast throws.
-                    peorList[Columna] = 99999999;
+                    teorica[Columna] = 99999999;
                     prom[Columna] = 99999999;
                 }
             }
@@ -116,24 +116,24 @@ namespace WelleNor
             for (short i = 0; i < Datos.Tables["TiemposCruzados"].Rows.Count; i++) {
                 foreach (DataColumn Columna in this.Datos.Tables["TiemposCruzados"].Columns) {
                     if ((Columna.ColumnName.ToString() != "mnV") & (Columna.Ordinal < offSet)) {
-                        comp = (int)Datos.Tables["TiemposCruzados"].Rows[(int)i][Columna];
-                        if (comp <= (int)peorList[Columna]) {
+                        valor = (int)Datos.Tables["TiemposCruzados"].Rows[i][Columna];
+                        if (valor <= (int)teorica[Columna]) {
                             // mV is left out of the minimum search. The theoretical lap is the sum
                             // of the fastest sectors, not the fastest lap.
                             if (Columna.ColumnName != "mV")
-                                peorList[Columna] = comp;
+                                teorica[Columna] = valor;
                         }
                     }
                 }
             }
 
-            peorList["mV"] = 0;
+            teorica["mV"] = 0;
             tiempo = 0;
             foreach (DataColumn Columna in this.Datos.Tables["TiemposCruzados"].Columns) {
                 if ((Columna.ColumnName.ToString() != "mnV") & (Columna.ColumnName.ToString() != "mV") & (Columna.Ordinal < offSet))
-                    tiempo = tiempo + (int)peorList[Columna];
+                    tiempo = tiempo + (int)teorica[Columna];
             }
-            peorList["mV"] = tiempo;
+            teorica["mV"] = tiempo;
 
 
 
@@ -141,7 +141,7 @@ namespace WelleNor
             // truncated. For example, 30500 and 30200 give 30350.
             foreach (DataColumn Columna in this.Datos.Tables["TiemposCruzados"].Columns) {
                 if ((Columna.ColumnName.ToString() != "mnV") & (Columna.ColumnName.ToString() != "mV") & (Columna.Ordinal < offSet))
-                    prom[Columna] = ((int)mejor[Columna] + (int)peorList[Columna]) / 2;
+                    prom[Columna] = ((int)mejor[Columna] + (int)teorica[Columna]) / 2;
             }
 
             prom["mV"] = 0;
@@ -158,7 +158,7 @@ namespace WelleNor
             // This order is required: PonerEstilo labels the last two rows as TEORICA and PROBABLE
             // by position.
             Datos.Tables["TiemposCruzados"].Rows.Add(mejor);
-            Datos.Tables["TiemposCruzados"].Rows.Add(peorList);
+            Datos.Tables["TiemposCruzados"].Rows.Add(teorica);
             Datos.Tables["TiemposCruzados"].Rows.Add(prom);
 
             // Fills each display column at ordinal + offSet from its raw value. The lap is
@@ -242,9 +242,9 @@ namespace WelleNor
                     return "-" + minuto.ToString("00") + ":" + segundo.ToString("00") + "." + milisegundo.ToString("000");
             else if (tiempo < 60000)
                 if (signo)
-                    return (String)(segundo.ToString("00") + "." + milisegundo.ToString("000"));
+                    return segundo.ToString("00") + "." + milisegundo.ToString("000");
                 else
-                    return (String)("-" + segundo.ToString("00") + "." + milisegundo.ToString("000"));
+                    return "-" + segundo.ToString("00") + "." + milisegundo.ToString("000");
             else
                 return "--.---";
         }
@@ -361,8 +361,7 @@ namespace WelleNor
         {
             // The preview is shown only if a printer was chosen. Printing is started from the
             // preview.
-            bool bSuccess = SetupThePrinting();
-            if (bSuccess) {
+            if (SetupThePrinting()) {
                 PrintPreviewDialog MyPrintPreviewDialog = new PrintPreviewDialog();
                 MyPrintPreviewDialog.Document = MyPrintDocument;
                 MyPrintPreviewDialog.ShowDialog();
