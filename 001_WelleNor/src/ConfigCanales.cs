@@ -41,7 +41,6 @@ namespace WelleNor
             this.InitializeComponent();
             this.DatosCanales = datoscanalesr;
 
-            CanalSettings canalset = new CanalSettings();
             dGVCanalesConfig.DataSource = DatosCanales.TablaCanales;
             dGVCanalesConfig.Visible = true;
             cBAlias.Checked = ClaseINI.MostrarAlias();
@@ -206,7 +205,7 @@ namespace WelleNor
             while (dGVCanalesConfig.Visible == false) ;
             while (this.Visible == false) ;
             // Start of the four colour columns (3 to 6), matching the range in the click handler.
-            int y = 3;
+            int columnaColor = 3;
             foreach (DataGridViewRow dgvr in dGVCanalesConfig.Rows)
             {
                 // The row header repeats the value of column 0.
@@ -218,7 +217,7 @@ namespace WelleNor
                     // every column is set to NotSortable.
                     dGVCanalesConfig.Rows[dgvr.Index].Visible = (bool)DatosCanales.TablaCanales.Rows[dgvr.Index]["Imprimible"];
                     dgvc.SortMode = DataGridViewColumnSortMode.NotSortable;
-                    if (dgvc.Index >= y && dgvc.Index < y + 4 && dgvr.Index >= 0)
+                    if (dgvc.Index >= columnaColor && dgvc.Index < columnaColor + 4 && dgvr.Index >= 0)
                     {
                         // Back and fore colour are both set to the stored colour, so the number is
                         // not visible and only the colour shows.
@@ -287,8 +286,8 @@ namespace WelleNor
                     dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Tag;
                     e.Cancel = true;
                 }
-                int y;
-                if (int.TryParse(e.FormattedValue.ToString(), out y) == false)
+                int valor;
+                if (int.TryParse(e.FormattedValue.ToString(), out valor) == false)
                 {
                     MessageBox.Show("Valor de Filtro inválido: de 0 a 4");
                     dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Tag;
@@ -312,8 +311,8 @@ namespace WelleNor
                     dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Tag;
                     e.Cancel = true;
                 }
-                int y;
-                if (int.TryParse(e.FormattedValue.ToString(), out y) == false)
+                int valor;
+                if (int.TryParse(e.FormattedValue.ToString(), out valor) == false)
                 {
                     MessageBox.Show("Valor de Trazo inválido: de 1 a 10");
                     dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Tag;
@@ -337,8 +336,8 @@ namespace WelleNor
                     dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Tag;
                     e.Cancel = true;
                 }
-                int y;
-                if (int.TryParse(e.FormattedValue.ToString(), out y) == false)
+                int valor;
+                if (int.TryParse(e.FormattedValue.ToString(), out valor) == false)
                 {
                     MessageBox.Show("Valor de Presicion inválido: de 0 a 3");
                     dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Tag;
@@ -362,8 +361,8 @@ namespace WelleNor
                     dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Tag;
                     e.Cancel = true;
                 }
-                int y;
-                if (int.TryParse(e.FormattedValue.ToString(), out y) == false)
+                int valor;
+                if (int.TryParse(e.FormattedValue.ToString(), out valor) == false)
                 {
                     MessageBox.Show("Valor de Máximo inválido: debe ser un número entero");
                     dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Tag;
@@ -390,8 +389,8 @@ namespace WelleNor
                     dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Tag;
                     e.Cancel = true;
                 }
-                int y;
-                if (int.TryParse(e.FormattedValue.ToString(), out y) == false)
+                int valor;
+                if (int.TryParse(e.FormattedValue.ToString(), out valor) == false)
                 {
                     MessageBox.Show("Valor de Mínimo inválido: debe ser un número entero");
                     dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = dGVCanalesConfig.Rows[e.RowIndex].Cells[e.ColumnIndex].Tag;
