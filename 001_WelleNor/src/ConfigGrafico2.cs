@@ -100,27 +100,27 @@ namespace WelleNor
             // with lista in either mode.
             if (this.DatosCanales.GMostrarAlias == false)
             {
-                foreach (string listcanales in lista)
+                foreach (string canal in lista)
                 {
 
-                    comboBoxUPIZQ1.Items.Add(listcanales);
-                    comboBoxUPDER1.Items.Add(listcanales);
-                    comboBoxMIIZQ1.Items.Add(listcanales);
-                    comboBoxMIDER1.Items.Add(listcanales);
-                    comboBoxDOIZQ1.Items.Add(listcanales);
-                    comboBoxDODER1.Items.Add(listcanales);
-                    comboBoxUPIZQ2.Items.Add(listcanales);
-                    comboBoxUPDER2.Items.Add(listcanales);
-                    comboBoxMIIZQ2.Items.Add(listcanales);
-                    comboBoxMIDER2.Items.Add(listcanales);
-                    comboBoxDOIZQ2.Items.Add(listcanales);
-                    comboBoxDODER2.Items.Add(listcanales);
-                    comboBoxUPIZQ3.Items.Add(listcanales);
-                    comboBoxUPDER3.Items.Add(listcanales);
-                    comboBoxMIIZQ3.Items.Add(listcanales);
-                    comboBoxMIDER3.Items.Add(listcanales);
-                    comboBoxDOIZQ3.Items.Add(listcanales);
-                    comboBoxDODER3.Items.Add(listcanales);
+                    comboBoxUPIZQ1.Items.Add(canal);
+                    comboBoxUPDER1.Items.Add(canal);
+                    comboBoxMIIZQ1.Items.Add(canal);
+                    comboBoxMIDER1.Items.Add(canal);
+                    comboBoxDOIZQ1.Items.Add(canal);
+                    comboBoxDODER1.Items.Add(canal);
+                    comboBoxUPIZQ2.Items.Add(canal);
+                    comboBoxUPDER2.Items.Add(canal);
+                    comboBoxMIIZQ2.Items.Add(canal);
+                    comboBoxMIDER2.Items.Add(canal);
+                    comboBoxDOIZQ2.Items.Add(canal);
+                    comboBoxDODER2.Items.Add(canal);
+                    comboBoxUPIZQ3.Items.Add(canal);
+                    comboBoxUPDER3.Items.Add(canal);
+                    comboBoxMIIZQ3.Items.Add(canal);
+                    comboBoxMIDER3.Items.Add(canal);
+                    comboBoxDOIZQ3.Items.Add(canal);
+                    comboBoxDODER3.Items.Add(canal);
                 }
             }
             else
@@ -128,27 +128,27 @@ namespace WelleNor
                 // The alias list must have the same length and order as lista: the handler reads
                 // the name from lista at the combo's index, so only channel names are stored,
                 // never alias text.
-                foreach (string listcanales in this.DatosCanales.GListaCanalesImprimiblesSplitSiAlias())
+                foreach (string canal in this.DatosCanales.GListaCanalesImprimiblesSplitSiAlias())
                 {
 
-                    comboBoxUPIZQ1.Items.Add(listcanales);
-                    comboBoxUPDER1.Items.Add(listcanales);
-                    comboBoxMIIZQ1.Items.Add(listcanales);
-                    comboBoxMIDER1.Items.Add(listcanales);
-                    comboBoxDOIZQ1.Items.Add(listcanales);
-                    comboBoxDODER1.Items.Add(listcanales);
-                    comboBoxUPIZQ2.Items.Add(listcanales);
-                    comboBoxUPDER2.Items.Add(listcanales);
-                    comboBoxMIIZQ2.Items.Add(listcanales);
-                    comboBoxMIDER2.Items.Add(listcanales);
-                    comboBoxDOIZQ2.Items.Add(listcanales);
-                    comboBoxDODER2.Items.Add(listcanales);
-                    comboBoxUPIZQ3.Items.Add(listcanales);
-                    comboBoxUPDER3.Items.Add(listcanales);
-                    comboBoxMIIZQ3.Items.Add(listcanales);
-                    comboBoxMIDER3.Items.Add(listcanales);
-                    comboBoxDOIZQ3.Items.Add(listcanales);
-                    comboBoxDODER3.Items.Add(listcanales);
+                    comboBoxUPIZQ1.Items.Add(canal);
+                    comboBoxUPDER1.Items.Add(canal);
+                    comboBoxMIIZQ1.Items.Add(canal);
+                    comboBoxMIDER1.Items.Add(canal);
+                    comboBoxDOIZQ1.Items.Add(canal);
+                    comboBoxDODER1.Items.Add(canal);
+                    comboBoxUPIZQ2.Items.Add(canal);
+                    comboBoxUPDER2.Items.Add(canal);
+                    comboBoxMIIZQ2.Items.Add(canal);
+                    comboBoxMIDER2.Items.Add(canal);
+                    comboBoxDOIZQ2.Items.Add(canal);
+                    comboBoxDODER2.Items.Add(canal);
+                    comboBoxUPIZQ3.Items.Add(canal);
+                    comboBoxUPDER3.Items.Add(canal);
+                    comboBoxMIIZQ3.Items.Add(canal);
+                    comboBoxMIDER3.Items.Add(canal);
+                    comboBoxDOIZQ3.Items.Add(canal);
+                    comboBoxDODER3.Items.Add(canal);
                 }
 
             }
