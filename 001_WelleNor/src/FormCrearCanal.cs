@@ -107,10 +107,10 @@ namespace WelleNor
             sMTConstant constInfo;
             constInfo=new sMTConstant();
 
-            int c, ic, iff, ic2;
-            c = 0;
+            int cantops, ic, cantfuncs, ic2;
+            cantops = 0;
             ic = 0;
-            iff = 0;
+            cantfuncs = 0;
             ic2 = 0;
 
             MTParserLocalizerClass myLocalizer = new MTParserLocalizerClass();
@@ -129,8 +129,8 @@ namespace WelleNor
 
 
             #region operadores
-            c = m_parser.getNbDefinedOps();
-            for (ic = 0; ic <= (c - 1); ic++)
+            cantops = m_parser.getNbDefinedOps();
+            for (ic = 0; ic <= (cantops - 1); ic++)
             {
                 optInfo = m_parser.getOp(ic);
                 try
@@ -150,8 +150,8 @@ namespace WelleNor
             }
             #endregion
             #region funciones
-            iff = m_parser.getNbDefinedFuncs();
-            for (ic2 = 0; ic2 <= (iff - 1); ic2++)
+            cantfuncs = m_parser.getNbDefinedFuncs();
+            for (ic2 = 0; ic2 <= (cantfuncs - 1); ic2++)
             {
                 fncInfo = m_parser.getFunc(ic2);
                 try
@@ -167,8 +167,8 @@ namespace WelleNor
             }
             #endregion
             #region constantes
-            int icons = m_parser.getNbDefinedConsts();
-            for (int ic3 = 0; ic3 <= (icons - 1); ic3++)
+            int cantconsts = m_parser.getNbDefinedConsts();
+            for (int ic3 = 0; ic3 <= (cantconsts - 1); ic3++)
             {
                 constInfo = m_parser.getConst(ic3);
                 line = constInfo.name + "\t" + constInfo.value;
@@ -480,12 +480,9 @@ namespace WelleNor
             SaveFileDialog SaveCanalMat;
             SaveCanalMat = new SaveFileDialog();
 
-            string _filtro2;
-
             #region canmat
             SaveCanalMat.InitialDirectory = ClaseINI.PATH_MAT();
-            _filtro2 = "Archivo de Canal Matemático|*.mtc";
-            SaveCanalMat.Filter = _filtro2;
+            SaveCanalMat.Filter = "Archivo de Canal Matemático|*.mtc";
             SaveCanalMat.Title = "Ingrese el nombre del archivo de acnal matemático";
             #endregion
             if (SaveCanalMat.ShowDialog() == DialogResult.OK)
