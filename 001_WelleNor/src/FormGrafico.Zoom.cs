@@ -654,7 +654,7 @@ namespace WelleNor
         //Incrementa el cursor. Desde aqui usamos al cursor de display directamente.
         public void AvanceCursor(int incrementocursor)
         {
-            int CompXX = CompLarga;
+            int comp = CompLarga;
             IndiceCursorPosXPlay += incrementocursor;
             if (IndiceCursorPosXPlay >= IndiceCursorPosXPlayMax)
             {
@@ -668,11 +668,11 @@ namespace WelleNor
             // handled on this path.
             if (xDistancia)
             {
-                CursorPosX = ListaComps[CompXX].ListaDatos[GetOffsetListaCanal("adist")][IndiceCursorPosXPlay];
+                CursorPosX = ListaComps[comp].ListaDatos[GetOffsetListaCanal("adist")][IndiceCursorPosXPlay];
             }
             else
             {
-                CursorPosX = ListaComps[CompXX].ListaDatos[GetOffsetListaCanal("atiem")][IndiceCursorPosXPlay];
+                CursorPosX = ListaComps[comp].ListaDatos[GetOffsetListaCanal("atiem")][IndiceCursorPosXPlay];
             }
             scopeup.Cursors[0].Position.X = CursorPosX;
             scopemi.Cursors[0].Position.X = CursorPosX;
@@ -684,13 +684,13 @@ namespace WelleNor
         //Desde atienda y comtrade
         public bool AvanceCursor(double cursortiempo)
         {
-            int CompXX = CompLarga;
+            int comp = CompLarga;
             int Indice = 0;
-            double IndiceAnterior;
-            double IndiceSuperior;
+            double TiempoAnterior;
+            double TiempoSuperior;
             double Porcentaje = 0;
             int itiempo = GetOffsetListaCanal("atiem");
-            double timeMax = ListaComps[CompXX].ListaDatos[itiempo][ListaComps[CompXX].Items - 1];
+            double timeMax = ListaComps[comp].ListaDatos[itiempo][ListaComps[comp].Items - 1];
             if (cursortiempo > timeMax)
             {
                 cursortiempo = timeMax;
@@ -704,13 +704,13 @@ namespace WelleNor
             // This finds the time segment that brackets the requested time. Porcentaje is its
             // position within that segment, and that position is applied to the same segment of
             // the X channel.
-            for (Indice = 0; Indice < ListaComps[CompXX].Items; Indice++)
+            for (Indice = 0; Indice < ListaComps[comp].Items; Indice++)
             {
-                IndiceAnterior = ListaComps[CompXX].ListaDatos[itiempo][Indice];
-                IndiceSuperior = ListaComps[CompXX].ListaDatos[itiempo][Indice + 1];
-                if ((IndiceAnterior <= cursortiempo) && (IndiceSuperior >= cursortiempo))
+                TiempoAnterior = ListaComps[comp].ListaDatos[itiempo][Indice];
+                TiempoSuperior = ListaComps[comp].ListaDatos[itiempo][Indice + 1];
+                if ((TiempoAnterior <= cursortiempo) && (TiempoSuperior >= cursortiempo))
                 {
-                    Porcentaje = DoCalculoPROP(IndiceAnterior, IndiceSuperior, cursortiempo);
+                    Porcentaje = DoCalculoPROP(TiempoAnterior, TiempoSuperior, cursortiempo);
                     break;
                 }
             }
@@ -719,11 +719,11 @@ namespace WelleNor
             {
                 if (xDistancia)
                 {
-                    CursorPosX = DoInterpolacionLineal(ListaComps[CompXX].ListaDatos[GetOffsetListaCanal("adist")][Indice], ListaComps[CompXX].ListaDatos[GetOffsetListaCanal("adist")][Indice + 1], Porcentaje);
+                    CursorPosX = DoInterpolacionLineal(ListaComps[comp].ListaDatos[GetOffsetListaCanal("adist")][Indice], ListaComps[comp].ListaDatos[GetOffsetListaCanal("adist")][Indice + 1], Porcentaje);
                 }
                 else
                 {
-                    CursorPosX = DoInterpolacionLineal(ListaComps[CompXX].ListaDatos[GetOffsetListaCanal("atiem")][Indice], ListaComps[CompXX].ListaDatos[GetOffsetListaCanal("atiem")][Indice + 1], Porcentaje);
+                    CursorPosX = DoInterpolacionLineal(ListaComps[comp].ListaDatos[GetOffsetListaCanal("atiem")][Indice], ListaComps[comp].ListaDatos[GetOffsetListaCanal("atiem")][Indice + 1], Porcentaje);
                 }
             }
             catch
@@ -756,10 +756,10 @@ namespace WelleNor
         /// </summary>
         public void InicilizarAvanceCursor()
         {
-            int CompXX = CompLarga;
-            IndiceCursorPosXPlayMax = ListaComps[CompXX].Items - 1;
+            int comp = CompLarga;
+            IndiceCursorPosXPlayMax = ListaComps[comp].Items - 1;
             IndiceCursorPosXPlay = 0;
-            CursorPosX = ListaComps[CompXX].ListaDatos[GetOffsetListaCanal("adist")][IndiceCursorPosXPlay];
+            CursorPosX = ListaComps[comp].ListaDatos[GetOffsetListaCanal("adist")][IndiceCursorPosXPlay];
         }
 
         /// <summary>
@@ -770,8 +770,8 @@ namespace WelleNor
         {
             CursorTiempoPlay += DeltaTiempo;
             int Indice = 0;
-            double IndiceAnterior;
-            double IndiceSuperior;
+            double TiempoAnterior;
+            double TiempoSuperior;
             double Porcentaje = 0;
             int itiempo = GetOffsetListaCanal("atiem");
             if (CursorTiempoPlay > CursorTiempoPlayMax)
@@ -786,11 +786,11 @@ namespace WelleNor
             }
             for (Indice = 0; Indice < ListaComps[CompLarga].Items; Indice++)
             {
-                IndiceAnterior = ListaComps[CompLarga].ListaDatos[itiempo][Indice];
-                IndiceSuperior = ListaComps[CompLarga].ListaDatos[itiempo][Indice + 1];
-                if ((IndiceAnterior <= CursorTiempoPlay) && (IndiceSuperior >= CursorTiempoPlay))
+                TiempoAnterior = ListaComps[CompLarga].ListaDatos[itiempo][Indice];
+                TiempoSuperior = ListaComps[CompLarga].ListaDatos[itiempo][Indice + 1];
+                if ((TiempoAnterior <= CursorTiempoPlay) && (TiempoSuperior >= CursorTiempoPlay))
                 {
-                    Porcentaje = DoCalculoPROP(IndiceAnterior, IndiceSuperior, CursorTiempoPlay);
+                    Porcentaje = DoCalculoPROP(TiempoAnterior, TiempoSuperior, CursorTiempoPlay);
                     break;
                 }
             }
