@@ -24,7 +24,7 @@ namespace WelleNor
             // Updates the cursor readouts, the GPS map points, the right-hand panel and the X-axis
             // label for the cursor position outx. Per-channel values are recomputed only when
             // channel refresh is pending or the "agregar valores" menu item is checked.
-            double m, a;
+            double Xmin, Xmax;
             if (actualizarcanales || agregarValoresToolStripMenuItem.Checked)
             {
                 //primero en lo datos de cursor. (Lo que lleva mas tiempo...)
@@ -97,8 +97,8 @@ namespace WelleNor
                 CargarDatosCursorenLinea(outx);
             }
 
-            m = ((BasicScopeXAxis)scopedo.XAxis).CurrentMin;
-            a = ((BasicScopeXAxis)scopedo.XAxis).CurrentMax;//y despues en el cursor y las etiquetas
+            Xmin = ((BasicScopeXAxis)scopedo.XAxis).CurrentMin;
+            Xmax = ((BasicScopeXAxis)scopedo.XAxis).CurrentMax;//y despues en el cursor y las etiquetas
 
             // In distance mode, the visible X range and the cursor are already distances and are
             // passed through unchanged.
@@ -106,7 +106,7 @@ namespace WelleNor
             {
                 try
                 {
-                    NotifyCursorGrafico_Pos(new CursorPosEventArgs(m, a, CursorPosX));
+                    NotifyCursorGrafico_Pos(new CursorPosEventArgs(Xmin, Xmax, CursorPosX));
                     ((OptionalLabel)scopedo.XAxis.AxisLabel).Text = "DISTANCIA(m): " + CursorPosX.ToString("N0");
                 }
                 catch (SystemException e)
