@@ -24,7 +24,7 @@ namespace WelleNor
             // Updates the cursor readouts, the GPS map points, the right-hand panel and the X-axis
             // label for the cursor position outx. Per-channel values are recomputed only when
             // channel refresh is pending or the "agregar valores" menu item is checked.
-            double m, a;
+            double Xmin, Xmax;
             if (actualizarcanales || agregarValoresToolStripMenuItem.Checked)
             {
                 //primero en lo datos de cursor. (Lo que lleva mas tiempo...)
@@ -97,8 +97,8 @@ namespace WelleNor
                 CargarDatosCursorenLinea(outx);
             }
 
-            m = ((BasicScopeXAxis)scopedo.XAxis).CurrentMin;
-            a = ((BasicScopeXAxis)scopedo.XAxis).CurrentMax;//y despues en el cursor y las etiquetas
+            Xmin = ((BasicScopeXAxis)scopedo.XAxis).CurrentMin;
+            Xmax = ((BasicScopeXAxis)scopedo.XAxis).CurrentMax;//y despues en el cursor y las etiquetas
 
             // In distance mode, the visible X range and the cursor are already distances and are
             // passed through unchanged.
@@ -106,7 +106,7 @@ namespace WelleNor
             {
                 try
                 {
-                    NotifyCursorGrafico_Pos(new CursorPosEventArgs(m, a, CursorPosX));
+                    NotifyCursorGrafico_Pos(new CursorPosEventArgs(Xmin, Xmax, CursorPosX));
                     ((OptionalLabel)scopedo.XAxis.AxisLabel).Text = "DISTANCIA(m): " + CursorPosX.ToString("N0");
                 }
                 catch (SystemException e)
@@ -653,11 +653,11 @@ namespace WelleNor
                     // name.
                     s.autoVarDefinitionEnabled = 1;
                     s.compile(sclom.ecuacion);
-                    int num = s.getNbUsedVars();
-                    MTDouble[] nengine = new MTDouble[num];
-                    int[] nliste = new int[num];
-                    List<double>[] lisd = new List<double>[num];
-                    for (int i = 0; i < num; i++)
+                    int nvariables = s.getNbUsedVars();
+                    MTDouble[] nengine = new MTDouble[nvariables];
+                    int[] nliste = new int[nvariables];
+                    List<double>[] lisd = new List<double>[nvariables];
+                    for (int i = 0; i < nvariables; i++)
                     {
                         nengine[i] = new MTDoubleClass();
                         nengine[i].create(s.getUsedVar(i), 2.0);
@@ -680,7 +680,7 @@ namespace WelleNor
                         // Only the first variable is checked for the 9999 value.
                         for (int l = 0; l < n; l++)
                         {//ingreso a los calculos x  c/linea
-                            for (int m = 0; m < num; m++)
+                            for (int m = 0; m < nvariables; m++)
                                 nengine[m].setValue(lisd[m][l]);
                             final = s.evaluateCompiled();
                             //se obtiene el valor y se pone en la lista correspondiente.
