@@ -96,14 +96,11 @@ namespace WelleNor
         private void FormProgHisto_ForceLoad()
         {
             this.lista = this.DatosCanales.GListaCanalesImprimiblesSplit.ToArray();
-            bool gMostrarAlias = this.DatosCanales.GMostrarAlias;
-            if (!gMostrarAlias)
+            if (!this.DatosCanales.GMostrarAlias)
             {
-                string[] array = this.lista;
-                for (int i = 0; i < array.Length; i++)
+                for (int i = 0; i < this.lista.Length; i++)
                 {
-                    string value = array[i];
-                    this.comboBoxcanal.Items.Add(value);
+                    this.comboBoxcanal.Items.Add(this.lista[i]);
                 }
             }
             else
@@ -111,16 +108,13 @@ namespace WelleNor
                 IEnumerator enumerator = this.DatosCanales.GListaCanalesImprimiblesSplitSiAlias().GetEnumerator();
                 while (enumerator.MoveNext())
                 {
-                    object current = enumerator.Current;
-                    string value2 = (string)current;
-                    this.comboBoxcanal.Items.Add(value2);
+                    this.comboBoxcanal.Items.Add((string)enumerator.Current);
                 }
             }
             // Preselects the last channel. This raises SelectedIndexChanged, which also sets canal
             // when the channel is not fixed.
             this.comboBoxcanal.SelectedIndex = this.lista.Length - 1;
-            bool flag = !this.fijo;
-            if (flag)
+            if (!this.fijo)
             {
                 // The combo may show aliases, but lista holds the real names read by index. Both
                 // lists must therefore have the same order and length.
@@ -128,8 +122,7 @@ namespace WelleNor
             }
             // The 30 cursors are created only the first time. Later loads only reset their
             // positions.
-            bool flag2 = this.scoperef.Cursors.Count == 0;
-            if (flag2)
+            if (this.scoperef.Cursors.Count == 0)
             {
                 for (int i = 0; i < 30; i++)
                 {
@@ -157,14 +150,11 @@ namespace WelleNor
             int selectedIndex = this.comboBoxcanal.SelectedIndex;
             this.comboBoxcanal.Items.Clear();
             this.lista = this.DatosCanales.GListaCanalesImprimiblesSplit.ToArray();
-            bool gMostrarAlias = this.DatosCanales.GMostrarAlias;
-            if (!gMostrarAlias)
+            if (!this.DatosCanales.GMostrarAlias)
             {
-                string[] array = this.lista;
-                for (int i = 0; i < array.Length; i++)
+                for (int i = 0; i < this.lista.Length; i++)
                 {
-                    string value = array[i];
-                    this.comboBoxcanal.Items.Add(value);
+                    this.comboBoxcanal.Items.Add(this.lista[i]);
                 }
             }
             else
@@ -172,14 +162,11 @@ namespace WelleNor
                 IEnumerator enumerator = this.DatosCanales.GListaCanalesImprimiblesSplitSiAlias().GetEnumerator();
                 while (enumerator.MoveNext())
                 {
-                    object current = enumerator.Current;
-                    string value2 = (string)current;
-                    this.comboBoxcanal.Items.Add(value2);
+                    this.comboBoxcanal.Items.Add((string)enumerator.Current);
                 }
             }
             this.comboBoxcanal.SelectedIndex = selectedIndex;
-            bool flag = !this.fijo;
-            if (flag)
+            if (!this.fijo)
             {
                 this.canal = this.lista[this.comboBoxcanal.SelectedIndex];
             }
@@ -196,123 +183,116 @@ namespace WelleNor
         /// </summary>
         public void Cargar_Comp(int comp)
         {
-            int num = 0;
+            int cargados = 0;
             for (int i = 0; i < 4; i++)
             {
-                bool load = this.ListaComps[i].Load;
-                if (load)
+                if (this.ListaComps[i].Load)
                 {
-                    num++;
+                    cargados++;
                 }
             }
             // "---" means no channel. In that case nothing is cleared or redrawn.
-            bool flag = this.canal != "---";
-            if (flag)
+            if (this.canal != "---")
             {
                 // Clearing happens before the range check, so every redraw starts from an empty
                 // scope.
                 this.BorrarComp_Canal(comp);
-                double num2 = 0.0;
-                double num3 = 0.0;
-                double num4 = default(double);
-                double num5 = default(double);
-                double num6 = 0.0;
+                double desde = 0.0;
+                double hasta = 0.0;
+                double maximo;
+                double minimo;
+                double frecuencia = 0.0;
                 int offsetListaCanal = this.GetOffsetListaCanal(this.canal);
                 // The range comes from the channel's stored settings (CS.Min and CS.Max), not from
                 // the recorded data. Values outside it never fall in any step.
-                this.GetExtremosCanal(offsetListaCanal, out num5, out num4);
+                this.GetExtremosCanal(offsetListaCanal, out minimo, out maximo);
                 // An equal or inverted range shows the message and draws nothing. The chart stays
                 // empty, because BorrarComp_Canal has already cleared it.
-                bool flag2 = num4 == num5;
-                if (flag2)
+                if (maximo == minimo)
                 {
                     MessageBox.Show("El canal " + this.canal + " no contiene datos válidos para generar el histograma");
                 }
                 else
                 {
-                    bool flag3 = num4 < num5;
-                    if (flag3)
+                    if (maximo < minimo)
                     {
                         MessageBox.Show("El canal " + this.canal + " no contiene datos válidos para generar el histograma");
                     }
                     else
                     {
-                        bool flag4 = num5 > num4;
-                        if (flag4)
+                        if (minimo > maximo)
                         {
                             MessageBox.Show("El canal " + this.canal + " no contiene datos válidos para generar el histograma");
                         }
                         else
                         {
-                            num2 = num5;
-                            num3 = num5;
+                            desde = minimo;
+                            hasta = minimo;
                             // Each step is (max - min) / steps wide, and each loaded recording
                             // gets an equal share of it. Example: min 0, max 100 and 10 steps give
                             // a width of 10. With 2 recordings loaded each share is 5, so
                             // recording 0 fills 0–5 and recording 1 fills 5–10 of the first step.
-                            double num7 = (num4 - num5) / (double)this.numericUpDown2.Value;
-                            // When no recording is loaded num is 0. This value is then infinite,
-                            // but it is only read inside the loaded branches.
-                            double num8 = num7 / (double)num;
+                            double paso = (maximo - minimo) / (double)this.numericUpDown2.Value;
+                            // When no recording is loaded cargados is 0. This value is then
+                            // infinite, but it is only read inside the loaded branches.
+                            double porcion = paso / (double)cargados;
                             this.scoperef.ZoomOff();
                             // Major ticks are placed on every step edge, starting at min, so the
                             // grid lines match the bins.
                             this.scoperef.XAxis.MajorTicks.Mode = MajorTicksMode.Step;
-                            this.scoperef.XAxis.MajorTicks.Step = num7;
+                            this.scoperef.XAxis.MajorTicks.Step = paso;
                             this.scoperef.XAxis.MajorTicks.StartFrom.Mode = MajorTicksMode.Step;
-                            this.scoperef.XAxis.MajorTicks.StartFrom.StartFrom = num5;
+                            this.scoperef.XAxis.MajorTicks.StartFrom.StartFrom = minimo;
                             for (int j = 0; j < this.numericUpDown2.Value; j++)
                             {
-                                num2 = num3;
-                                num3 += num7;
+                                desde = hasta;
+                                hasta += paso;
                                 for (int k = 0; k < 4; k++)
                                 {
-                                    bool load2 = this.ListaComps[k].Load;
-                                    if (load2)
+                                    if (this.ListaComps[k].Load)
                                     {
                                         for (int l = 0; l < this.ListaComps[k].Items; l++)
                                         {
                                             // Each step includes its lower edge and excludes its
                                             // upper edge; the last step also includes max.
-                                            bool flag5 = this.ListaComps[k].ListaDatos[offsetListaCanal][l] >= num2 && (this.ListaComps[k].ListaDatos[offsetListaCanal][l] < num3 || (j == this.numericUpDown2.Value - 1 && this.ListaComps[k].ListaDatos[offsetListaCanal][l] <= num4));
-                                            if (flag5)
+                                            if (this.ListaComps[k].ListaDatos[offsetListaCanal][l] >= desde && (this.ListaComps[k].ListaDatos[offsetListaCanal][l] < hasta || (j == this.numericUpDown2.Value - 1 && this.ListaComps[k].ListaDatos[offsetListaCanal][l] <= maximo)))
                                             {
-                                                num6 += 1.0;
+                                                frecuencia += 1.0;
                                             }
                                         }
                                         // Converts the count to a percentage of this recording's
                                         // samples. Example: 25 hits out of 200 items gives 12.5.
-                                        num6 = num6 * 100.0 / (double)this.ListaComps[k].Items;
-                                        this.scoperef.Channels[0].Data.AddXYPoint(num2, num6);
-                                        // The x of this point is num2 + num8, the right edge of
+                                        frecuencia = frecuencia * 100.0 / (double)this.ListaComps[k].Items;
+                                        this.scoperef.Channels[0].Data.AddXYPoint(desde, frecuencia);
+                                        // The x of this point is desde + porcion, the right edge of
                                         // the first recording's share. Channel 0 is set invisible
                                         // in InitializeComponent, so its points are not drawn as a
                                         // line.
-                                        this.scoperef.Channels[0].Data.AddXYPoint((num3 - num2) / (double)num + num2, num6);
+                                        this.scoperef.Channels[0].Data.AddXYPoint((hasta - desde) / (double)cargados + desde, frecuencia);
                                         // The sub-bar is offset by the slot index k, not by the
                                         // position of k among the loaded recordings. Its colour
                                         // comes from CS, which GetExtremosCanal has just set to
                                         // the selected channel's settings.
-                                        this.AddZone(num2 + num8 * (double)k, num2 + num8 * (double)(k + 1), num6, num6, j, k);
+                                        this.AddZone(desde + porcion * (double)k, desde + porcion * (double)(k + 1), frecuencia, frecuencia, j, k);
                                         // Reset here so the next recording and the next step start
                                         // counting from zero. The second loop below relies on this
                                         // and draws with height 0.
-                                        num6 = 0.0;
+                                        frecuencia = 0.0;
                                     }
                                 }
                             }
-                            num2 = num5;
-                            num3 = num5;
-                            num7 = (num4 - num5) / (double)this.numericUpDown2.Value;
+                            desde = minimo;
+                            hasta = minimo;
+                            paso = (maximo - minimo) / (double)this.numericUpDown2.Value;
                             // A second pass over the same edges adds zero-height points and one
                             // cursor link per step. Step m uses cursors m and m+1.
                             for (int m = 0; m < this.numericUpDown2.Value; m++)
                             {
-                                num2 = num3;
-                                num3 += num7;
-                                this.scoperef.Channels[0].Data.AddXYPoint(num2, 0.0);
-                                this.scoperef.Channels[0].Data.AddXYPoint(num3, 0.0);
-                                this.AddCursorLink(num2, num3, num6, num6, m);
+                                desde = hasta;
+                                hasta += paso;
+                                this.scoperef.Channels[0].Data.AddXYPoint(desde, 0.0);
+                                this.scoperef.Channels[0].Data.AddXYPoint(hasta, 0.0);
+                                this.AddCursorLink(desde, hasta, frecuencia, frecuencia, m);
                             }
                             this.scoperef.Refresh();
                             this.scoperef.RefreshView();
@@ -339,23 +319,19 @@ namespace WelleNor
             this.scoperef.Zones[this.scoperef.Zones.Count - 1].Points[2].Y = y2;
             this.scoperef.Zones[this.scoperef.Zones.Count - 1].Points[3].X = x2;
             this.scoperef.Zones[this.scoperef.Zones.Count - 1].Points[3].Y = 0.0;
-            bool flag = comp == 0;
-            if (flag)
+            if (comp == 0)
             {
                 this.scoperef.Zones[this.scoperef.Zones.Count - 1].Brush.Color = Color.FromArgb(this.CS.ColorPM);
             }
-            bool flag2 = comp == 1;
-            if (flag2)
+            if (comp == 1)
             {
                 this.scoperef.Zones[this.scoperef.Zones.Count - 1].Brush.Color = Color.FromArgb(this.CS.ColorC1);
             }
-            bool flag3 = comp == 2;
-            if (flag3)
+            if (comp == 2)
             {
                 this.scoperef.Zones[this.scoperef.Zones.Count - 1].Brush.Color = Color.FromArgb(this.CS.ColorC2);
             }
-            bool flag4 = comp == 3;
-            if (flag4)
+            if (comp == 3)
             {
                 this.scoperef.Zones[this.scoperef.Zones.Count - 1].Brush.Color = Color.FromArgb(this.CS.ColorC3);
             }
@@ -397,7 +373,7 @@ namespace WelleNor
             this.scoperef.CursorLinks[step].Selection.Visible = true;
             // Each step's measurement line is placed 5 units lower than the one before, so the
             // labels of neighbouring steps do not sit on the same height.
-            this.scoperef.CursorLinks[step].MeasurementLine.Y = (double)(-(double)step * 5);
+            this.scoperef.CursorLinks[step].MeasurementLine.Y = -(double)step * 5;
         }
 
         /// <summary>
@@ -409,8 +385,7 @@ namespace WelleNor
             int result = 0;
             for (int i = 0; i < this.DatosCanales.GListaCanalesTotalSplitCount; i++)
             {
-                bool flag = this.DatosCanales.GListaCanalesTotalSplit[i] == canal;
-                if (flag)
+                if (this.DatosCanales.GListaCanalesTotalSplit[i] == canal)
                 {
                     result = i;
                     break;
@@ -425,8 +400,7 @@ namespace WelleNor
         /// </summary>
         private void GetExtremosCanal(int canal, out double min, out double max)
         {
-            bool flag = !this.fijo;
-            if (flag)
+            if (!this.fijo)
             {
                 this.CS = ClaseINI.Canal(this.lista[this.comboBoxcanal.SelectedIndex]);
             }
@@ -461,8 +435,7 @@ namespace WelleNor
 
         private void comboBoxcanal_SelectedIndexChanged(object sender, EventArgs e)
         {
-            bool flag = !this.fijo;
-            if (flag)
+            if (!this.fijo)
             {
                 this.canal = this.lista[this.comboBoxcanal.SelectedIndex];
             }
@@ -474,8 +447,7 @@ namespace WelleNor
             // loaded recording's call.
             for (int i = 0; i < 4; i++)
             {
-                bool load = this.ListaComps[i].Load;
-                if (load)
+                if (this.ListaComps[i].Load)
                 {
                     this.Cargar_Comp(i);
                 }
@@ -488,16 +460,14 @@ namespace WelleNor
             saveFileDialog.InitialDirectory = ClaseINI.PATH_REP();
             saveFileDialog.Filter = "Archivo Gráfico Histrograma|*.his";
             saveFileDialog.Title = "Ingrese el nombre del archivo de gráfico Histograma";
-            bool flag = saveFileDialog.ShowDialog() == DialogResult.OK;
-            if (flag)
+            if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
                 StreamWriter streamWriter = new StreamWriter(saveFileDialog.FileName);
                 streamWriter.Flush();
-                string text = null;
                 // The file is one line: "$GPHIS", channel and step count, separated by "*". The
                 // loader reads only fields 1 and 2.
-                text = "$GPHIS*" + this.canal + "*" + this.numericUpDown2.Value.ToString() + "*elnom";
-                streamWriter.WriteLine(text);
+                string linea = "$GPHIS*" + this.canal + "*" + this.numericUpDown2.Value.ToString() + "*elnom";
+                streamWriter.WriteLine(linea);
                 streamWriter.Flush();
                 streamWriter.Close();
             }
@@ -509,34 +479,30 @@ namespace WelleNor
             openFileDialog.InitialDirectory = ClaseINI.PATH_REP();
             openFileDialog.Filter = "Archivo Gráfico Histrograma|*.his";
             openFileDialog.Title = "Seleccione el archivo de gráfico Histograma";
-            bool flag = openFileDialog.ShowDialog() == DialogResult.OK;
-            if (flag)
+            if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
                 StreamReader streamReader = new StreamReader(openFileDialog.FileName);
                 while (!streamReader.EndOfStream)
                 {
-                    string text = streamReader.ReadLine();
+                    string linea = streamReader.ReadLine();
                     // Only lines tagged $GPHIS are used. When there are several, the last one
                     // wins.
-                    bool flag2 = text.Split("*".ToCharArray())[0] == "$GPHIS";
-                    if (flag2)
+                    if (linea.Split("*".ToCharArray())[0] == "$GPHIS")
                     {
-                        string[] array = text.Split("*".ToCharArray());
-                        this.canal = array[1];
+                        string[] campos = linea.Split("*".ToCharArray());
+                        this.canal = campos[1];
                         // Setting Value raises ValueChanged, which redraws when the number
                         // differs. A number outside 5–15 makes NumericUpDown throw.
-                        this.numericUpDown2.Value = Convert.ToDecimal(array[2]);
+                        this.numericUpDown2.Value = Convert.ToDecimal(campos[2]);
                     }
                 }
                 streamReader.Close();
                 int i = 0;
-                i = 0;
                 // If the stored channel is not in lista the combo is left as it is, but canal
                 // keeps the name read from the file.
                 while (i < this.lista.Length)
                 {
-                    bool flag3 = this.lista[i] == this.canal;
-                    if (flag3)
+                    if (this.lista[i] == this.canal)
                     {
                         this.comboBoxcanal.SelectedIndex = i;
                     }
@@ -555,8 +521,7 @@ namespace WelleNor
         {
             // Tag holds the panel state ("NO" expanded, "SI" collapsed). The image is flipped in
             // place on every toggle so the arrow follows the state.
-            bool flag = this.bcolapsa.Tag.ToString() == "NO";
-            if (flag)
+            if (this.bcolapsa.Tag.ToString() == "NO")
             {
                 this.bcolapsa.Tag = "SI";
                 this.splitContainer1.Panel2Collapsed = true;
@@ -576,18 +541,15 @@ namespace WelleNor
             saveFileDialog.InitialDirectory = ClaseINI.PATH_REP();
             saveFileDialog.Filter = "Archivo Imagen|*.bmp";
             saveFileDialog.Title = "Ingrese el nombre del archivo imagen";
-            bool flag = saveFileDialog.ShowDialog() == DialogResult.OK;
-            if (flag)
+            if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                Bitmap asBitmap = this.scoperef.GetAsBitmap();
-                asBitmap.Save(saveFileDialog.FileName);
+                this.scoperef.GetAsBitmap().Save(saveFileDialog.FileName);
             }
         }
 
         public void Imprimite()
         {
-            bool flag = this.SetupThePrinting();
-            if (flag)
+            if (this.SetupThePrinting())
             {
                 PrintPreviewDialog printPreviewDialog = new PrintPreviewDialog();
                 printPreviewDialog.Document = this.MyPrintDocument;
@@ -605,9 +567,8 @@ namespace WelleNor
             printDialog.PrintToFile = false;
             printDialog.ShowHelp = false;
             printDialog.ShowNetwork = false;
-            bool flag = printDialog.ShowDialog() != DialogResult.OK;
             bool result;
-            if (flag)
+            if (printDialog.ShowDialog() != DialogResult.OK)
             {
                 result = false;
             }
@@ -624,8 +585,7 @@ namespace WelleNor
                 // The chart is captured when the print dialog is confirmed. Later changes to the
                 // scope do not reach this print job.
                 Bitmap asBitmap = this.scoperef.GetAsBitmap();
-                bool flag2 = MessageBox.Show("Quiere que el reporte esté centrado en la página?", "Reporte - Centrado", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
-                if (flag2)
+                if (MessageBox.Show("Quiere que el reporte esté centrado en la página?", "Reporte - Centrado", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     this.MyGraficoPrinter = new GraficoPrinter(asBitmap, this.MyPrintDocument, true, true, this.MyPrintDocument.DocumentName, new Font("Tahoma", 8f, FontStyle.Bold, GraphicsUnit.Point), Color.Black, true);
                 }
@@ -642,8 +602,7 @@ namespace WelleNor
         {
             // A true result from DrawDataGridView asks for another page. Otherwise printing stops
             // after this page.
-            bool flag = this.MyGraficoPrinter.DrawDataGridView(e.Graphics);
-            if (flag)
+            if (this.MyGraficoPrinter.DrawDataGridView(e.Graphics))
             {
                 e.HasMorePages = true;
             }
@@ -655,14 +614,13 @@ namespace WelleNor
         /// </summary>
         private string GenerarEncabezado()
         {
-            string text = "";
-            text += "Reporte Histograma \n";
-            bool load = this.ListaComps[0].Load;
-            if (load)
+            string encabezado = "";
+            encabezado += "Reporte Histograma \n";
+            if (this.ListaComps[0].Load)
             {
-                text = string.Concat(new object[]
+                encabezado = string.Concat(new object[]
                 {
-                    text,
+                    encabezado,
                     "PM: ",
                     this.ListaFireFile[this.ListaComps[0].NFF].MFileName,
                     "  ",
@@ -670,12 +628,11 @@ namespace WelleNor
                     "\n"
                 });
             }
-            bool load2 = this.ListaComps[1].Load;
-            if (load2)
+            if (this.ListaComps[1].Load)
             {
-                text = string.Concat(new object[]
+                encabezado = string.Concat(new object[]
                 {
-                    text,
+                    encabezado,
                     "C1: ",
                     this.ListaFireFile[this.ListaComps[1].NFF].MFileName,
                     "  ",
@@ -683,12 +640,11 @@ namespace WelleNor
                     "\n"
                 });
             }
-            bool load3 = this.ListaComps[2].Load;
-            if (load3)
+            if (this.ListaComps[2].Load)
             {
-                text = string.Concat(new object[]
+                encabezado = string.Concat(new object[]
                 {
-                    text,
+                    encabezado,
                     "C2: ",
                     this.ListaFireFile[this.ListaComps[2].NFF].MFileName,
                     "  ",
@@ -696,12 +652,11 @@ namespace WelleNor
                     "\n"
                 });
             }
-            bool load4 = this.ListaComps[3].Load;
-            if (load4)
+            if (this.ListaComps[3].Load)
             {
-                text = string.Concat(new object[]
+                encabezado = string.Concat(new object[]
                 {
-                    text,
+                    encabezado,
                     "C3: ",
                     this.ListaFireFile[this.ListaComps[3].NFF].MFileName,
                     "  ",
@@ -709,13 +664,12 @@ namespace WelleNor
                     "\n"
                 });
             }
-            return text + "Canal: " + this.canal + "\n";
+            return encabezado + "Canal: " + this.canal + "\n";
         }
 
         protected override void Dispose(bool disposing)
         {
-            bool flag = disposing && this.components != null;
-            if (flag)
+            if (disposing && this.components != null)
             {
                 this.components.Dispose();
             }
