@@ -130,39 +130,39 @@ namespace WelleNor
 					// 40 and a range of 15 to 32, samples 1 to 3 are drawn. If no sample reaches
 					// ZoomXmax, the lap runs to its end. For any X axis other than these two, the
 					// whole lap is drawn. The scan assumes the values rise along the lap.
-					int num = 0;
-					int num2 = this.ListaComps[i].Items;
-					if ((int)this.FormGrafico.GetEJEX() == 0)
+					int offsetinicio = 0;
+					int offsetfin = this.ListaComps[i].Items;
+					if (this.FormGrafico.GetEJEX() == FormGrafico.EJEXenum.xDis)
 					{
-						for (int j = 0; j < num2 - 1; j++)
+						for (int j = 0; j < offsetfin - 1; j++)
 						{
 							if (this.ListaComps[i].ListaDatos[this.GetOffsetListaCanal("adist")][j] <= ZoomXmin)
 							{
-								num = j;
+								offsetinicio = j;
 							}
 							if (this.ListaComps[i].ListaDatos[this.GetOffsetListaCanal("adist")][j] >= ZoomXmax)
 							{
-								num2 = j;
+								offsetfin = j;
 								break;
 							}
 						}
 					}
 					if (this.FormGrafico.GetEJEX() == FormGrafico.EJEXenum.xPos)
 					{
-						for (int j = 0; j < num2 - 1; j++)
+						for (int j = 0; j < offsetfin - 1; j++)
 						{
 							if (this.ListaComps[i].ListaDatos[this.GetOffsetListaCanal("apos")][j] <= ZoomXmin)
 							{
-								num = j;
+								offsetinicio = j;
 							}
 							if (this.ListaComps[i].ListaDatos[this.GetOffsetListaCanal("apos")][j] >= ZoomXmax)
 							{
-								num2 = j;
+								offsetfin = j;
 								break;
 							}
 						}
 					}
-					for (int k = num; k < num2; k++)
+					for (int k = offsetinicio; k < offsetfin; k++)
 					{
 						this.scopefri.Channels[i].Data.AddXYPoint(this.ListaComps[i].ListaDatos[this.GetOffsetListaCanal("glat")][k], this.ListaComps[i].ListaDatos[this.GetOffsetListaCanal("glon")][k]);
 					}
@@ -176,18 +176,18 @@ namespace WelleNor
 		/// </summary>
 		public void CambiarCursor_Pos(double CursorPos)
 		{
-			int num = 4;
+			int cursorID = 4;
 			double x = 0.0;
 			double y = 0.0;
-			int offsetListaCanal = this.GetOffsetListaCanal("glat");
-			int offsetListaCanal2 = this.GetOffsetListaCanal("glon");
+			int offsetx = this.GetOffsetListaCanal("glat");
+			int offsety = this.GetOffsetListaCanal("glon");
 			for (int i = 0; i < 4; i++)
 			{
 				if (this.ListaComps[i].Load)
 				{
-					y = this.DatosCursor.ListaDatos[offsetListaCanal2 * 4 + i];
-					x = this.DatosCursor.ListaDatos[offsetListaCanal * 4 + i];
-					this.scopefri.Channels[num + i].Data.Clear();
+					y = this.DatosCursor.ListaDatos[offsety * 4 + i];
+					x = this.DatosCursor.ListaDatos[offsetx * 4 + i];
+					this.scopefri.Channels[cursorID + i].Data.Clear();
 					// A zero in either coordinate falls back to the sample in the middle of the
 					// lap (Items / 2).
 					if (x == 0.0 || y == 0.0)
@@ -195,7 +195,7 @@ namespace WelleNor
 						x = this.ListaComps[i].ListaDatos[this.GetOffsetListaCanal("glat")][this.ListaComps[i].Items / 2];
 						y = this.ListaComps[i].ListaDatos[this.GetOffsetListaCanal("glon")][this.ListaComps[i].Items / 2];
 					}
-					this.scopefri.Channels[num + i].Data.AddXYPoint(x, y);
+					this.scopefri.Channels[cursorID + i].Data.AddXYPoint(x, y);
 				}
 			}
 		}
@@ -206,13 +206,13 @@ namespace WelleNor
 		/// </summary>
 		public void Cargar_Comp(int comp)
 		{
-			int num = 0;
+			int offsetinicio = 0;
 			int items = this.ListaComps[comp].Items;
 			if (this.ListaComps[comp].Load)
 			{
 				this.BorrarComp(comp);
 			}
-			for (int i = num; i < items; i++)
+			for (int i = offsetinicio; i < items; i++)
 			{
 				this.scopefri.Channels[comp].Data.AddXYPoint(this.ListaComps[comp].ListaDatos[this.GetOffsetListaCanal("glat")][i], this.ListaComps[comp].ListaDatos[this.GetOffsetListaCanal("glon")][i]);
 			}
@@ -225,31 +225,31 @@ namespace WelleNor
 		/// </summary>
 		public void CambiarCursor_Pos(double ZoomXmin, double ZoomXmax)
 		{
-			int num = 4;
+			int cursorID = 4;
 			double x = 0.0;
 			double y = 0.0;
-			int num2 = 0;
-			int num3 = 0;
+			int filaglon = 0;
+			int filaglat = 0;
 			for (int i = 0; i < 4; i++)
 			{
 				if (this.ListaComps[i].Load)
 				{
 					this.BorrarComp(i);
-					int num4 = 0;
-					int num5 = this.ListaComps[i].Items;
-					for (int j = 0; j < num5 - 1; j++)
+					int offsetinicio = 0;
+					int offsetfin = this.ListaComps[i].Items;
+					for (int j = 0; j < offsetfin - 1; j++)
 					{
 						if (this.ListaComps[i].ListaDatos[this.GetOffsetListaCanal("adist")][j] <= ZoomXmin)
 						{
-							num4 = j;
+							offsetinicio = j;
 						}
 						if (this.ListaComps[i].ListaDatos[this.GetOffsetListaCanal("adist")][j] >= ZoomXmax)
 						{
-							num5 = j;
+							offsetfin = j;
 							break;
 						}
 					}
-					for (int j = num4; j < num5; j++)
+					for (int j = offsetinicio; j < offsetfin; j++)
 					{
 						this.scopefri.Channels[i].Data.AddXYPoint(this.ListaComps[i].ListaDatos[this.GetOffsetListaCanal("glat")][j], this.ListaComps[i].ListaDatos[this.GetOffsetListaCanal("glon")][j]);
 					}
@@ -257,16 +257,15 @@ namespace WelleNor
 			}
 			int k = 0;
 			// The last row whose Canal matches wins; a channel with no row leaves index 0.
-			foreach (object obj in this.DatosCursor.DatosTabla.Rows)
+			foreach (DataRow dataRow in this.DatosCursor.DatosTabla.Rows)
 			{
-				DataRow dataRow = (DataRow)obj;
 				if (dataRow["Canal"].ToString() == "glon")
 				{
-					num2 = k;
+					filaglon = k;
 				}
 				if (dataRow["Canal"].ToString() == "glat")
 				{
-					num3 = k;
+					filaglat = k;
 				}
 				k++;
 			}
@@ -276,15 +275,15 @@ namespace WelleNor
 				{
 					// Lap l's value sits in column l + 1. Here y takes glat and x takes glon, and
 					// AddXYPoint(y, x) puts glat on the horizontal axis, as the traces do.
-					y = Convert.ToDouble(this.DatosCursor.DatosTabla.Rows[num3][l + 1]);
-					x = Convert.ToDouble(this.DatosCursor.DatosTabla.Rows[num2][l + 1]);
-					this.scopefri.Channels[num + l].Data.Clear();
+					y = Convert.ToDouble(this.DatosCursor.DatosTabla.Rows[filaglat][l + 1]);
+					x = Convert.ToDouble(this.DatosCursor.DatosTabla.Rows[filaglon][l + 1]);
+					this.scopefri.Channels[cursorID + l].Data.Clear();
 					if (x == 0.0 || y == 0.0)
 					{
 						y = this.ListaComps[l].ListaDatos[this.GetOffsetListaCanal("glat")][this.ListaComps[l].Items / 2];
 						x = this.ListaComps[l].ListaDatos[this.GetOffsetListaCanal("glon")][this.ListaComps[l].Items / 2];
 					}
-					this.scopefri.Channels[num + l].Data.AddXYPoint(y, x);
+					this.scopefri.Channels[cursorID + l].Data.AddXYPoint(y, x);
 				}
 			}
 			this.scopefri.ZoomOff();
@@ -497,13 +496,13 @@ namespace WelleNor
 		/// </summary>
 		private string GenerarEncabezado()
 		{
-			string text = "";
-			text += "Reporte Fricción\n";
+			string encabezado = "";
+			encabezado += "Reporte Fricción\n";
 			if (this.ListaComps[0].Load)
 			{
-				text = string.Concat(new object[]
+				encabezado = string.Concat(new object[]
 				{
-					text,
+					encabezado,
 					"PM: ",
 					this.ListaFireFile[this.ListaComps[0].NFF].MFileName,
 					"  ",
@@ -513,9 +512,9 @@ namespace WelleNor
 			}
 			if (this.ListaComps[1].Load)
 			{
-				text = string.Concat(new object[]
+				encabezado = string.Concat(new object[]
 				{
-					text,
+					encabezado,
 					"C1: ",
 					this.ListaFireFile[this.ListaComps[1].NFF].MFileName,
 					"  ",
@@ -525,9 +524,9 @@ namespace WelleNor
 			}
 			if (this.ListaComps[2].Load)
 			{
-				text = string.Concat(new object[]
+				encabezado = string.Concat(new object[]
 				{
-					text,
+					encabezado,
 					"C2: ",
 					this.ListaFireFile[this.ListaComps[2].NFF].MFileName,
 					"  ",
@@ -537,9 +536,9 @@ namespace WelleNor
 			}
 			if (this.ListaComps[3].Load)
 			{
-				text = string.Concat(new object[]
+				encabezado = string.Concat(new object[]
 				{
-					text,
+					encabezado,
 					"C3: ",
 					this.ListaFireFile[this.ListaComps[3].NFF].MFileName,
 					"  ",
@@ -547,7 +546,7 @@ namespace WelleNor
 					"\n"
 				});
 			}
-			return text;
+			return encabezado;
 		}
 
 		protected override void Dispose(bool disposing)
