@@ -62,30 +62,30 @@ public class FormCircuito : UserControl
 		for (int i = 1; i < 5; i++)
 		{
 			scopecir.Channels.Add();
-			((DisplayChannel)scopecir.Channels[i]).Width = 1;
-			((OptionalDisplayCollectionItem)scopecir.Channels[i]).Visible = true;
-			((DisplayChannel)scopecir.Channels[i]).Points.Visible = false;
+			scopecir.Channels[i].Width = 1;
+			scopecir.Channels[i].Visible = true;
+			scopecir.Channels[i].Points.Visible = false;
 		}
-		((DisplayChannel)scopecir.Channels[1]).Color = Color.FromArgb(CS.ColorPM);
-		((DisplayChannel)scopecir.Channels[2]).Color = Color.FromArgb(CS.ColorC1);
-		((DisplayChannel)scopecir.Channels[3]).Color = Color.FromArgb(CS.ColorC2);
-		((DisplayChannel)scopecir.Channels[4]).Color = Color.FromArgb(CS.ColorC3);
+		scopecir.Channels[1].Color = Color.FromArgb(CS.ColorPM);
+		scopecir.Channels[2].Color = Color.FromArgb(CS.ColorC1);
+		scopecir.Channels[3].Color = Color.FromArgb(CS.ColorC2);
+		scopecir.Channels[4].Color = Color.FromArgb(CS.ColorC3);
 		for (int j = 5; j < 9; j++)
 		{
 			scopecir.Channels.Add();
-			((DisplayChannel)scopecir.Channels[j]).Width = 10;
-			((OptionalDisplayCollectionItem)scopecir.Channels[j]).Visible = true;
-			((DisplayChannel)scopecir.Channels[j]).ChannelMode = (ScopeChannelMode)3;
-			((DisplayChannel)scopecir.Channels[j]).Points.Shape = (ScopePointsShape)4;
-			((DisplayChannel)scopecir.Channels[j]).Points.Size = 10u;
-			((DisplayChannel)scopecir.Channels[j]).Points.Pen.Width = 5;
-			((DisplayChannel)scopecir.Channels[j]).Points.UseChannelColor = false;
-			((DisplayChannel)scopecir.Channels[j]).Points.Visible = true;
+			scopecir.Channels[j].Width = 10;
+			scopecir.Channels[j].Visible = true;
+			scopecir.Channels[j].ChannelMode = (ScopeChannelMode)3;
+			scopecir.Channels[j].Points.Shape = (ScopePointsShape)4;
+			scopecir.Channels[j].Points.Size = 10u;
+			scopecir.Channels[j].Points.Pen.Width = 5;
+			scopecir.Channels[j].Points.UseChannelColor = false;
+			scopecir.Channels[j].Points.Visible = true;
 		}
-		((DisplayChannel)scopecir.Channels[5]).Points.Pen.Color = Color.FromArgb(CS.ColorPM);
-		((DisplayChannel)scopecir.Channels[6]).Points.Pen.Color = Color.FromArgb(CS.ColorC1);
-		((DisplayChannel)scopecir.Channels[7]).Points.Pen.Color = Color.FromArgb(CS.ColorC2);
-		((DisplayChannel)scopecir.Channels[8]).Points.Pen.Color = Color.FromArgb(CS.ColorC3);
+		scopecir.Channels[5].Points.Pen.Color = Color.FromArgb(CS.ColorPM);
+		scopecir.Channels[6].Points.Pen.Color = Color.FromArgb(CS.ColorC1);
+		scopecir.Channels[7].Points.Pen.Color = Color.FromArgb(CS.ColorC2);
+		scopecir.Channels[8].Points.Pen.Color = Color.FromArgb(CS.ColorC3);
 		Cargar_Comp(0);
 		// Sector lines load only when the first file's type is not "FRE"; otherwise the scaling
 		// channel takes index 9.
@@ -103,9 +103,9 @@ public class FormCircuito : UserControl
 	private void AgregarCanalEscala(ref Mitov.PlotLab.Scope grafico)
 	{
 		grafico.Channels.Add();
-		((DisplayChannel)grafico.Channels[((global::System.Collections.CollectionBase)grafico.Channels).Count - 1]).Width = 1;
-		((OptionalDisplayCollectionItem)grafico.Channels[((global::System.Collections.CollectionBase)grafico.Channels).Count - 1]).Visible = false;
-		((DisplayChannel)grafico.Channels[((global::System.Collections.CollectionBase)grafico.Channels).Count - 1]).Points.Visible = false;
+		grafico.Channels[grafico.Channels.Count - 1].Width = 1;
+		grafico.Channels[grafico.Channels.Count - 1].Visible = false;
+		grafico.Channels[grafico.Channels.Count - 1].Points.Visible = false;
 		// GetExtremosCanallong reads the CLati column and feeds Y. GetExtremosCanallati reads
 		// CLong and feeds X, matching the (long, lati) order used for plotting.
 		GetExtremosCanallong(out var minY, out var maxY);
@@ -114,22 +114,22 @@ public class FormCircuito : UserControl
 		// give 0.10 × 0.1 = 0.01.
 		double margenX = Math.Abs(Math.Abs(maxX) - Math.Abs(minX)) * 0.1;
 		double margenY = Math.Abs(Math.Abs(maxY) - Math.Abs(minY)) * 0.1;
-		grafico.Channels[((global::System.Collections.CollectionBase)grafico.Channels).Count - 1].Data.AddXYPoint(minX - margenX, minY - margenX);
-		grafico.Channels[((global::System.Collections.CollectionBase)grafico.Channels).Count - 1].Data.AddXYPoint(maxX + margenY, maxY + margenY);
+		grafico.Channels[grafico.Channels.Count - 1].Data.AddXYPoint(minX - margenX, minY - margenX);
+		grafico.Channels[grafico.Channels.Count - 1].Data.AddXYPoint(maxX + margenY, maxY + margenY);
 	}
 
 	public void ConfigCanales_Cambio()
 	{
 		// Must recolour the same channel indexes that Load set up.
 		CS = ClaseINI.Canal("velo");
-		((DisplayChannel)scopecir.Channels[1]).Color = Color.FromArgb(CS.ColorPM);
-		((DisplayChannel)scopecir.Channels[2]).Color = Color.FromArgb(CS.ColorC1);
-		((DisplayChannel)scopecir.Channels[3]).Color = Color.FromArgb(CS.ColorC2);
-		((DisplayChannel)scopecir.Channels[4]).Color = Color.FromArgb(CS.ColorC3);
-		((DisplayChannel)scopecir.Channels[5]).Points.Pen.Color = Color.FromArgb(CS.ColorPM);
-		((DisplayChannel)scopecir.Channels[6]).Points.Pen.Color = Color.FromArgb(CS.ColorC1);
-		((DisplayChannel)scopecir.Channels[7]).Points.Pen.Color = Color.FromArgb(CS.ColorC2);
-		((DisplayChannel)scopecir.Channels[8]).Points.Pen.Color = Color.FromArgb(CS.ColorC3);
+		scopecir.Channels[1].Color = Color.FromArgb(CS.ColorPM);
+		scopecir.Channels[2].Color = Color.FromArgb(CS.ColorC1);
+		scopecir.Channels[3].Color = Color.FromArgb(CS.ColorC2);
+		scopecir.Channels[4].Color = Color.FromArgb(CS.ColorC3);
+		scopecir.Channels[5].Points.Pen.Color = Color.FromArgb(CS.ColorPM);
+		scopecir.Channels[6].Points.Pen.Color = Color.FromArgb(CS.ColorC1);
+		scopecir.Channels[7].Points.Pen.Color = Color.FromArgb(CS.ColorC2);
+		scopecir.Channels[8].Points.Pen.Color = Color.FromArgb(CS.ColorC3);
 	}
 
 	public void Cargar_Comp(int comp)
@@ -294,7 +294,7 @@ public class FormCircuito : UserControl
 			{
 				data.AddXYPoint(listaLong[i], listaLati[i]);
 			}
-			((DataDisplay)scopecir).ZoomOff();
+			scopecir.ZoomOff();
 		}
 	}
 
@@ -308,16 +308,16 @@ public class FormCircuito : UserControl
 			// The row whose Nro equals the row count is drawn gray; the others are red.
 			if (Convert.ToInt16(ArchivoPAR.Tablasparciales.Tables["Parciales"].Rows[indiceFila]["Nro"]) == Convert.ToInt16(ArchivoPAR.Tablasparciales.Tables["Parciales"].Rows.Count))
 			{
-				((DisplayChannel)scopecir.Channels[indiceCanal]).Color = Color.Gray;
+				scopecir.Channels[indiceCanal].Color = Color.Gray;
 			}
 			else
 			{
-				((DisplayChannel)scopecir.Channels[indiceCanal]).Color = Color.Red;
+				scopecir.Channels[indiceCanal].Color = Color.Red;
 			}
-			((OptionalDisplayCollectionItem)scopecir.Channels[indiceCanal]).Visible = true;
-			((DisplayChannel)scopecir.Channels[indiceCanal]).Width = 5;
-			((DisplayChannel)scopecir.Channels[indiceCanal]).XAxisIndex = 0;
-			((DisplayChannel)scopecir.Channels[indiceCanal]).YAxisIndex = 0;
+			scopecir.Channels[indiceCanal].Visible = true;
+			scopecir.Channels[indiceCanal].Width = 5;
+			scopecir.Channels[indiceCanal].XAxisIndex = 0;
+			scopecir.Channels[indiceCanal].YAxisIndex = 0;
 			// Stores the channel index in the row, so other code can map a sector to its line.
 			ArchivoPAR.Tablasparciales.Tables["Parciales"].Rows[indiceFila]["Canal"] = indiceCanal;
 			scopecir.Channels[indiceCanal].Data.AddXYPoint(Convert.ToDouble(ArchivoPAR.Tablasparciales.Tables["Parciales"].Rows[indiceFila]["lon1"]), Convert.ToDouble(ArchivoPAR.Tablasparciales.Tables["Parciales"].Rows[indiceFila]["lat1"]));
@@ -330,16 +330,16 @@ public class FormCircuito : UserControl
 	private void CargarCanalZoom()
 	{
 		scopecir.Channels.Add();
-		((DisplayChannel)scopecir.Channels[((global::System.Collections.CollectionBase)scopecir.Channels).Count - 1]).Width = 10;
-		((OptionalDisplayCollectionItem)scopecir.Channels[((global::System.Collections.CollectionBase)scopecir.Channels).Count - 1]).Visible = true;
-		((DisplayChannel)scopecir.Channels[((global::System.Collections.CollectionBase)scopecir.Channels).Count - 1]).ChannelMode = (ScopeChannelMode)0;
-		((DisplayChannel)scopecir.Channels[((global::System.Collections.CollectionBase)scopecir.Channels).Count - 1]).Points.Shape = (ScopePointsShape)0;
-		((DisplayChannel)scopecir.Channels[((global::System.Collections.CollectionBase)scopecir.Channels).Count - 1]).Points.Size = 10u;
-		((DisplayChannel)scopecir.Channels[((global::System.Collections.CollectionBase)scopecir.Channels).Count - 1]).Points.Pen.Width = 5;
-		((DisplayChannel)scopecir.Channels[((global::System.Collections.CollectionBase)scopecir.Channels).Count - 1]).Points.UseChannelColor = false;
-		((DisplayChannel)scopecir.Channels[((global::System.Collections.CollectionBase)scopecir.Channels).Count - 1]).Points.Visible = true;
-		((DisplayChannel)scopecir.Channels[((global::System.Collections.CollectionBase)scopecir.Channels).Count - 1]).Points.Pen.Color = Color.LightGray;
-		OffsetCanalzoom = ((global::System.Collections.CollectionBase)scopecir.Channels).Count - 1;
+		scopecir.Channels[scopecir.Channels.Count - 1].Width = 10;
+		scopecir.Channels[scopecir.Channels.Count - 1].Visible = true;
+		scopecir.Channels[scopecir.Channels.Count - 1].ChannelMode = (ScopeChannelMode)0;
+		scopecir.Channels[scopecir.Channels.Count - 1].Points.Shape = (ScopePointsShape)0;
+		scopecir.Channels[scopecir.Channels.Count - 1].Points.Size = 10u;
+		scopecir.Channels[scopecir.Channels.Count - 1].Points.Pen.Width = 5;
+		scopecir.Channels[scopecir.Channels.Count - 1].Points.UseChannelColor = false;
+		scopecir.Channels[scopecir.Channels.Count - 1].Points.Visible = true;
+		scopecir.Channels[scopecir.Channels.Count - 1].Points.Pen.Color = Color.LightGray;
+		OffsetCanalzoom = scopecir.Channels.Count - 1;
 		// Highlights the full circuit at start. It throws if the distance column is empty.
 		Cambiar_Zoom(ArchivoPAR.listaCircuito[ArchivoPAR.CDist][0], ArchivoPAR.listaCircuito[ArchivoPAR.CDist][ArchivoPAR.listaCircuito[ArchivoPAR.CDist].Count - 1]);
 	}
@@ -365,7 +365,7 @@ public class FormCircuito : UserControl
 		// smaller side and centred. A 374×349 view gives a 349×349 scope at Left 12.
 		Size vista = base.ClientSize;
 		int lado = Math.Min(vista.Width, vista.Height);
-		((Control)scopecir).SetBounds((vista.Width - lado) / 2, (vista.Height - lado) / 2, lado, lado);
+		scopecir.SetBounds((vista.Width - lado) / 2, (vista.Height - lado) / 2, lado, lado);
 	}
 
 	protected override void Dispose(bool disposing)
