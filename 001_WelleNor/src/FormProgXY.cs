@@ -70,9 +70,9 @@ namespace WelleNor
                 string[] canalesImprimiblesAlias = this.DatosCanales.GListaCanalesImprimiblesSplitSiAlias().ToArray();
                 for (int i = 0; i < canalesImprimiblesAlias.Length; i++)
                 {
-                    string item2 = canalesImprimiblesAlias[i];
-                    this.comboBoxX.Items.Add(item2);
-                    this.comboBoxY.Items.Add(item2);
+                    string alias = canalesImprimiblesAlias[i];
+                    this.comboBoxX.Items.Add(alias);
+                    this.comboBoxY.Items.Add(alias);
                 }
             }
             // Starts both axes on the last printable channel. The list must not be empty, or the
@@ -300,9 +300,9 @@ namespace WelleNor
                     string[] canalesImprimiblesAlias = this.DatosCanales.GListaCanalesImprimiblesSplitSiAlias().ToArray();
                     for (int i = 0; i < canalesImprimiblesAlias.Length; i++)
                     {
-                        string item2 = canalesImprimiblesAlias[i];
-                        this.comboBoxX.Items.Add(item2);
-                        this.comboBoxY.Items.Add(item2);
+                        string alias = canalesImprimiblesAlias[i];
+                        this.comboBoxX.Items.Add(alias);
+                        this.comboBoxY.Items.Add(alias);
                     }
                 }
                 this.comboBoxX.SelectedIndex = indexx;
@@ -424,11 +424,10 @@ namespace WelleNor
             {
                 StreamWriter outfile = new StreamWriter(paramDlgFile.FileName);
                 outfile.Flush();
-                string text = null;
                 // One line: "$GPXYG*<X name>*<Y name>*elnom", using raw channel names from lista,
                 // never aliases.
-                text = "$GPXYG*" + this.lista[this.comboBoxX.SelectedIndex] + "*" + this.lista[this.comboBoxY.SelectedIndex] + "*elnom";
-                outfile.WriteLine(text);
+                string linea = "$GPXYG*" + this.lista[this.comboBoxX.SelectedIndex] + "*" + this.lista[this.comboBoxY.SelectedIndex] + "*elnom";
+                outfile.WriteLine(linea);
                 outfile.Flush();
                 outfile.Close();
             }
