@@ -274,9 +274,9 @@ namespace WelleNor
         //CURSORES
         public void CambiarCursor_Pos()
         {
-            int offsetcanalRT = 5;
-            double Valorinydt = 0.0;
-            double valorin3rlong;
+            int offsetcanalRT = OffsetCanalcursor;
+            double latitud = 0.0;
+            double longitud;
 
             // Places each loaded comparison's cursor marker at its CCursorLong/CCursorLati
             // position, then adds its trace and coloured points.
@@ -284,22 +284,22 @@ namespace WelleNor
             {
                 if (ListaComps[i].Load)
                 {
-                    valorin3rlong = ListaComps[i].CCursorLong;
-                    Valorinydt = ListaComps[i].CCursorLati;
+                    longitud = ListaComps[i].CCursorLong;
+                    latitud = ListaComps[i].CCursorLati;
                     BorrarComp_Cursor(i);
   
                     // A zero in either coordinate is treated as no cursor, and the marker falls
                     // back to the sample at Items / 2. A real position with a zero coordinate is
                     // replaced as well.
-                    if (Valorinydt == 0 || valorin3rlong == 0){
-                        Valorinydt = ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][ListaComps[i].Items / 2];
-                        valorin3rlong = ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][ListaComps[i].Items / 2];
+                    if (latitud == 0 || longitud == 0){
+                        latitud = ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][ListaComps[i].Items / 2];
+                        longitud = ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][ListaComps[i].Items / 2];
                     }
                     // Failures when adding the marker are swallowed, so a comparison can end up
                     // without a cursor and with no message.
                     try
                     {
-                        scopefre.Channels[offsetcanalRT + i].Data.AddXYPoint(valorin3rlong, Valorinydt);
+                        scopefre.Channels[offsetcanalRT + i].Data.AddXYPoint(longitud, latitud);
                     }
                     catch
                     {
@@ -374,9 +374,9 @@ namespace WelleNor
         /// </summary>
         public void CambiarCursor_Pos(double Cursorx)
         {
-            int offsetcanalRT = 5;
-            double Valorinydt = 0.0;
-            double valorin3rlong;
+            int offsetcanalRT = OffsetCanalcursor;
+            double latitud = 0.0;
+            double longitud;
             int offsetCT=0;
             int offsetCL=0;
 
@@ -396,18 +396,18 @@ namespace WelleNor
             {
                 if (ListaComps[i].Load)
                 {
-                    valorin3rlong = Convert.ToDouble(DatosCursor.DatosTabla.Rows[offsetCL][i + 1]);
-                    Valorinydt = Convert.ToDouble(DatosCursor.DatosTabla.Rows[offsetCT][i + 1]);
+                    longitud = Convert.ToDouble(DatosCursor.DatosTabla.Rows[offsetCL][i + 1]);
+                    latitud = Convert.ToDouble(DatosCursor.DatosTabla.Rows[offsetCT][i + 1]);
                     BorrarComp_Cursor(i);
                     
-                    if (Valorinydt == 0 || valorin3rlong == 0)
+                    if (latitud == 0 || longitud == 0)
                     {
-                        Valorinydt = ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][ListaComps[i].Items / 2];
-                        valorin3rlong = ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][ListaComps[i].Items / 2];
+                        latitud = ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][ListaComps[i].Items / 2];
+                        longitud = ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][ListaComps[i].Items / 2];
                     }
                     try
                     {
-                        scopefre.Channels[offsetcanalRT + i].Data.AddXYPoint(valorin3rlong, Valorinydt);
+                        scopefre.Channels[offsetcanalRT + i].Data.AddXYPoint(longitud, latitud);
                     }
                     catch
                     {
