@@ -128,10 +128,10 @@ namespace WelleNor
             }
 			
             //Y estos son los canales con mounstrito de cada moto
-			scopefre.Channels[0 + 5].Points.Pen.Color = Color.FromArgb(CS.ColorPM);
-            scopefre.Channels[1 + 5].Points.Pen.Color = Color.FromArgb(CS.ColorC1);
-            scopefre.Channels[2 + 5].Points.Pen.Color = Color.FromArgb(CS.ColorC2);
-            scopefre.Channels[3 + 5].Points.Pen.Color = Color.FromArgb(CS.ColorC3);
+			scopefre.Channels[0 + OffsetCanalcursor].Points.Pen.Color = Color.FromArgb(CS.ColorPM);
+            scopefre.Channels[1 + OffsetCanalcursor].Points.Pen.Color = Color.FromArgb(CS.ColorC1);
+            scopefre.Channels[2 + OffsetCanalcursor].Points.Pen.Color = Color.FromArgb(CS.ColorC2);
+            scopefre.Channels[3 + OffsetCanalcursor].Points.Pen.Color = Color.FromArgb(CS.ColorC3);
             
             // canales de delta y con valores elevados. 4 canales segun comps.
             //Muestran points
@@ -341,7 +341,7 @@ namespace WelleNor
 		public void CambiarCursor_Pos(double Cursorx)//Cambiar_Cursor
         {
             //comp 0 PM 1, C1 2, C2 3, C3 4
-            int offset = 5; //offset canal cursor
+            int offset = OffsetCanalcursor; //offset canal cursor
             double latitud = 0;
             double longitud = 0;
 
@@ -544,7 +544,7 @@ namespace WelleNor
         }
 	 		
 	    /// <summary>
-	    /// Indices 1–4 and 5–8 repeat the trajectory and cursor offsets and must change with them.
+	    /// Indices 1–4 repeat the trajectory offset and must change with it.
 	    /// </summary>
 	    public void ConfigCanales_Cambio()
         {
@@ -555,10 +555,10 @@ namespace WelleNor
             scopefre.Channels[3].Color = Color.FromArgb(CS.ColorC2);
             scopefre.Channels[4].Color = Color.FromArgb(CS.ColorC3);
 
-            scopefre.Channels[0 + 5].Points.Pen.Color = Color.FromArgb(CS.ColorPM);
-            scopefre.Channels[1 + 5].Points.Pen.Color = Color.FromArgb(CS.ColorC1);
-            scopefre.Channels[2 + 5].Points.Pen.Color = Color.FromArgb(CS.ColorC2);
-            scopefre.Channels[3 + 5].Points.Pen.Color = Color.FromArgb(CS.ColorC3);
+            scopefre.Channels[0 + OffsetCanalcursor].Points.Pen.Color = Color.FromArgb(CS.ColorPM);
+            scopefre.Channels[1 + OffsetCanalcursor].Points.Pen.Color = Color.FromArgb(CS.ColorC1);
+            scopefre.Channels[2 + OffsetCanalcursor].Points.Pen.Color = Color.FromArgb(CS.ColorC2);
+            scopefre.Channels[3 + OffsetCanalcursor].Points.Pen.Color = Color.FromArgb(CS.ColorC3);
 
             
         }
