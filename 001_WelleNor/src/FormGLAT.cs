@@ -306,10 +306,10 @@ namespace WelleNor
                     }
                     int n = 0;
                     double glat = 0;
-                    int canal1, canal2,canal3;
-                    canal1 = i * 3 + OffsetCanalfrenado;
-                    canal2 = i * 3 + OffsetCanalfrenado+2;
-                    canal3 = i * 3 + OffsetCanalfrenado+1;
+                    int canalverde, canalrojo,canalazul;
+                    canalverde = i * 3 + OffsetCanalfrenado;
+                    canalrojo = i * 3 + OffsetCanalfrenado+2;
+                    canalazul = i * 3 + OffsetCanalfrenado+1;
 
                     // Only every second sample is drawn, and the bound Items - 1 leaves the last
                     // sample out. With Items = 7 the loop visits 0, 2 and 4.
@@ -323,13 +323,13 @@ namespace WelleNor
                             // bars are at 0, both thresholds are 0, and a sample of exactly 0 is
                             // added to green and to red but not to blue.
                             if (glat >= deltamax)
-                                scopefre.Channels[canal1].Data.AddXYPoint(ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][n]);
+                                scopefre.Channels[canalverde].Data.AddXYPoint(ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][n]);
 
                             if (glat <= deltamin)
-                                scopefre.Channels[canal2].Data.AddXYPoint(ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][n]);
+                                scopefre.Channels[canalrojo].Data.AddXYPoint(ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][n]);
 
                             if (glat > deltamin && glat < deltamax)
-                                scopefre.Channels[canal3].Data.AddXYPoint(ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][n]);
+                                scopefre.Channels[canalazul].Data.AddXYPoint(ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][n]);
                     }
                 }
             }
@@ -346,10 +346,10 @@ namespace WelleNor
                 BorrarComp_Canal(comp);
                 int n = 0;
                 double glat = 0;
-                int canal1, canal2, canal3;
-                canal1 = comp * 3 + OffsetCanalfrenado;
-                canal2 = comp * 3 + OffsetCanalfrenado + 2;
-                canal3 = comp * 3 + OffsetCanalfrenado + 1;
+                int canalverde, canalrojo, canalazul;
+                canalverde = comp * 3 + OffsetCanalfrenado;
+                canalrojo = comp * 3 + OffsetCanalfrenado + 2;
+                canalazul = comp * 3 + OffsetCanalfrenado + 1;
 
                 for (n = 0; n < ListaComps[comp].Items - 1; n++, n++)
                 {
@@ -357,13 +357,13 @@ namespace WelleNor
                     
                     glat = ListaComps[comp].ListaDatos[GetOffsetListaCanal("glat")][n];
                     if (glat >= deltamax)
-                        scopefre.Channels[canal1].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][n]);
+                        scopefre.Channels[canalverde].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][n]);
 
                     if (glat <= deltamin)
-                        scopefre.Channels[canal2].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][n]);
+                        scopefre.Channels[canalrojo].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][n]);
                     
                     if (glat > deltamin && glat < deltamax)
-                        scopefre.Channels[canal3].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][n]);
+                        scopefre.Channels[canalazul].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][n]);
                 }
             }
             RefrescarGraficados();
@@ -483,10 +483,10 @@ namespace WelleNor
                     int n = 0;
                     double glat = 0;
                     
-                    int canal1, canal2,canal3;
-                    canal1 = i * 3 + OffsetCanalfrenado;
-                    canal2 = i * 3 + OffsetCanalfrenado+2;
-                    canal3 = i * 3 + OffsetCanalfrenado+1;
+                    int canalverde, canalrojo,canalazul;
+                    canalverde = i * 3 + OffsetCanalfrenado;
+                    canalrojo = i * 3 + OffsetCanalfrenado+2;
+                    canalazul = i * 3 + OffsetCanalfrenado+1;
 
                     for (n = 0; n < ListaComps[i].Items - 1; n++, n++)
                     {
@@ -494,13 +494,13 @@ namespace WelleNor
 
                         glat = ListaComps[i].ListaDatos[GetOffsetListaCanal("glat")][n];
                         if (glat >= deltamax)
-                            scopefre.Channels[canal1].Data.AddXYPoint(ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][n]);
+                            scopefre.Channels[canalverde].Data.AddXYPoint(ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][n]);
 
                         if (glat <= deltamin)
-                            scopefre.Channels[canal2].Data.AddXYPoint(ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][n]);
+                            scopefre.Channels[canalrojo].Data.AddXYPoint(ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][n]);
                         
                         if (glat > deltamin && glat < deltamax)
-                            scopefre.Channels[canal3].Data.AddXYPoint(ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][n]);
+                            scopefre.Channels[canalazul].Data.AddXYPoint(ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][n]);
                     }
                 }
             }
