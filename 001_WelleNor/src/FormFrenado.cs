@@ -307,9 +307,9 @@ namespace WelleNor
                 // Each comp owns three consecutive channels from OffsetCanalfrenado: +0 green for
                 // delta >= deltamax, +1 blue for values strictly between, +2 red for delta <=
                 // deltamin. For comp 2 that is 15, 16 and 17.
-                int offset = comp * 3 + OffsetCanalfrenado;
-                int maximo = comp * 3 + OffsetCanalfrenado + 2;
-                int medio = comp * 3 + OffsetCanalfrenado + 1;
+                int canalverde = comp * 3 + OffsetCanalfrenado;
+                int canalrojo = comp * 3 + OffsetCanalfrenado + 2;
+                int canalazul = comp * 3 + OffsetCanalfrenado + 1;
                 
                 // Only every other sample is plotted, and the last one is never reached. With
                 // Items = 7, samples 0, 2 and 4 are drawn. With Items of 0 or 1 nothing is added.
@@ -322,15 +322,15 @@ namespace WelleNor
                         // are 0, a sample of exactly 0 goes to both green and red.
                         if (delta >= deltamax)
                         {
-                            scopefre.Channels[offset].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][i], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][i]);
+                            scopefre.Channels[canalverde].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][i], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][i]);
                         }
                         if (delta <= deltamin)
                         {
-                            scopefre.Channels[maximo].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][i], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][i]);
+                            scopefre.Channels[canalrojo].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][i], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][i]);
                         }
                         if ((delta > deltamin) && (delta < deltamax))
                         {
-                            scopefre.Channels[medio].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][i], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][i]);
+                            scopefre.Channels[canalazul].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][i], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][i]);
                         }                      
                     }
                }
@@ -442,24 +442,24 @@ namespace WelleNor
                     int i = 0;
                     double delta = 0;
                     
-                    int offset = comp * 3 + OffsetCanalfrenado;
-                    int maximo = comp * 3 + OffsetCanalfrenado + 2;
-                    int medio = comp * 3 + OffsetCanalfrenado + 1;
+                    int canalverde = comp * 3 + OffsetCanalfrenado;
+                    int canalrojo = comp * 3 + OffsetCanalfrenado + 2;
+                    int canalazul = comp * 3 + OffsetCanalfrenado + 1;
                     for (; i < ListaComps[comp].Items-1; i=i+2)
                     {
                     	scopefre.Channels[comp + OffsetCanaltrayectoria].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][i], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][i]);
                         delta = ListaComps[comp].ListaDatos[GetOffsetListaCanal("glon")][i]; //ACELERACION LONGITUDINAL
                         if (delta >= deltamax)
                         {
-                            scopefre.Channels[offset].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][i], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][i]);
+                            scopefre.Channels[canalverde].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][i], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][i]);
                         }
                         if (delta <= deltamin)
                         {
-                            scopefre.Channels[maximo].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][i], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][i]);
+                            scopefre.Channels[canalrojo].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][i], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][i]);
                         }
                         if ((delta > deltamin) && (delta < deltamax))
                         {
-                            scopefre.Channels[medio].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][i], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][i]);
+                            scopefre.Channels[canalazul].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][i], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][i]);
                         }
                     }
                 }
