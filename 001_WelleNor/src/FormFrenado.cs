@@ -128,10 +128,10 @@ namespace WelleNor
             }
 			
             //Y estos son los canales con mounstrito de cada moto
-			scopefre.Channels[0 + 5].Points.Pen.Color = Color.FromArgb(CS.ColorPM);
-            scopefre.Channels[1 + 5].Points.Pen.Color = Color.FromArgb(CS.ColorC1);
-            scopefre.Channels[2 + 5].Points.Pen.Color = Color.FromArgb(CS.ColorC2);
-            scopefre.Channels[3 + 5].Points.Pen.Color = Color.FromArgb(CS.ColorC3);
+			scopefre.Channels[0 + OffsetCanalcursor].Points.Pen.Color = Color.FromArgb(CS.ColorPM);
+            scopefre.Channels[1 + OffsetCanalcursor].Points.Pen.Color = Color.FromArgb(CS.ColorC1);
+            scopefre.Channels[2 + OffsetCanalcursor].Points.Pen.Color = Color.FromArgb(CS.ColorC2);
+            scopefre.Channels[3 + OffsetCanalcursor].Points.Pen.Color = Color.FromArgb(CS.ColorC3);
             
             // canales de delta y con valores elevados. 4 canales segun comps.
             //Muestran points
@@ -307,9 +307,9 @@ namespace WelleNor
                 // Each comp owns three consecutive channels from OffsetCanalfrenado: +0 green for
                 // delta >= deltamax, +1 blue for values strictly between, +2 red for delta <=
                 // deltamin. For comp 2 that is 15, 16 and 17.
-                int offset = comp * 3 + OffsetCanalfrenado;
-                int maximo = comp * 3 + OffsetCanalfrenado + 2;
-                int medio = comp * 3 + OffsetCanalfrenado + 1;
+                int canalverde = comp * 3 + OffsetCanalfrenado;
+                int canalrojo = comp * 3 + OffsetCanalfrenado + 2;
+                int canalazul = comp * 3 + OffsetCanalfrenado + 1;
                 
                 // Only every other sample is plotted, and the last one is never reached. With
                 // Items = 7, samples 0, 2 and 4 are drawn. With Items of 0 or 1 nothing is added.
@@ -322,15 +322,15 @@ namespace WelleNor
                         // are 0, a sample of exactly 0 goes to both green and red.
                         if (delta >= deltamax)
                         {
-                            scopefre.Channels[offset].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][i], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][i]);
+                            scopefre.Channels[canalverde].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][i], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][i]);
                         }
                         if (delta <= deltamin)
                         {
-                            scopefre.Channels[maximo].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][i], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][i]);
+                            scopefre.Channels[canalrojo].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][i], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][i]);
                         }
                         if ((delta > deltamin) && (delta < deltamax))
                         {
-                            scopefre.Channels[medio].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][i], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][i]);
+                            scopefre.Channels[canalazul].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][i], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][i]);
                         }                      
                     }
                }
@@ -341,7 +341,7 @@ namespace WelleNor
 		public void CambiarCursor_Pos(double Cursorx)//Cambiar_Cursor
         {
             //comp 0 PM 1, C1 2, C2 3, C3 4
-            int offset = 5; //offset canal cursor
+            int offset = OffsetCanalcursor; //offset canal cursor
             double latitud = 0;
             double longitud = 0;
 
@@ -442,24 +442,24 @@ namespace WelleNor
                     int i = 0;
                     double delta = 0;
                     
-                    int offset = comp * 3 + OffsetCanalfrenado;
-                    int maximo = comp * 3 + OffsetCanalfrenado + 2;
-                    int medio = comp * 3 + OffsetCanalfrenado + 1;
+                    int canalverde = comp * 3 + OffsetCanalfrenado;
+                    int canalrojo = comp * 3 + OffsetCanalfrenado + 2;
+                    int canalazul = comp * 3 + OffsetCanalfrenado + 1;
                     for (; i < ListaComps[comp].Items-1; i=i+2)
                     {
                     	scopefre.Channels[comp + OffsetCanaltrayectoria].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][i], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][i]);
                         delta = ListaComps[comp].ListaDatos[GetOffsetListaCanal("glon")][i]; //ACELERACION LONGITUDINAL
                         if (delta >= deltamax)
                         {
-                            scopefre.Channels[offset].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][i], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][i]);
+                            scopefre.Channels[canalverde].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][i], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][i]);
                         }
                         if (delta <= deltamin)
                         {
-                            scopefre.Channels[maximo].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][i], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][i]);
+                            scopefre.Channels[canalrojo].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][i], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][i]);
                         }
                         if ((delta > deltamin) && (delta < deltamax))
                         {
-                            scopefre.Channels[medio].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][i], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][i]);
+                            scopefre.Channels[canalazul].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][i], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][i]);
                         }
                     }
                 }
@@ -544,7 +544,7 @@ namespace WelleNor
         }
 	 		
 	    /// <summary>
-	    /// Indices 1–4 and 5–8 repeat the trajectory and cursor offsets and must change with them.
+	    /// Indices 1–4 repeat the trajectory offset and must change with it.
 	    /// </summary>
 	    public void ConfigCanales_Cambio()
         {
@@ -555,10 +555,10 @@ namespace WelleNor
             scopefre.Channels[3].Color = Color.FromArgb(CS.ColorC2);
             scopefre.Channels[4].Color = Color.FromArgb(CS.ColorC3);
 
-            scopefre.Channels[0 + 5].Points.Pen.Color = Color.FromArgb(CS.ColorPM);
-            scopefre.Channels[1 + 5].Points.Pen.Color = Color.FromArgb(CS.ColorC1);
-            scopefre.Channels[2 + 5].Points.Pen.Color = Color.FromArgb(CS.ColorC2);
-            scopefre.Channels[3 + 5].Points.Pen.Color = Color.FromArgb(CS.ColorC3);
+            scopefre.Channels[0 + OffsetCanalcursor].Points.Pen.Color = Color.FromArgb(CS.ColorPM);
+            scopefre.Channels[1 + OffsetCanalcursor].Points.Pen.Color = Color.FromArgb(CS.ColorC1);
+            scopefre.Channels[2 + OffsetCanalcursor].Points.Pen.Color = Color.FromArgb(CS.ColorC2);
+            scopefre.Channels[3 + OffsetCanalcursor].Points.Pen.Color = Color.FromArgb(CS.ColorC3);
 
             
         }

@@ -274,9 +274,9 @@ namespace WelleNor
         //CURSORES
         public void CambiarCursor_Pos()
         {
-            int offsetcanalRT = 5;
-            double Valorinydt = 0.0;
-            double valorin3rlong;
+            int offsetcanalRT = OffsetCanalcursor;
+            double latitud = 0.0;
+            double longitud;
 
             // Places each loaded comparison's cursor marker at its CCursorLong/CCursorLati
             // position, then adds its trace and coloured points.
@@ -284,32 +284,32 @@ namespace WelleNor
             {
                 if (ListaComps[i].Load)
                 {
-                    valorin3rlong = ListaComps[i].CCursorLong;
-                    Valorinydt = ListaComps[i].CCursorLati;
+                    longitud = ListaComps[i].CCursorLong;
+                    latitud = ListaComps[i].CCursorLati;
                     BorrarComp_Cursor(i);
   
                     // A zero in either coordinate is treated as no cursor, and the marker falls
                     // back to the sample at Items / 2. A real position with a zero coordinate is
                     // replaced as well.
-                    if (Valorinydt == 0 || valorin3rlong == 0){
-                        Valorinydt = ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][ListaComps[i].Items / 2];
-                        valorin3rlong = ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][ListaComps[i].Items / 2];
+                    if (latitud == 0 || longitud == 0){
+                        latitud = ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][ListaComps[i].Items / 2];
+                        longitud = ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][ListaComps[i].Items / 2];
                     }
                     // Failures when adding the marker are swallowed, so a comparison can end up
                     // without a cursor and with no message.
                     try
                     {
-                        scopefre.Channels[offsetcanalRT + i].Data.AddXYPoint(valorin3rlong, Valorinydt);
+                        scopefre.Channels[offsetcanalRT + i].Data.AddXYPoint(longitud, latitud);
                     }
                     catch
                     {
                     }
                     int n = 0;
                     double glat = 0;
-                    int canal1, canal2,canal3;
-                    canal1 = i * 3 + OffsetCanalfrenado;
-                    canal2 = i * 3 + OffsetCanalfrenado+2;
-                    canal3 = i * 3 + OffsetCanalfrenado+1;
+                    int canalverde, canalrojo,canalazul;
+                    canalverde = i * 3 + OffsetCanalfrenado;
+                    canalrojo = i * 3 + OffsetCanalfrenado+2;
+                    canalazul = i * 3 + OffsetCanalfrenado+1;
 
                     // Only every second sample is drawn, and the bound Items - 1 leaves the last
                     // sample out. With Items = 7 the loop visits 0, 2 and 4.
@@ -323,13 +323,13 @@ namespace WelleNor
                             // bars are at 0, both thresholds are 0, and a sample of exactly 0 is
                             // added to green and to red but not to blue.
                             if (glat >= deltamax)
-                                scopefre.Channels[canal1].Data.AddXYPoint(ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][n]);
+                                scopefre.Channels[canalverde].Data.AddXYPoint(ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][n]);
 
                             if (glat <= deltamin)
-                                scopefre.Channels[canal2].Data.AddXYPoint(ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][n]);
+                                scopefre.Channels[canalrojo].Data.AddXYPoint(ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][n]);
 
                             if (glat > deltamin && glat < deltamax)
-                                scopefre.Channels[canal3].Data.AddXYPoint(ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][n]);
+                                scopefre.Channels[canalazul].Data.AddXYPoint(ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][n]);
                     }
                 }
             }
@@ -346,10 +346,10 @@ namespace WelleNor
                 BorrarComp_Canal(comp);
                 int n = 0;
                 double glat = 0;
-                int canal1, canal2, canal3;
-                canal1 = comp * 3 + OffsetCanalfrenado;
-                canal2 = comp * 3 + OffsetCanalfrenado + 2;
-                canal3 = comp * 3 + OffsetCanalfrenado + 1;
+                int canalverde, canalrojo, canalazul;
+                canalverde = comp * 3 + OffsetCanalfrenado;
+                canalrojo = comp * 3 + OffsetCanalfrenado + 2;
+                canalazul = comp * 3 + OffsetCanalfrenado + 1;
 
                 for (n = 0; n < ListaComps[comp].Items - 1; n++, n++)
                 {
@@ -357,13 +357,13 @@ namespace WelleNor
                     
                     glat = ListaComps[comp].ListaDatos[GetOffsetListaCanal("glat")][n];
                     if (glat >= deltamax)
-                        scopefre.Channels[canal1].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][n]);
+                        scopefre.Channels[canalverde].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][n]);
 
                     if (glat <= deltamin)
-                        scopefre.Channels[canal2].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][n]);
+                        scopefre.Channels[canalrojo].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][n]);
                     
                     if (glat > deltamin && glat < deltamax)
-                        scopefre.Channels[canal3].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][n]);
+                        scopefre.Channels[canalazul].Data.AddXYPoint(ListaComps[comp].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[comp].ListaDatos[GetOffsetListaCanal("lati")][n]);
                 }
             }
             RefrescarGraficados();
@@ -374,9 +374,9 @@ namespace WelleNor
         /// </summary>
         public void CambiarCursor_Pos(double Cursorx)
         {
-            int offsetcanalRT = 5;
-            double Valorinydt = 0.0;
-            double valorin3rlong;
+            int offsetcanalRT = OffsetCanalcursor;
+            double latitud = 0.0;
+            double longitud;
             int offsetCT=0;
             int offsetCL=0;
 
@@ -396,18 +396,18 @@ namespace WelleNor
             {
                 if (ListaComps[i].Load)
                 {
-                    valorin3rlong = Convert.ToDouble(DatosCursor.DatosTabla.Rows[offsetCL][i + 1]);
-                    Valorinydt = Convert.ToDouble(DatosCursor.DatosTabla.Rows[offsetCT][i + 1]);
+                    longitud = Convert.ToDouble(DatosCursor.DatosTabla.Rows[offsetCL][i + 1]);
+                    latitud = Convert.ToDouble(DatosCursor.DatosTabla.Rows[offsetCT][i + 1]);
                     BorrarComp_Cursor(i);
                     
-                    if (Valorinydt == 0 || valorin3rlong == 0)
+                    if (latitud == 0 || longitud == 0)
                     {
-                        Valorinydt = ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][ListaComps[i].Items / 2];
-                        valorin3rlong = ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][ListaComps[i].Items / 2];
+                        latitud = ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][ListaComps[i].Items / 2];
+                        longitud = ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][ListaComps[i].Items / 2];
                     }
                     try
                     {
-                        scopefre.Channels[offsetcanalRT + i].Data.AddXYPoint(valorin3rlong, Valorinydt);
+                        scopefre.Channels[offsetcanalRT + i].Data.AddXYPoint(longitud, latitud);
                     }
                     catch
                     {
@@ -483,10 +483,10 @@ namespace WelleNor
                     int n = 0;
                     double glat = 0;
                     
-                    int canal1, canal2,canal3;
-                    canal1 = i * 3 + OffsetCanalfrenado;
-                    canal2 = i * 3 + OffsetCanalfrenado+2;
-                    canal3 = i * 3 + OffsetCanalfrenado+1;
+                    int canalverde, canalrojo,canalazul;
+                    canalverde = i * 3 + OffsetCanalfrenado;
+                    canalrojo = i * 3 + OffsetCanalfrenado+2;
+                    canalazul = i * 3 + OffsetCanalfrenado+1;
 
                     for (n = 0; n < ListaComps[i].Items - 1; n++, n++)
                     {
@@ -494,13 +494,13 @@ namespace WelleNor
 
                         glat = ListaComps[i].ListaDatos[GetOffsetListaCanal("glat")][n];
                         if (glat >= deltamax)
-                            scopefre.Channels[canal1].Data.AddXYPoint(ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][n]);
+                            scopefre.Channels[canalverde].Data.AddXYPoint(ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][n]);
 
                         if (glat <= deltamin)
-                            scopefre.Channels[canal2].Data.AddXYPoint(ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][n]);
+                            scopefre.Channels[canalrojo].Data.AddXYPoint(ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][n]);
                         
                         if (glat > deltamin && glat < deltamax)
-                            scopefre.Channels[canal3].Data.AddXYPoint(ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][n]);
+                            scopefre.Channels[canalazul].Data.AddXYPoint(ListaComps[i].ListaDatos[GetOffsetListaCanal("long")][n], ListaComps[i].ListaDatos[GetOffsetListaCanal("lati")][n]);
                     }
                 }
             }
