@@ -132,6 +132,29 @@ namespace WelleNor.Tests
             }
         }
 
+        // Canales > Configurar: an alias typed in the grid and then cancelled leaves the channel
+        // table as it was, so the old alias still names the channel and the typed one none.
+        [Fact]
+        public void ConfigCanales_Cancelar_TakesTheGridEditsBack()
+        {
+            Principal principal = Cargado();
+            DatosCanales canales = Campo<DatosCanales>(principal, "DatosCanales");
+            Llamar(principal, "configurarToolStripMenuItem_Click", principal, EventArgs.Empty);
+            Esperar(300);
+            ConfigCanales dialogo = Application.OpenForms.OfType<ConfigCanales>().Single();
+            DataGridView grid = Campo<DataGridView>(dialogo, "dGVCanalesConfig");
+            int fila = canales.GListaCanalesTotalSplit.IndexOf("velo");
+            string alias = canales.GetAlias("velo");
+            grid.Rows[fila].Cells["Alias"].Value = "Rapidez";
+            grid.CurrentCell = grid.Rows[fila == 0 ? 1 : 0].Cells["Alias"];
+            Assert.Equal("velo", canales.GetNombre("Rapidez"));
+
+            Llamar(dialogo, "Cancelar_Click", dialogo, EventArgs.Empty);
+            Assert.Equal("NO HAY ALIAS", canales.GetNombre("Rapidez"));
+            Assert.Equal("velo", canales.GetNombre(alias));
+            principal.Close();
+        }
+
         // Herramientas > CSV > PM: the printable channel names, then a row a sample of the PM slot,
         // ';'-separated with decimal commas.
         [Fact]

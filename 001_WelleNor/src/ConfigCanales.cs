@@ -41,6 +41,8 @@ namespace WelleNor
             this.InitializeComponent();
             this.DatosCanales = datoscanalesr;
 
+            // The table as it stands now is what Cancelar puts back.
+            DatosCanales.TablaCanales.AcceptChanges();
             dGVCanalesConfig.DataSource = DatosCanales.TablaCanales;
             dGVCanalesConfig.Visible = true;
             cBAlias.Checked = ClaseINI.MostrarAlias();
@@ -121,11 +123,12 @@ namespace WelleNor
         }
 
         /// <summary>
-        /// Nothing is written to the settings file on this path; only the notification differs from
-        /// Aceptar.
+        /// Nothing is written to the settings file on this path, and the edits made in the grid are
+        /// taken back out of the caller's table.
         /// </summary>
         private void Cancelar_Click(object sender, EventArgs e)
         {
+            DatosCanales.TablaCanales.RejectChanges();
             ConfigCanales_NO_Cambio(this, new EventArgs());
             this.Dispose();
         }
